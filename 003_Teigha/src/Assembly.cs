@@ -1,0 +1,3 @@
+using System.Reflection;
+
+[assembly: AssemblyVersion("23.1.0.0")]

@@ -1,0 +1,12 @@
+namespace Teigha.GraphicsInterface
+{
+    /// <summary>
+    /// NoEdges is 0, so default(EdgeModel) is NoEdges.
+    /// </summary>
+    public enum EdgeModel
+    {
+        NoEdges,
+        Isolines,
+        FacetEdges
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+
+namespace Teigha.Customization
+{
+    /// <summary>
+    /// Collection of ribbon items; every public change is reported to the owning element so it can
+    /// track child items.
+    /// </summary>
+    public class RibbonItemCollection : RibbonItemCollection2
+    {
+        /// <summary>
+        /// Adds without notifying the owner, for building the collection from existing data.
+        /// </summary>
+        internal void AddInternal(RibbonItem ribbonItem)
+        {
+            List.Add(ribbonItem);
+        }
+
+        internal RibbonItemCollection(CustomizationElement owner)
+        {
+            Owner = owner;
+        }
+
+        /// <summary>
+        /// Leaves the owner unset, so notifying members need an owner assigned before use.
+        /// </summary>
+        internal RibbonItemCollection()
+        {
+        }
+
+        public RibbonItem this[int index] {
+            set
+            {
+                // Overwrites in place, then reports it as a remove followed by an insert at the
+                // same index; negative indexes are ignored.
+                int uiIndex = index;
+                if (uiIndex >= 0)
+                {
+                    List[uiIndex] = value;
+                    GetOwner().OnChildItemRemove(uiIndex);
+                    GetOwner().OnChildItemInsert(uiIndex, value);
+                }
+            }
+        }
+
+        public override void Add(RibbonItem item)
+        {
+            List.Add(item);
+            GetOwner().OnChildItemAdd(item);
+        }
+
+        public override void Insert(int index, RibbonItem value)
+        {
+            // Out-of-range indexes, including appending at Count, are ignored without notifying.
+            if (index >= 0 && index < List.Count)
+            {
+                List.Insert(index, value);
+                GetOwner().OnChildItemInsert(index, value);
+            }
+        }
+
+        public override void Remove(int index)
+        {
+            if (index >= 0 && index < List.Count)
+            {
+                List.RemoveAt(index);
+                GetOwner().OnChildItemRemove(index);
+            }
+        }
+
+        public override void Remove(RibbonItem item)
+        {
+            // The owner is notified even when the item was not in the list.
+            List.Remove(item);
+            GetOwner().OnChildItemRemove(item);
+        }
+
+        public override void CopyTo(RibbonItem[] array, int index)
+        {
+            if (array == null)
+                return;
+
+            // The index must point at an existing item; otherwise nothing happens.
+            if (index >= 0 && index < List.Count)
+            {
+                List.CopyTo(array, index);
+
+                // Each array element is then inserted back at index + i, so the collection grows
+                // by the array length.
+                for (int i = 0; i < array.Length; i++)
+                    Insert(i + index, (RibbonItem)array.GetValue(i));
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Teigha.Geometry;
+using Teigha.Runtime;
+ using Logging;
+namespace Teigha.DatabaseServices
+{
+    /// <summary>
+    /// Holds no state; the constructor takes nothing and sets nothing.
+    /// </summary>
+    public sealed class ObjectSnapInfo
+    {
+        /// <summary>
+        /// Constructor (no arguments).
+        /// </summary>
+        public ObjectSnapInfo() { }
+    }
+}
