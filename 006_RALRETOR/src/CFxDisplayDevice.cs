@@ -99,7 +99,7 @@ public class CFxDisplayDevice : CFxVectorizeDevice {
   /// </summary>
   public virtual OdGiRasterImage GetSlideImage(CFxView pView) {
     MemoryTransaction mtr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-	global::System.IntPtr _out = RALVENORGlobalsPINVOKE.CFxDisplayDevice_GetSlideImage(swigCPtr, pView);
+	global::System.IntPtr _out = RALVENORGlobalsPINVOKE.CFxDisplayDevice_GetSlideImage(swigCPtr, CFxView.getCPtr(pView));
 	OdGiRasterImage ret = null;
     if(mtr != null)
 	{

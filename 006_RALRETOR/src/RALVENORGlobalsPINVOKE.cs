@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 /// P/Invoke declarations for the native UI customization library, plus the callbacks native code
 /// uses to hand errors and strings back to .NET.
 /// </summary>
-class RALVENORGlobalsPINVOKE {
+partial class RALVENORGlobalsPINVOKE {
 
   /// <summary>
   /// Maps each native error kind to a .NET exception type and stores it as pending, so the wrapper

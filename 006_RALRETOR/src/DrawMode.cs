@@ -1,0 +1,9 @@
+namespace RALRETOR {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum DrawMode {
+}
+
+}
