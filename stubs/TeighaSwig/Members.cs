@@ -68,3 +68,31 @@ public partial class OdDbDatabase {
   public virtual void setTEXTSIZE(double val) => throw Native();
 }
 }
+
+namespace Teigha.TD {
+/// <summary>A result buffer in the layout the native module reads: type code, an int64, a double and a string.</summary>
+public partial class OdResBuf {
+  private System.IntPtr P => getCPtr(this).Handle;
+  public static OdResBuf newRb(int type) {
+    System.IntPtr p = System.Runtime.InteropServices.Marshal.AllocHGlobal(32);
+    for (int i = 0; i < 32; i += 8) System.Runtime.InteropServices.Marshal.WriteInt64(p, i, 0);
+    System.Runtime.InteropServices.Marshal.WriteInt32(p, type);
+    return new OdResBuf(p, true);
+  }
+  public int restype() => System.Runtime.InteropServices.Marshal.ReadInt32(P);
+  public string getString() => System.Runtime.InteropServices.Marshal.PtrToStringAnsi(System.Runtime.InteropServices.Marshal.ReadIntPtr(P, 24));
+  public void setString(string value) => System.Runtime.InteropServices.Marshal.WriteIntPtr(P, 24, System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value));
+  public int getInt32() => (int)System.Runtime.InteropServices.Marshal.ReadInt64(P, 8);
+  public void setInt32(int value) => System.Runtime.InteropServices.Marshal.WriteInt64(P, 8, value);
+  public double getDouble() => System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(P, 16));
+  public void setDouble(double value) => System.Runtime.InteropServices.Marshal.WriteInt64(P, 16, System.BitConverter.DoubleToInt64Bits(value));
+}
+}
+
+namespace Teigha.Core {
+/// <summary>An image's size in pixels, the first two ints of the native image.</summary>
+public partial class OdGiRasterImage {
+  public int pixelWidth() => System.Runtime.InteropServices.Marshal.ReadInt32(getCPtr(this).Handle);
+  public int pixelHeight() => System.Runtime.InteropServices.Marshal.ReadInt32(getCPtr(this).Handle, 4);
+}
+}

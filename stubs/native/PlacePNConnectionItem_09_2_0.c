@@ -1,0 +1,998 @@
+/*
+ * Stand-in for the native module PlacePNConnectionItem_09_2_0 behind 006's SWIG wrapper: the CAD host's API as
+ * the wrapper reaches it (a plain stand-in host, not the real program). It exports the CSharp_* entry points that
+ * 006's jobs reach, registers the SWIG exception and string callbacks the wrapper hands it, and does the work on
+ * its own state: strings, preferences and settings, profiles and support paths, documents and their databases
+ * (header variables, entities, layers, save/load), a scripted user-input queue, selection sets, UI items, views
+ * and devices, and reactors that call back into C# subclasses through the director callbacks. The licence
+ * queries report no licence, always. Strings are UTF-8 inside; the wide (W) and director strings are UTF-16.
+ */
+#include <ctype.h>
+#include <math.h>
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+
+#define API __attribute__((visibility("default")))
+typedef int BOOL;  /* a C# bool crosses as a 4-byte value */
+
+/* ---- SWIG callbacks ------------------------------------------------------------------------------------- */
+typedef void (*ExcCb)(const char *);
+typedef void (*ExcArgCb)(const char *, const char *);
+typedef char *(*StrCb)(const char *);
+static ExcCb exc_cb[11];
+static ExcArgCb exc_arg_cb[3];
+static StrCb str_cb;
+enum { E_APPLICATION, E_ARITHMETIC, E_DIVIDEBYZERO, E_INDEX, E_INVALIDCAST, E_INVALIDOP, E_IO, E_NULLREF, E_OOM, E_OVERFLOW, E_SYSTEM };
+enum { E_ARG, E_ARGNULL, E_ARGRANGE };
+
+API void SWIGRegisterExceptionCallbacks_PlacePNConnectionItem(ExcCb a, ExcCb b, ExcCb c, ExcCb d, ExcCb e, ExcCb f,
+    ExcCb g, ExcCb h, ExcCb i, ExcCb j, ExcCb k) {
+  ExcCb all[11] = {a, b, c, d, e, f, g, h, i, j, k};
+  memcpy(exc_cb, all, sizeof all);
+}
+API void SWIGRegisterExceptionArgumentCallbacks_PlacePNConnectionItem(ExcArgCb a, ExcArgCb b, ExcArgCb c) {
+  exc_arg_cb[0] = a; exc_arg_cb[1] = b; exc_arg_cb[2] = c;
+}
+API void SWIGRegisterStringCallback_PlacePNConnectionItem(StrCb cb) { str_cb = cb; }
+
+static void fail(int kind, const char *msg) { exc_cb[kind](msg); }
+static void raise_arg(int kind, const char *msg, const char *param) { exc_arg_cb[kind](msg, param); }
+/* A string returned to C# goes through the registered callback, which hands back memory the marshaller frees. */
+static char *ret_str(const char *s) { return str_cb(s ? s : ""); }
+
+/* ---- helpers -------------------------------------------------------------------------------------------- */
+static char *dup(const char *s) { s = s ? s : ""; char *r = malloc(strlen(s) + 1); strcpy(r, s); return r; }
+static void *zalloc(size_t n) { return calloc(1, n); }
+static int ieq(const char *a, const char *b) { return strcasecmp(a ? a : "", b ? b : "") == 0; }
+
+typedef struct { void **a; int n, cap; } Vec;
+static void vec_add(Vec *v, void *p) {
+  if (v->n == v->cap) { v->cap = v->cap ? 2 * v->cap : 8; v->a = realloc(v->a, v->cap * sizeof(void *)); }
+  v->a[v->n++] = p;
+}
+static int vec_find(Vec *v, void *p) { for (int i = 0; i < v->n; i++) if (v->a[i] == p) return i; return -1; }
+static void vec_del(Vec *v, int i) { memmove(v->a + i, v->a + i + 1, (v->n - i - 1) * sizeof(void *)); v->n--; }
+static void vec_remove(Vec *v, void *p) { int i = vec_find(v, p); if (i >= 0) vec_del(v, i); }
+
+/* UTF-8 <-> UTF-16 for the wide entry points and the director strings. */
+static uint16_t *to16(const char *s) {
+  size_t n = strlen(s), k = 0; uint16_t *w = malloc((n + 1) * sizeof(uint16_t));
+  for (const unsigned char *p = (const unsigned char *)s; *p;) {
+    unsigned c = *p++;
+    if (c >= 0xE0 && p[0] && p[1]) { c = ((c & 0x0F) << 12) | ((p[0] & 0x3F) << 6) | (p[1] & 0x3F); p += 2; }
+    else if (c >= 0xC0 && p[0]) { c = ((c & 0x1F) << 6) | (p[0] & 0x3F); p++; }
+    w[k++] = (uint16_t)c;
+  }
+  w[k] = 0; return w;
+}
+static char *from16(const uint16_t *w) {
+  size_t n = 0; while (w && w[n]) n++;
+  char *s = malloc(3 * n + 1), *o = s;
+  for (size_t i = 0; i < n; i++) {
+    unsigned c = w[i];
+    if (c < 0x80) *o++ = (char)c;
+    else if (c < 0x800) { *o++ = (char)(0xC0 | (c >> 6)); *o++ = (char)(0x80 | (c & 0x3F)); }
+    else { *o++ = (char)(0xE0 | (c >> 12)); *o++ = (char)(0x80 | ((c >> 6) & 0x3F)); *o++ = (char)(0x80 | (c & 0x3F)); }
+  }
+  *o = 0; return s;
+}
+
+/* ---- CFxString, CFxStringArray, CFxKeywordArray ------------------------------------------------------- */
+typedef struct { char *s; } Str;
+static Str *str_new(const char *s) { Str *r = zalloc(sizeof(Str)); r->s = dup(s); return r; }
+static void str_set(Str *t, const char *s) { char *n = dup(s); free(t->s); t->s = n; }
+static const char *S(void *p) { return p ? ((Str *)p)->s : ""; }
+
+API void *CSharp_new_CFxString__SWIG_0(void) { return str_new(""); }
+API void *CSharp_new_CFxString__SWIG_1(void *src) { return str_new(S(src)); }
+API void *CSharp_new_CFxString__SWIG_5(const char *s) { return str_new(s); }
+API void CSharp_delete_CFxString(Str *p) { free(p->s); free(p); }
+API char *CSharp_CFxString_AsString(Str *p) { return ret_str(p->s); }
+API int CSharp_CFxString_getLength(Str *p) { return (int)strlen(p->s); }
+API BOOL CSharp_CFxString_isEmpty(Str *p) { return !*p->s; }
+API int CSharp_CFxString_compare__SWIG_1(Str *p, const char *s) { int c = strcmp(p->s, s); return (c > 0) - (c < 0); }
+API int CSharp_CFxString_compareNoCase__SWIG_1(Str *p, const char *s) { int c = strcasecmp(p->s, s); return (c > 0) - (c < 0); }
+API int CSharp_CFxString_find__SWIG_2(Str *p, const char *sub) { char *f = strstr(p->s, sub); return f ? (int)(f - p->s) : -1; }
+API int CSharp_CFxString_find__SWIG_4(Str *p, const char *sub, int start) {
+  if (start < 0 || start > (int)strlen(p->s)) return -1;
+  char *f = strstr(p->s + start, sub); return f ? (int)(f - p->s) : -1;
+}
+/* replace: every occurrence, in place; returns the string itself */
+API void *CSharp_CFxString_replace__SWIG_1(Str *p, const char *from, const char *to) {
+  size_t fl = strlen(from), tl = strlen(to), n = 0;
+  if (!fl) return p;
+  for (char *f = strstr(p->s, from); f; f = strstr(f + fl, from)) n++;
+  char *r = malloc(strlen(p->s) + n * tl + 1), *o = r, *s = p->s;
+  for (char *f; (f = strstr(s, from)); s = f + fl) { memcpy(o, s, f - s); o += f - s; memcpy(o, to, tl); o += tl; }
+  strcpy(o, s); free(p->s); p->s = r; return p;
+}
+API void *CSharp_CFxString_trimLeft__SWIG_0(Str *p) { char *s = p->s; while (isspace((unsigned char)*s)) s++; memmove(p->s, s, strlen(s) + 1); return p; }
+API void *CSharp_CFxString_trimRight__SWIG_0(Str *p) { size_t n = strlen(p->s); while (n && isspace((unsigned char)p->s[n - 1])) p->s[--n] = 0; return p; }
+API void *CSharp_CFxString_makeUpper(Str *p) { for (char *s = p->s; *s; s++) *s = (char)toupper((unsigned char)*s); return p; }
+API void *CSharp_CFxString_mid__SWIG_0(Str *p, int first, int count) {
+  int n = (int)strlen(p->s);
+  if (first < 0) first = 0; if (first > n) first = n; if (count < 0 || first + count > n) count = n - first;
+  Str *r = str_new(""); free(r->s); r->s = malloc(count + 1); memcpy(r->s, p->s + first, count); r->s[count] = 0; return r;
+}
+/* format(fmt, str): the printf-style format with one string argument, into this string */
+API void *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
+  int n = snprintf(NULL, 0, fmt, arg); char *r = malloc(n + 1); snprintf(r, n + 1, fmt, arg); free(p->s); p->s = r; return p;
+}
+/* arg(int): a copy with the lowest-numbered %n marker replaced by the number */
+API void *CSharp_CFxString_arg__SWIG_11(Str *p, int a) {
+  int low = 100; char *at = NULL;
+  for (char *s = strchr(p->s, '%'); s; s = strchr(s + 1, '%'))
+    if (isdigit((unsigned char)s[1]) && s[1] - '0' < low && s[1] != '0') { low = s[1] - '0'; at = s; }
+  Str *r = str_new(p->s);
+  if (!at) return r;
+  char num[16]; snprintf(num, sizeof num, "%d", a);
+  char marker[3] = {'%', (char)('0' + low), 0};
+  free(r->s); r->s = malloc(strlen(p->s) + strlen(num) + 1);
+  char *o = r->s, *s = p->s;
+  for (char *f; (f = strstr(s, marker)); s = f + 2) { memcpy(o, s, f - s); o += f - s; strcpy(o, num); o += strlen(num); }
+  strcpy(o, s); return r;
+}
+
+typedef struct { Vec v; } StrArr;
+static StrArr *sa_new(void) { return zalloc(sizeof(StrArr)); }
+static void sa_add(StrArr *a, const char *s) { vec_add(&a->v, str_new(s)); }
+static void sa_clear(StrArr *a) { for (int i = 0; i < a->v.n; i++) CSharp_delete_CFxString(a->v.a[i]); a->v.n = 0; }
+static void sa_copy(StrArr *to, StrArr *from) { sa_clear(to); for (int i = 0; i < from->v.n; i++) sa_add(to, S(from->v.a[i])); }
+API StrArr *CSharp_new_CFxStringArray(void) { return sa_new(); }
+API void CSharp_delete_CFxStringArray(StrArr *a) { sa_clear(a); free(a->v.a); free(a); }
+API int CSharp_CFxStringArray_size(StrArr *a) { return a->v.n; }
+API void *CSharp_CFxStringArray_getitem(StrArr *a, int i) {
+  if (i < 0 || i >= a->v.n) { raise_arg(E_ARGRANGE, "index out of range", "index"); return NULL; }
+  return str_new(S(a->v.a[i]));
+}
+API void CSharp_CFxStringArray_Add(StrArr *a, void *s) { sa_add(a, S(s)); }
+API StrArr *CSharp_CFxString_SplitA(Str *p, char sep) {
+  StrArr *a = sa_new(); const char *s = p->s;
+  for (const char *f; (f = strchr(s, sep)); s = f + 1) { char *part = strndup(s, f - s); sa_add(a, part); free(part); }
+  sa_add(a, s); return a;
+}
+
+/* keyword array: pairs of global and local names */
+typedef struct { StrArr global, local; } Keywords;
+API Keywords *CSharp_new_CFxKeywordArray(void) { return zalloc(sizeof(Keywords)); }
+API void CSharp_delete_CFxKeywordArray(Keywords *k) { sa_clear(&k->global); sa_clear(&k->local); free(k); }
+API void CSharp_CFxKeywordArray_push_back(Keywords *k, void *g, void *l) { sa_add(&k->global, S(g)); sa_add(&k->local, S(l)); }
+API void *CSharp_CFxKeywordArray_global__SWIG_0(Keywords *k, unsigned i) {
+  if (i >= (unsigned)k->global.v.n) { raise_arg(E_ARGRANGE, "keyword index out of range", "i"); return NULL; }
+  return k->global.v.a[i];
+}
+API void *CSharp_CFxKeywordArray_local__SWIG_0(Keywords *k, unsigned i) {
+  if (i >= (unsigned)k->local.v.n) { raise_arg(E_ARGRANGE, "keyword index out of range", "i"); return NULL; }
+  return k->local.v.a[i];
+}
+/* sortit(): by local name, keeping the pairs together */
+API void CSharp_CFxKeywordArray_sortit__SWIG_1(Keywords *k) {
+  for (int i = 1; i < k->local.v.n; i++)
+    for (int j = i; j > 0 && strcasecmp(S(k->local.v.a[j - 1]), S(k->local.v.a[j])) > 0; j--) {
+      void *t = k->local.v.a[j]; k->local.v.a[j] = k->local.v.a[j - 1]; k->local.v.a[j - 1] = t;
+      t = k->global.v.a[j]; k->global.v.a[j] = k->global.v.a[j - 1]; k->global.v.a[j - 1] = t;
+    }
+}
+
+/* ---- runtime classes ------------------------------------------------------------------------------------ */
+/* A class description starts with its name, which is how the SDK layer's stand-in reads it. */
+typedef struct { const char *name; } RxClass;
+static RxClass cls_database = {"CFxDatabase"}, cls_entity = {"OdDbEntity"}, cls_line = {"OdDbLine"},
+               cls_circle = {"OdDbCircle"}, cls_text = {"OdDbText"}, cls_view = {"CFxView"};
+API void *CSharp_CFxDatabase_desc(void) { return &cls_database; }
+API void *CSharp_CFxView_desc(void) { return &cls_view; }
+
+typedef struct { Vec v; } ClassArr;
+API ClassArr *CSharp_new_ClassPtrArray__SWIG_0(void) { return zalloc(sizeof(ClassArr)); }
+API void CSharp_delete_ClassPtrArray(ClassArr *a) { free(a->v.a); free(a); }
+API void CSharp_ClassPtrArray_Add(ClassArr *a, void *c) { vec_add(&a->v, c); }
+API void CSharp_ClassPtrArray_Clear(ClassArr *a) { a->v.n = 0; }
+API unsigned CSharp_ClassPtrArray_size(ClassArr *a) { return (unsigned)a->v.n; }
+API BOOL CSharp_ClassPtrArray_Contains(ClassArr *a, void *c) { return vec_find(&a->v, c) >= 0; }
+API void *CSharp_ClassPtrArray_getitem(ClassArr *a, int i) {
+  if (i < 0 || i >= a->v.n) { raise_arg(E_ARGRANGE, "index out of range", "index"); return NULL; }
+  return a->v.a[i];
+}
+
+/* ---- result buffers ------------------------------------------------------------------------------------- */
+typedef struct { short clen; char *buf; } Binary;
+typedef union { double rreal; double rpoint[3]; short rint; int rlong; char *rstring; intptr_t rlname[2]; Binary rbinary; } UVal;
+typedef struct Rb { struct Rb *rbnext; short restype; UVal resval; } Rb;
+enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT, RTLONG,
+       RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003, RTKWORD = -5005 };
+/* what a type code holds: 's'tring, 'p'oint, 'r'eal, 'i'nt16, 'l'ong, 'e'name */
+static char rb_kind(int t) {
+  if (t == RTSTR || (t >= 0 && t <= 9) || (t >= 100 && t <= 109) || (t >= 300 && t <= 309) || (t >= 1000 && t <= 1009)) return 's';
+  if (t == RTPOINT || t == RT3DPOINT || (t >= 10 && t <= 39) || (t >= 1010 && t <= 1039)) return 'p';
+  if (t == RTREAL || t == RTANG || (t >= 40 && t <= 59) || (t >= 1040 && t <= 1042)) return 'r';
+  if (t == RTSHORT || (t >= 60 && t <= 79) || (t >= 270 && t <= 289) || t == 1070) return 'i';
+  if (t == RTLONG || (t >= 90 && t <= 99) || t == 1071) return 'l';
+  if (t == RTENAME || t == -1 || t == -2 || (t >= 330 && t <= 369)) return 'e';
+  return 0;
+}
+static Rb *rb_new(int t) { Rb *r = zalloc(sizeof(Rb)); r->restype = (short)t; return r; }
+static Rb *rb_copy1(const Rb *s) { Rb *r = rb_new(s->restype); r->resval = s->resval; if (rb_kind(s->restype) == 's') r->resval.rstring = dup(s->resval.rstring); return r; }
+static Rb *rb_copy(const Rb *s) { Rb *h = NULL, **t = &h; for (; s; s = s->rbnext) { *t = rb_copy1(s); t = &(*t)->rbnext; } return h; }
+static void rb_free(Rb *r) { while (r) { Rb *n = r->rbnext; if (rb_kind(r->restype) == 's') free(r->resval.rstring); free(r); r = n; } }
+static const Rb *rb_find(const Rb *r, int t) { for (; r; r = r->rbnext) if (r->restype == t) return r; return NULL; }
+
+API Rb *CSharp_new_fdt_resbufA(void) { return rb_new(RTNONE); }
+API void CSharp_delete_fdt_resbufA(Rb *r) { free(r); }
+API Rb *CSharp_fdt_resbufA_rbnext_get(Rb *r) { return r->rbnext; }
+API void CSharp_fdt_resbufA_rbnext_set(Rb *r, Rb *n) { r->rbnext = n; }
+API short CSharp_fdt_resbufA_restype_get(Rb *r) { return r->restype; }
+API void CSharp_fdt_resbufA_restype_set(Rb *r, short t) { r->restype = t; }
+API UVal *CSharp_fdt_resbufA_resval_get(Rb *r) { return &r->resval; }
+API void CSharp_fdt_resbufA_resval_set(Rb *r, UVal *v) { r->resval = *v; }
+API double CSharp_fdt_u_valA_rreal_get(UVal *v) { return v->rreal; }
+API void CSharp_fdt_u_valA_rreal_set(UVal *v, double d) { v->rreal = d; }
+API double *CSharp_fdt_u_valA_rpoint_get(UVal *v) { return v->rpoint; }
+API void CSharp_fdt_u_valA_rpoint_set(UVal *v, double *p) { memcpy(v->rpoint, p, sizeof v->rpoint); }
+API short CSharp_fdt_u_valA_rint_get(UVal *v) { return v->rint; }
+API void CSharp_fdt_u_valA_rint_set(UVal *v, short i) { v->rint = i; }
+API int CSharp_fdt_u_valA_rlong_get(UVal *v) { return v->rlong; }
+API void CSharp_fdt_u_valA_rlong_set(UVal *v, int i) { v->rlong = i; }
+API char *CSharp_fdt_u_valA_rstring_get(UVal *v) { return ret_str(v->rstring); }
+API void CSharp_fdt_u_valA_rstring_set(UVal *v, const char *s) { v->rstring = dup(s); }
+API intptr_t *CSharp_fdt_u_valA_rlname_get(UVal *v) { return v->rlname; }
+
+/* ---- drawing: layers, entities, header variables ------------------------------------------------------- */
+typedef struct { char name[64]; int flags, color; } Layer;  /* flags: 1 frozen, 4 locked; color < 0: off */
+typedef struct Db Db;
+typedef struct { char type[32]; char layer[64]; Rb *data; Db *db; } Ent;
+typedef struct { char name[32]; char kind; double r; int i; char *s; } Var;
+typedef struct { Str *name; int type; } FileData;
+typedef struct { Db *db; } Units;
+typedef struct Doc Doc;
+struct Db { Vec vars, ents, layers; FileData *fd; Doc *doc; Str *undo_label; int undo_marks; Units units; };
+
+static Var *var_get(Db *db, const char *name) { for (int i = 0; i < db->vars.n; i++) if (ieq(((Var *)db->vars.a[i])->name, name)) return db->vars.a[i]; return NULL; }
+static Var *var_def(Db *db, const char *name, char kind) { Var *v = zalloc(sizeof(Var)); snprintf(v->name, sizeof v->name, "%s", name); v->kind = kind; vec_add(&db->vars, v); return v; }
+static Layer *layer_get(Db *db, const char *name) { for (int i = 0; i < db->layers.n; i++) if (ieq(((Layer *)db->layers.a[i])->name, name)) return db->layers.a[i]; return NULL; }
+static Layer *layer_add(Db *db, const char *name, int flags, int color) {
+  Layer *l = layer_get(db, name); if (!l) { l = zalloc(sizeof(Layer)); vec_add(&db->layers, l); }
+  snprintf(l->name, sizeof l->name, "%s", name); l->flags = flags; l->color = color; return l;
+}
+static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ieq(e->type, "CIRCLE") ? &cls_circle : ieq(e->type, "TEXT") ? &cls_text : &cls_entity; }
+
+static Db *db_new(void) {
+  Db *db = zalloc(sizeof(Db));
+  layer_add(db, "0", 0, 7);
+  var_def(db, "TEXTSIZE", 'r')->r = 2.5; var_def(db, "CIRCLERAD", 'r')->r = 1.0; var_def(db, "UNDOCTL", 'i')->i = 5;
+  var_def(db, "CLAYER", 's')->s = dup("0"); var_def(db, "CTAB", 's')->s = dup("Model"); var_def(db, "LSPALOAD", 's')->s = dup("");
+  db->fd = zalloc(sizeof(FileData)); db->fd->name = str_new(""); db->units.db = db;
+  return db;
+}
+
+/* ---- directors: the C# reactor and command subclasses --------------------------------------------------- */
+typedef void (*Fn)(void);
+typedef struct { Fn cb[92]; } Director;
+typedef void (*V_P)(void *);
+typedef void (*V_W)(const uint16_t *);
+typedef void (*V_PW)(void *, const uint16_t *);
+typedef void (*V_WP)(const uint16_t *, void *);
+/* Editor and layout reactors, commands and modules register with the host when they are made (the wrapper has
+   no call that adds them); document manager reactors are added through AddReactor. */
+static Vec editor_reactors, layout_reactors, docmgr_reactors, docmgr_reactors_made, commands, modules;
+#define EACH(list, slot, T, ...) for (int _i = 0; _i < (list).n; _i++) { Director *_d = (list).a[_i]; if (_d->cb[slot]) ((T)_d->cb[slot])(__VA_ARGS__); }
+static void fire_w(Vec *list, int slot, const char *s) { uint16_t *w = to16(s); EACH(*list, slot, V_W, w); free(w); }
+static void fire_pw(Vec *list, int slot, void *p, const char *s) { uint16_t *w = to16(s); EACH(*list, slot, V_PW, p, w); free(w); }
+static void fire_wp(Vec *list, int slot, const char *s, void *p) { uint16_t *w = to16(s); EACH(*list, slot, V_WP, w, p); free(w); }
+
+#define DIRECTOR_NEW(cls, list) \
+  API Director *CSharp_new_##cls(void) { Director *d = zalloc(sizeof(Director)); vec_add(&list, d); return d; } \
+  API void CSharp_delete_##cls(Director *d) { vec_remove(&list, d); vec_remove(&docmgr_reactors, d); free(d); } \
+  API void *CSharp_##cls##_SWIGUpcast(void *p) { return p; }
+#define P8(n) Fn n##0, Fn n##1, Fn n##2, Fn n##3, Fn n##4, Fn n##5, Fn n##6, Fn n##7
+#define A8(n) n##0, n##1, n##2, n##3, n##4, n##5, n##6, n##7
+static void connect(Director *d, int n, Fn *cbs) { memcpy(d->cb, cbs, n * sizeof(Fn)); }
+/* the editor reactors: 92 callbacks (see CFxEditorReactor's SwigDirectorConnect for the slots) */
+DIRECTOR_NEW(CFxEditorReactor, editor_reactors)
+API void CSharp_CFxEditorReactor_director_connect(Director *d, P8(a), P8(b), P8(c), P8(e), P8(f), P8(g), P8(h), P8(i),
+    P8(j), P8(k), P8(l), Fn m0, Fn m1, Fn m2, Fn m3) {
+  Fn cbs[92] = {A8(a), A8(b), A8(c), A8(e), A8(f), A8(g), A8(h), A8(i), A8(j), A8(k), A8(l), m0, m1, m2, m3};
+  connect(d, 92, cbs);
+}
+enum { ED_BEGINSAVE = 6, ED_SAVECOMPLETE = 7, ED_BEGINDWGOPEN = 36, ED_ENDDWGOPEN = 37, ED_LAYOUTSWITCHED = 63,
+       ED_SYSVARCHANGED = 76, ED_SYSVARWILLCHANGE = 77 };
+DIRECTOR_NEW(CFxLayoutManagerReactor, layout_reactors)
+API void CSharp_CFxLayoutManagerReactor_director_connect(Director *d, P8(a), P8(b)) { Fn cbs[16] = {A8(a), A8(b)}; connect(d, 16, cbs); }
+enum { LM_SWITCHED = 12, LM_TOBEDEACTIVATED = 14, LM_TOBEACTIVATED = 15 };
+DIRECTOR_NEW(CFxDocumentManagerReactor, docmgr_reactors_made)
+API void CSharp_CFxDocumentManagerReactor_director_connect(Director *d, P8(a), Fn b0, Fn b1, Fn b2, Fn b3, Fn b4, Fn b5, Fn b6) {
+  Fn cbs[15] = {A8(a), b0, b1, b2, b3, b4, b5, b6}; connect(d, 15, cbs);
+}
+enum { DM_CREATED = 3, DM_TOBEDESTROYED = 4, DM_ACTIVATED = 10 };
+DIRECTOR_NEW(CFxCommand, commands)
+API void CSharp_CFxCommand_director_connect(Director *d, P8(a), Fn b0, Fn b1, Fn b2) { Fn cbs[11] = {A8(a), b0, b1, b2}; connect(d, 11, cbs); }
+enum { CMD_GLOBALNAME = 2, CMD_EXECUTE = 7 };
+DIRECTOR_NEW(CFxModule, modules)
+API void CSharp_CFxModule_director_connect(Director *d, P8(a), Fn b0) { Fn cbs[9] = {A8(a), b0}; connect(d, 9, cbs); }
+enum { MOD_INITAPP = 4, MOD_UNINITAPP = 5, MOD_MODULENAME = 6 };
+
+/* ---- documents, selection sets, views ------------------------------------------------------------------- */
+typedef struct { Vec ids; Doc *doc; } SelSet;  /* ids: Ent* */
+typedef struct { Doc *doc; } UserIO;
+typedef struct { Doc *doc; double cx, cy, height, elevation; int width_px, height_px; } View;
+typedef struct { View *view; } Device;
+typedef struct { int width, height; View *view; } Raster;
+struct Doc { Db *db; UserIO io; View view; Device vdev, ddev; SelSet *main_ss; Vec sets; unsigned short number; };
+typedef struct { Vec docs; Doc *active; unsigned short next_number; } DocMgr;
+static DocMgr docmgr;
+static Vec input;  /* the scripted user input: tokens still to be read */
+static Str *input_line;  /* the command window's input field */
+
+/* the command window's history is the process's standard output */
+static void cmdline_write(const char *s) { fputs(s, stdout); fflush(stdout); }
+
+static SelSet *ss_new(Doc *doc) { SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; vec_add(&doc->sets, s); return s; }
+static Doc *doc_new(const char *name) {
+  Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
+  d->view = (View){d, 0, 0, 100.0, 0, 800, 600}; d->vdev.view = d->ddev.view = &d->view;
+  d->main_ss = ss_new(d); str_set(d->db->fd->name, name);
+  vec_add(&docmgr.docs, d);
+  EACH(docmgr_reactors, DM_CREATED, V_P, d);
+  return d;
+}
+static void doc_activate(Doc *d) { if (docmgr.active != d) { docmgr.active = d; EACH(docmgr_reactors, DM_ACTIVATED, V_P, d); } }
+
+/* the host's singletons; the start-up drawing is made on first use */
+typedef struct { int dummy; } Singleton;
+static Singleton api, services, mainframe, apps, licinfo, licmgr, profmgr, ui;
+static Str *statusbar_text;
+static void host(void) {
+  if (docmgr.active) return;
+  input_line = str_new(""); statusbar_text = str_new("");
+  doc_activate(doc_new("Drawing1.dwg"));
+}
+API void *CSharp_FXAPI(void) { host(); return &api; }
+API void *CSharp_GetFxSystemServices(void) { host(); return &services; }
+API void *CSharp_ACTIVE_DOCUMENT(void) { host(); return docmgr.active; }
+/* a command context is the document the command runs in; none means the active one */
+static Doc *ctx_doc(void *ctx) { host(); return ctx ? ctx : docmgr.active; }
+API void *CSharp_GetFxUserIO(void *ctx) { return &ctx_doc(ctx)->io; }
+API void *CSharp_GetFxCommandContext(void *ctx) { return ctx_doc(ctx); }
+API void *CSharp_GetActiveFxView(void *ctx) { return &ctx_doc(ctx)->view; }
+API void *CSharp_CreateSelectionSet(void *ctx) { return ss_new(ctx_doc(ctx)); }
+API void *CSharp_GetFxLicenseInfo(void) { host(); return &licinfo; }
+API void *CSharp_GetFxLicenseManager(void) { host(); return &licmgr; }
+
+API void *CSharp_CFxSystemServices_GetFxDocumentManager(void *s) { return &docmgr; }
+API void *CSharp_CFxSystemServices_GetMainFrame(void *s) { return &mainframe; }
+API void *CSharp_CFxSystemServices_GetFxApplications(void *s) { return &apps; }
+API void *CSharp_CFxSystemServices_GetFxProfileManager(void *s) { return &profmgr; }
+API void *CSharp_CFxSystemServices_GetFxUI(void *s) { return &ui; }
+API void CSharp_CFxSystemServices_Write__SWIG_1(void *s, void *str) { cmdline_write(S(str)); }
+API void CSharp_CFxSystemServices_WriteLine__SWIG_2(void *s, void *str) { cmdline_write(S(str)); cmdline_write("\n"); }
+API BOOL CSharp_CFxSystemServices_GetVersion__SWIG_0(void *s, int *major, int *minor, int *product, int *build) {
+  *major = 9; *minor = 2; *product = 0; *build = 0; return 1;
+}
+API void *CSharp_CFxDocument_GetFxDatabase__SWIG_0(Doc *d) { return d->db; }
+API void *CSharp_CFxDocument_GetFxUserIO(Doc *d) { return &d->io; }
+API void *CSharp_CFxDocument_GetActiveFxView(Doc *d) { return &d->view; }
+API void *CSharp_CFxDocument_GetFxMainSelectionSet(Doc *d) { return d->main_ss; }
+API void *CSharp_CFxDocument_GetFxDisplayDevice(Doc *d) { return &d->ddev; }
+API unsigned short CSharp_CFxDocument_GetFxNumber(Doc *d) { return d->number; }
+API void *CSharp_CFxDocument_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxDatabase_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxView_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxVectorizeDevice_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxCommandContext_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxUnitsFormatter_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxDatabase_GetUnitsFormatter(Db *db) { return &db->units; }
+API void *CSharp_CFxDisplayDevice_SWIGUpcast(void *p) { return p; }
+
+/* ---- scripted user input and commands ------------------------------------------------------------------- */
+/* Each prompt is written to the command line and answered by the next token of the input queue; an empty
+   queue cancels the prompt. An answer a prompt rejects is reported and the next one is read. */
+static char *next_input(void *prompt) {
+  cmdline_write(S(prompt)); cmdline_write(" ");
+  if (!input.n) { cmdline_write("*Cancel*\n"); return NULL; }
+  char *t = input.a[0]; vec_del(&input, 0); cmdline_write(t); cmdline_write("\n"); return t;
+}
+static void tokenize(const char *s) {
+  char *copy = dup(s), *save = NULL;
+  for (char *t = strtok_r(copy, " \t\r\n", &save); t; t = strtok_r(NULL, " \t\r\n", &save)) vec_add(&input, dup(t));
+  free(copy);
+}
+static int parse_point(const char *t, double *p) {
+  double x, y, z = 0; int n = sscanf(t, "%lf,%lf,%lf", &x, &y, &z);
+  if (n < 2) return 0; p[0] = x; p[1] = y; p[2] = z; return 1;
+}
+API int CSharp_CFxUserIO_GetPoint__SWIG_5(UserIO *io, void *prompt, double *def, double *base, double *result) {
+  for (char *t; (t = next_input(prompt)); free(t)) {
+    if (parse_point(t, result)) { free(t); return RTNORM; }
+    cmdline_write("Point or option keyword required.\n");
+  }
+  return RTCAN;
+}
+API int CSharp_CFxUserIO_GetInt__SWIG_3(UserIO *io, void *prompt, int def, int *result, int *range) {
+  *result = def;
+  for (char *t; (t = next_input(prompt)); free(t)) {
+    char *end; long v = strtol(t, &end, 10);
+    if (*end || end == t) { cmdline_write("Requires an integer value.\n"); continue; }
+    if (range && (v < range[0] || v > range[1])) { char m[96]; snprintf(m, sizeof m, "Value must be between %d and %d.\n", range[0], range[1]); cmdline_write(m); continue; }
+    *result = (int)v; free(t); return RTNORM;
+  }
+  return RTCAN;
+}
+API int CSharp_CFxUserIO_GetInt__SWIG_4(UserIO *io, void *prompt, int def, int *result) { return CSharp_CFxUserIO_GetInt__SWIG_3(io, prompt, def, result, NULL); }
+API int CSharp_CFxUserIO_GetDouble__SWIG_4(UserIO *io, void *prompt, double def, double *result) {
+  *result = def;
+  for (char *t; (t = next_input(prompt)); free(t)) {
+    char *end; double v = strtod(t, &end);
+    if (*end || end == t) { cmdline_write("Requires numeric value.\n"); continue; }
+    *result = v; free(t); return RTNORM;
+  }
+  return RTCAN;
+}
+API int CSharp_CFxUserIO_GetString__SWIG_2(UserIO *io, BOOL ignoreSpaces, void *prompt, void *def, Str *result) {
+  char *t = next_input(prompt);
+  if (!t) return RTCAN;
+  str_set(result, t); free(t); return RTNORM;
+}
+/* keywords come in the prompt, between brackets and separated by slashes: "Fill [On/Off]" */
+API int CSharp_CFxUserIO_GetKeyword__SWIG_2(UserIO *io, Str *prompt, void *def, Str *result) {
+  const char *open = strchr(prompt->s, '['), *close = open ? strchr(open, ']') : NULL;
+  for (char *t; (t = next_input(prompt)); free(t)) {
+    if (open && close) {
+      char *list = strndup(open + 1, close - open - 1), *save = NULL;
+      for (char *k = strtok_r(list, "/", &save); k; k = strtok_r(NULL, "/", &save))
+        if (strncasecmp(k, t, strlen(t)) == 0) { str_set(result, k); free(list); free(t); return RTNORM; }
+      free(list);
+    }
+    cmdline_write("Invalid option keyword.\n");
+  }
+  return RTCAN;
+}
+
+static char *director_name(Director *d) {
+  if (!d->cb[CMD_GLOBALNAME]) return dup("");
+  uint16_t *w = ((uint16_t *(*)(void))d->cb[CMD_GLOBALNAME])();
+  char *s = from16(w); free(w); return s;
+}
+static Str *active_command;
+/* runs the queued input: a token that names a registered command runs it, the rest is reported */
+static void run_input(Doc *doc) {
+  while (input.n) {
+    char *t = input.a[0]; vec_del(&input, 0);
+    Director *cmd = NULL;
+    for (int i = 0; i < commands.n && !cmd; i++) { char *n = director_name(commands.a[i]); if (ieq(n, t)) cmd = commands.a[i]; free(n); }
+    cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n");
+    if (cmd && cmd->cb[CMD_EXECUTE]) {
+      active_command = str_new(t);
+      ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
+      CSharp_delete_CFxString(active_command); active_command = NULL;
+    } else cmdline_write("Unknown command.\n");
+    free(t);
+  }
+}
+API void *CSharp_CFxSystemServices_SendStringToExecute__SWIG_1(void *s, void *str) {
+  host(); tokenize(S(str)); run_input(docmgr.active); return NULL;
+}
+API void *CSharp_CFxCommandContext_GetFxDocument__SWIG_0(Doc *ctx) { return ctx; }
+API void *CSharp_CFxCommandContext_GetActiveCommandName(Doc *ctx) { return str_new(active_command ? active_command->s : ""); }
+API BOOL CSharp_CFxCommandContext_IsCommandActive(Doc *ctx) { return active_command != NULL; }
+API void *CSharp_CFxMainFrame_GetInput(void *m) { return str_new(input_line->s); }
+API void CSharp_CFxMainFrame_SetInput(void *m, void *s) { str_set(input_line, S(s)); }
+API void *CSharp_CFxMainFrame_GetStatusBar(void *m) { return &statusbar_text; }
+API void CSharp_CFxStatusBar_SetText(void *sb, void *text, BOOL left) { str_set(statusbar_text, S(text)); }
+API void *CSharp_CFxStatusBar_GetText(void *sb, BOOL left) { return str_new(statusbar_text->s); }
+typedef struct { int min, max; } RangeInt;
+API RangeInt *CSharp_new_CFxRangeInt(void) { return zalloc(sizeof(RangeInt)); }
+API void CSharp_delete_CFxRangeInt(RangeInt *r) { free(r); }
+API void CSharp_CFxRangeInt_m_Min_set(RangeInt *r, int v) { r->min = v; }
+API int CSharp_CFxRangeInt_m_Min_get(RangeInt *r) { return r->min; }
+API void CSharp_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->max = v; }
+API int CSharp_CFxRangeInt_m_Max_get(RangeInt *r) { return r->max; }
+
+/* ---- the C API (CFxAPI): system variables, geometry, entities, tables, selection sets -------------------- */
+static Doc *api_doc(void) { host(); return docmgr.active; }
+static const char *LAYOUTS[] = {"Model", "Layout1"};
+static intptr_t layout_ids[2][1] = {{1}, {2}};  /* the layouts' object ids (their stubs) */
+/* switching the current layout tells the layout manager and editor reactors, in their order */
+static void switch_layout(Db *db, Var *ctab, const char *to) {
+  int from = ieq(ctab->s, "Model") ? 0 : 1, dest = ieq(to, "Model") ? 0 : 1;
+  fire_wp(&layout_reactors, LM_TOBEDEACTIVATED, LAYOUTS[from], layout_ids[from]);
+  fire_wp(&layout_reactors, LM_TOBEACTIVATED, LAYOUTS[dest], layout_ids[dest]);
+  str_set((Str *)&ctab->s, LAYOUTS[dest]);
+  fire_wp(&layout_reactors, LM_SWITCHED, LAYOUTS[dest], layout_ids[dest]);
+  fire_w(&editor_reactors, ED_LAYOUTSWITCHED, LAYOUTS[dest]);
+}
+API int CSharp_CFxAPI_fdt_getvarA(void *a, const char *name, Rb *rb) {
+  Var *v = var_get(api_doc()->db, name);
+  if (!v || !rb) return RTERROR;
+  switch (v->kind) {
+    case 'r': rb->restype = RTREAL; rb->resval.rreal = v->r; break;
+    case 'i': rb->restype = RTSHORT; rb->resval.rint = (short)v->i; break;
+    default: rb->restype = RTSTR; rb->resval.rstring = dup(v->s); break;
+  }
+  return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_setvarA(void *a, const char *name, Rb *rb) {
+  Db *db = api_doc()->db; Var *v = var_get(db, name);
+  if (!v || !rb) return RTERROR;
+  char k = rb_kind(rb->restype);
+  if ((v->kind == 's') != (k == 's') || (k != 's' && k != 'r' && k != 'i')) return RTREJ;
+  if (ieq(name, "CLAYER") && !layer_get(db, rb->resval.rstring)) return RTERROR;
+  if (ieq(name, "CTAB") && !ieq(rb->resval.rstring, "Model") && !ieq(rb->resval.rstring, "Layout1")) return RTERROR;
+  fire_pw(&editor_reactors, ED_SYSVARWILLCHANGE, db, v->name);
+  if (ieq(name, "CTAB")) switch_layout(db, v, rb->resval.rstring);
+  else if (v->kind == 's') str_set((Str *)&v->s, rb->resval.rstring);
+  else if (v->kind == 'r') v->r = k == 'r' ? rb->resval.rreal : rb->resval.rint;
+  else v->i = k == 'i' ? rb->resval.rint : (int)rb->resval.rreal;
+  fire_pw(&editor_reactors, ED_SYSVARCHANGED, db, v->name);
+  return RTNORM;
+}
+API double CSharp_CFxAPI_fdt_angle(void *a, double *p1, double *p2) { return fmod(atan2(p2[1] - p1[1], p2[0] - p1[0]) + 2 * M_PI, 2 * M_PI); }
+API double CSharp_CFxAPI_fdt_distance(void *a, double *p1, double *p2) { return sqrt(pow(p2[0] - p1[0], 2) + pow(p2[1] - p1[1], 2) + pow(p2[2] - p1[2], 2)); }
+API void CSharp_CFxAPI_fdt_polar(void *a, double *p, double ang, double dist, double *r) { r[0] = p[0] + dist * cos(ang); r[1] = p[1] + dist * sin(ang); r[2] = p[2]; }
+/* the intersection of lines p1-p2 and p3-p4 in the XY plane; with onseg, only within both segments */
+API int CSharp_CFxAPI_fdt_inters(void *a, double *p1, double *p2, double *p3, double *p4, int onseg, double *r) {
+  double d = (p2[0] - p1[0]) * (p4[1] - p3[1]) - (p2[1] - p1[1]) * (p4[0] - p3[0]);
+  if (fabs(d) < 1e-12) return RTNONE;
+  double t = ((p3[0] - p1[0]) * (p4[1] - p3[1]) - (p3[1] - p1[1]) * (p4[0] - p3[0])) / d;
+  double u = ((p3[0] - p1[0]) * (p2[1] - p1[1]) - (p3[1] - p1[1]) * (p2[0] - p1[0])) / d;
+  if (onseg && (t < 0 || t > 1 || u < 0 || u > 1)) return RTNONE;
+  r[0] = p1[0] + t * (p2[0] - p1[0]); r[1] = p1[1] + t * (p2[1] - p1[1]); r[2] = p1[2] + t * (p2[2] - p1[2]);
+  return RTNORM;
+}
+API Rb *CSharp_CFxAPI_fdt_newrbA(void *a, int type) { return rb_new(type); }
+API int CSharp_CFxAPI_fdt_relrbA(void *a, Rb *rb) { rb_free(rb); return RTNORM; }
+/* entmake: an entity (type in group 0) on an existing layer (group 8, "0" when absent), or a LAYER record
+   (name 2, flags 70, color 62) */
+API int CSharp_CFxAPI_fdt_entmakeA(void *a, Rb *rb) {
+  Db *db = api_doc()->db; const Rb *type = rb_find(rb, 0), *layer = rb_find(rb, 8);
+  if (!type || !*type->resval.rstring) return RTREJ;
+  if (ieq(type->resval.rstring, "LAYER")) {
+    const Rb *name = rb_find(rb, 2), *flags = rb_find(rb, 70), *color = rb_find(rb, 62);
+    if (!name) return RTREJ;
+    layer_add(db, name->resval.rstring, flags ? flags->resval.rint : 0, color ? color->resval.rint : 7);
+    return RTNORM;
+  }
+  if (layer && !layer_get(db, layer->resval.rstring)) return RTREJ;
+  Ent *e = zalloc(sizeof(Ent)); e->db = db;
+  snprintf(e->type, sizeof e->type, "%s", type->resval.rstring);
+  snprintf(e->layer, sizeof e->layer, "%s", layer ? layer->resval.rstring : var_get(db, "CLAYER")->s);
+  e->data = rb_copy(rb); vec_add(&db->ents, e);
+  return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_entlast(void *a, intptr_t *name) {
+  Db *db = api_doc()->db;
+  if (!db->ents.n) return RTERROR;
+  name[0] = (intptr_t)db->ents.a[db->ents.n - 1]; name[1] = 0; return RTNORM;
+}
+/* entget: the entity's name (-1), then its data with its layer */
+API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_1(void *a, intptr_t *name) {
+  Ent *e = (Ent *)name[0];
+  if (!e || vec_find(&e->db->ents, e) < 0) return NULL;
+  Rb *head = rb_new(-1); head->resval.rlname[0] = (intptr_t)e; head->rbnext = rb_copy(e->data);
+  Rb *lr = (Rb *)rb_find(head, 8);
+  if (!lr) { lr = rb_new(8); lr->resval.rstring = dup(e->layer); lr->rbnext = head->rbnext->rbnext; head->rbnext->rbnext = lr; }
+  return head;
+}
+API Rb *CSharp_CFxAPI_fdt_tblsearchA(void *a, const char *table, const char *name, int setnext) {
+  if (!ieq(table, "LAYER")) return NULL;
+  Layer *l = layer_get(api_doc()->db, name);
+  if (!l) return NULL;
+  Rb *r = rb_new(0); r->resval.rstring = dup("LAYER");
+  Rb *n = r->rbnext = rb_new(2); n->resval.rstring = dup(l->name);
+  Rb *f = n->rbnext = rb_new(70); f->resval.rint = (short)l->flags;
+  Rb *c = f->rbnext = rb_new(62); c->resval.rint = (short)l->color;
+  return r;
+}
+/* selection sets of the C API: ads names holding the set */
+API int CSharp_CFxAPI_fdt_ssadd__SWIG_1(void *a, intptr_t *ename, intptr_t *ss, intptr_t *result) {
+  SelSet *s = ss && ss[0] ? (SelSet *)ss[0] : ss_new(api_doc());
+  if (ename && ename[0] && vec_find(&s->ids, (void *)ename[0]) < 0) vec_add(&s->ids, (void *)ename[0]);
+  result[0] = (intptr_t)s; result[1] = 0; return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_sslength(void *a, intptr_t *ss, int *len) { *len = ((SelSet *)ss[0])->ids.n; return RTNORM; }
+API int CSharp_CFxAPI_fdt_ssname(void *a, intptr_t *ss, int i, intptr_t *ename) {
+  SelSet *s = (SelSet *)ss[0];
+  if (i < 0 || i >= s->ids.n) return RTERROR;
+  ename[0] = (intptr_t)s->ids.a[i]; ename[1] = 0; return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_ssmemb(void *a, intptr_t *ss, intptr_t *ename) { return vec_find(&((SelSet *)ss[0])->ids, (void *)ename[0]) >= 0 ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { SelSet *s = (SelSet *)ss[0]; vec_remove(&s->doc->sets, s); free(s->ids.a); free(s); return RTNORM; }
+/* an object id holds the entity it names */
+API int CSharp_CFxAPI_GetObjectId(intptr_t *name, intptr_t *id) { id[0] = name[0]; return name[0] ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]; name[1] = 0; return id[0] ? RTNORM : RTERROR; }
+
+/* ---- databases: header variables, file data, save and load, undo ---------------------------------------- */
+#define HDR_R(N) API double CSharp_CFxDatabase_get##N(Db *db) { return var_get(db, #N)->r; } \
+  API void CSharp_CFxDatabase_set##N(Db *db, double v) { set_header(db, #N, v, NULL); }
+#define HDR_I(N, T) API T CSharp_CFxDatabase_get##N(Db *db) { return (T)var_get(db, #N)->i; } \
+  API void CSharp_CFxDatabase_set##N(Db *db, T v) { set_header(db, #N, v, NULL); }
+#define HDR_S(N) API char *CSharp_CFxDatabase_get##N(Db *db) { return ret_str(var_get(db, #N)->s); } \
+  API void CSharp_CFxDatabase_set##N(Db *db, const char *v) { set_header(db, #N, 0, v); }
+static void set_header(Db *db, const char *name, double v, const char *s) {
+  Var *var = var_get(db, name);
+  fire_pw(&editor_reactors, ED_SYSVARWILLCHANGE, db, var->name);
+  if (var->kind == 's') str_set((Str *)&var->s, s); else if (var->kind == 'r') var->r = v; else var->i = (int)v;
+  fire_pw(&editor_reactors, ED_SYSVARCHANGED, db, var->name);
+}
+HDR_R(TEXTSIZE)
+HDR_R(CIRCLERAD)
+HDR_I(UNDOCTL, short)
+HDR_S(LSPALOAD)
+API void CSharp_delete_CFxDatabase(Db *db) { /* databases of documents stay with them */ if (!db->doc) free(db); }
+
+API FileData *CSharp_CFxFileData_Create__SWIG_0(void *name) { FileData *f = zalloc(sizeof(FileData)); f->name = str_new(S(name)); return f; }
+API void CSharp_delete_CFxFileData(FileData *f) { CSharp_delete_CFxString(f->name); free(f); }
+API void *CSharp_CFxFileData_GetFilename(FileData *f) { return f->name; }
+API void CSharp_CFxFileData_SetFilename(FileData *f, void *s) { str_set(f->name, S(s)); }
+API void *CSharp_CFxDatabase_GetFileData(Db *db) { return db->fd; }
+
+/* The drawing file of the stand-in: its layers and header variables, one per line. */
+static int db_write(Db *db, const char *path) {
+  FILE *f = fopen(path, "w");
+  if (!f) return 0;
+  for (int i = 0; i < db->layers.n; i++) { Layer *l = db->layers.a[i]; fprintf(f, "LAYER %d %d %s\n", l->flags, l->color, l->name); }
+  for (int i = 0; i < db->vars.n; i++) {
+    Var *v = db->vars.a[i];
+    if (v->kind == 'r') fprintf(f, "VAR %s r %.17g\n", v->name, v->r);
+    else if (v->kind == 'i') fprintf(f, "VAR %s i %d\n", v->name, v->i);
+    else fprintf(f, "VAR %s s %s\n", v->name, v->s);
+  }
+  return fclose(f) == 0;
+}
+static int db_read(Db *db, const char *path) {
+  FILE *f = fopen(path, "r");
+  if (!f) return 0;
+  char line[1024], name[64], kind; int flags, color, n;
+  while (fgets(line, sizeof line, f)) {
+    line[strcspn(line, "\n")] = 0;
+    if (sscanf(line, "LAYER %d %d %n", &flags, &color, &n) == 2) layer_add(db, line + n, flags, color);
+    else if (sscanf(line, "VAR %63s %c %n", name, &kind, &n) == 2) {
+      Var *v = var_get(db, name); if (!v) v = var_def(db, name, kind);
+      if (kind == 'r') v->r = atof(line + n); else if (kind == 'i') v->i = atoi(line + n); else str_set((Str *)&v->s, line + n);
+    }
+  }
+  fclose(f); return 1;
+}
+/* saving tells the editor reactors before and after, with the intended and the actual name */
+API BOOL CSharp_CFxDatabase_SaveFile__SWIG_1(Db *db, FileData *fd) {
+  const char *path = fd ? fd->name->s : db->fd->name->s;
+  fire_pw(&editor_reactors, ED_BEGINSAVE, db, path);
+  if (!db_write(db, path)) { fail(E_IO, "cannot write the drawing file"); return 0; }
+  if (fd) str_set(db->fd->name, path);
+  fire_pw(&editor_reactors, ED_SAVECOMPLETE, db, path);
+  return 1;
+}
+API BOOL CSharp_CFxDatabase_SaveFile__SWIG_2(Db *db) { return CSharp_CFxDatabase_SaveFile__SWIG_1(db, NULL); }
+API Db *CSharp_CFxDatabase_LoadFile__SWIG_1(void *name, int codepage) {
+  Db *db = db_new();
+  if (!db_read(db, S(name))) { fail(E_IO, "cannot read the drawing file"); return NULL; }
+  str_set(db->fd->name, S(name)); return db;
+}
+/* an undo record is opened under a label; UNDOCTL counts the marks set */
+API void CSharp_CFxDatabase_StartUndoRecord(Db *db, void *label) {
+  if (!db->undo_label) db->undo_label = str_new(""); str_set(db->undo_label, S(label)); db->undo_marks++;
+}
+
+/* ---- the document manager ------------------------------------------------------------------------------- */
+API void *CSharp_CFxDocumentManager_GetActiveDocument(DocMgr *m) { return m->active; }
+API void CSharp_CFxDocumentManager_SetActiveDocument__SWIG_0(DocMgr *m, Doc *d) { if (vec_find(&m->docs, d) >= 0) doc_activate(d); }
+API unsigned short CSharp_CFxDocumentManager_GetDocumentCount(DocMgr *m) { return (unsigned short)m->docs.n; }
+API void *CSharp_CFxDocumentManager_GetDocumentByIndex(DocMgr *m, unsigned short i) { return i < m->docs.n ? m->docs.a[i] : NULL; }
+API void *CSharp_CFxDocumentManager_GetDocumentByFileName(DocMgr *m, void *name) {
+  for (int i = 0; i < m->docs.n; i++) if (ieq(((Doc *)m->docs.a[i])->db->fd->name->s, S(name))) return m->docs.a[i];
+  return NULL;
+}
+/* a new drawing takes its header variables from the template, when there is one */
+API void *CSharp_CFxDocumentManager_NewDocument__SWIG_3(DocMgr *m, void *templ) {
+  char name[32]; snprintf(name, sizeof name, "Drawing%d.dwg", m->next_number + 1);
+  Doc *d = doc_new(name);
+  if (*S(templ)) db_read(d->db, S(templ));
+  doc_activate(d); return d;
+}
+API void *CSharp_CFxDocumentManager_OpenDocument__SWIG_2(DocMgr *m, void *name, int *codepage) {
+  fire_w(&editor_reactors, ED_BEGINDWGOPEN, S(name));
+  Db *probe = db_new();
+  int ok = db_read(probe, S(name));
+  free(probe);
+  if (!ok) { fail(E_IO, "cannot open the drawing file"); return NULL; }
+  Doc *d = doc_new(S(name)); db_read(d->db, S(name)); *codepage = 30;
+  fire_w(&editor_reactors, ED_ENDDWGOPEN, S(name));
+  doc_activate(d); return d;
+}
+API void CSharp_CFxDocumentManager_CloseDocument(DocMgr *m, Doc *d) {
+  if (vec_find(&m->docs, d) < 0) return;
+  EACH(docmgr_reactors, DM_TOBEDESTROYED, V_P, d);
+  vec_remove(&m->docs, d);
+  if (m->active == d) { m->active = NULL; if (m->docs.n) doc_activate(m->docs.a[m->docs.n - 1]); }
+}
+API void CSharp_CFxDocumentManager_AddReactor(DocMgr *m, Director *r) { if (vec_find(&docmgr_reactors, r) < 0) vec_add(&docmgr_reactors, r); }
+API void CSharp_CFxDocumentManager_RemoveReactor(DocMgr *m, Director *r) { vec_remove(&docmgr_reactors, r); }
+
+/* ---- selection sets ------------------------------------------------------------------------------------- */
+static Ent *id_ent(intptr_t *id) { return id ? (Ent *)id[0] : NULL; }
+API unsigned CSharp_CFxSelectionSet_GetLength(SelSet *s) { return (unsigned)s->ids.n; }
+API BOOL CSharp_CFxSelectionSet_IsEmpty(SelSet *s) { return s->ids.n == 0; }
+API void CSharp_CFxSelectionSet_Clear(SelSet *s) { s->ids.n = 0; }
+API BOOL CSharp_CFxSelectionSet_Add(SelSet *s, intptr_t *id) {
+  Ent *e = id_ent(id);
+  if (!e || vec_find(&e->db->ents, e) < 0 || vec_find(&s->ids, e) >= 0) return 0;
+  vec_add(&s->ids, e); return 1;
+}
+API BOOL CSharp_CFxSelectionSet_Remove(SelSet *s, intptr_t *id) { int i = vec_find(&s->ids, id_ent(id)); if (i < 0) return 0; vec_del(&s->ids, i); return 1; }
+API BOOL CSharp_CFxSelectionSet_IsMember__SWIG_0(SelSet *s, intptr_t *id) { return vec_find(&s->ids, id_ent(id)) >= 0; }
+/* the id is handed out as memory the caller's wrapper borrows: one slot per member */
+API intptr_t *CSharp_CFxSelectionSet_GetId(SelSet *s, unsigned i) {
+  static intptr_t slots[256][1];
+  if (i >= (unsigned)s->ids.n) { fail(E_INDEX, "selection index out of range"); return NULL; }
+  slots[i % 256][0] = (intptr_t)s->ids.a[i]; return slots[i % 256];
+}
+API void *CSharp_CFxSelectionSet_SelectAll(Doc *d) {
+  SelSet *s = ss_new(d);
+  for (int i = 0; i < d->db->ents.n; i++) vec_add(&s->ids, d->db->ents.a[i]);
+  return s;
+}
+/* the class all members share: their own when all are of one kind, else the entity class */
+API void *CSharp_CFxSelectionSet_GetCommonBaseClass(SelSet *s) {
+  if (!s->ids.n) return NULL;
+  RxClass *c = ent_class(s->ids.a[0]);
+  for (int i = 1; i < s->ids.n; i++) if (ent_class(s->ids.a[i]) != c) return &cls_entity;
+  return c;
+}
+typedef struct { int remove; Rb *filter; ClassArr classes; } MergeOptions;
+typedef struct { unsigned found, duplicated, removed, groups, notcurrent, locked, off, frozen; } MergeResult;
+API MergeOptions *CSharp_new_CFxSelectionSet_MergeOptions(void) { return zalloc(sizeof(MergeOptions)); }
+API void CSharp_delete_CFxSelectionSet_MergeOptions(MergeOptions *o) { free(o->classes.v.a); free(o); }
+API void CSharp_CFxSelectionSet_MergeOptions_m_RemoveOptions_set(MergeOptions *o, int v) { o->remove = v; }
+API int CSharp_CFxSelectionSet_MergeOptions_m_RemoveOptions_get(MergeOptions *o) { return o->remove; }
+API void CSharp_CFxSelectionSet_MergeOptions_m_Classes_set(MergeOptions *o, ClassArr *c) {
+  o->classes.v.n = 0; for (int i = 0; c && i < c->v.n; i++) vec_add(&o->classes.v, c->v.a[i]);
+}
+API ClassArr *CSharp_CFxSelectionSet_MergeOptions_m_Classes_get(MergeOptions *o) { return &o->classes; }
+API void CSharp_delete_CFxSelectionSet_MergeResult(MergeResult *r) { free(r); }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_Found_get(MergeResult *r) { return r->found; }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_Duplicated_get(MergeResult *r) { return r->duplicated; }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_Removed_get(MergeResult *r) { return r->removed; }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_RemovedOnLockedLayers_get(MergeResult *r) { return r->locked; }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_RemovedOnOffLayers_get(MergeResult *r) { return r->off; }
+API unsigned CSharp_CFxSelectionSet_MergeResult_m_RemovedOnFrozenLayers_get(MergeResult *r) { return r->frozen; }
+enum { REMOVE_LOCKED = 1, REMOVE_OFF = 2, REMOVE_FROZEN = 4 };
+/* Merge: objects of the other set whose class the options name (any, when none is named) are taken; those on
+   locked, off or frozen layers are left out when the options ask it; members already here count as duplicated. */
+API MergeResult *CSharp_CFxSelectionSet_Merge__SWIG_0(SelSet *s, SelSet *other, MergeOptions *o) {
+  MergeResult *r = zalloc(sizeof(MergeResult));
+  for (int i = 0; other && i < other->ids.n; i++) {
+    Ent *e = other->ids.a[i];
+    if (o && o->classes.v.n && vec_find(&o->classes.v, ent_class(e)) < 0) continue;
+    r->found++;
+    Layer *l = layer_get(e->db, e->layer); int remove = o ? o->remove : 0;
+    if ((remove & REMOVE_LOCKED) && (l->flags & 4)) { r->removed++; r->locked++; continue; }
+    if ((remove & REMOVE_OFF) && l->color < 0) { r->removed++; r->off++; continue; }
+    if ((remove & REMOVE_FROZEN) && (l->flags & 1)) { r->removed++; r->frozen++; continue; }
+    if (vec_find(&s->ids, e) >= 0) { r->duplicated++; continue; }
+    vec_add(&s->ids, e);
+  }
+  return r;
+}
+
+/* ---- profiles, preferences, settings, support paths ---------------------------------------------------- */
+typedef struct { char key[96]; int type; long long i; double r; char *s; } Setting;  /* key: group\name */
+typedef struct { Vec items; } Settings;
+typedef struct { int history_lines, scroll_bars; unsigned model_background; } PrefDisplay;
+typedef struct { PrefDisplay display; } Prefs;
+typedef struct { StrArr support; Str *template_path; } SysFiles;
+typedef struct { Str *name, *desc; Settings settings; Prefs prefs; SysFiles files; } Profile;
+static Vec profiles; static Profile *current_profile;
+static Profile *profile_new(const char *name, const char *desc) {
+  Profile *p = zalloc(sizeof(Profile)); p->name = str_new(name); p->desc = str_new(desc);
+  p->prefs.display = (PrefDisplay){400, 1, 0x212830};
+  sa_add(&p->files.support, "support"); p->files.template_path = str_new("template");
+  vec_add(&profiles, p); return p;
+}
+static Profile *profile_get(const char *name) {
+  if (!profiles.n) current_profile = profile_new("Default", "The start-up profile");
+  for (int i = 0; i < profiles.n; i++) if (ieq(((Profile *)profiles.a[i])->name->s, name)) return profiles.a[i];
+  return NULL;
+}
+API void *CSharp_CFxProfileManager_ProfileGetCurrent(void *m) { profile_get(""); return current_profile; }
+API void *CSharp_CFxProfileManager_ProfileGet(void *m, void *name) { return profile_get(S(name)); }
+API int CSharp_CFxProfileManager_ProfileSetCurrent(void *m, void *name) { Profile *p = profile_get(S(name)); if (!p) return 0; current_profile = p; return 1; }
+/* copy: a new profile with the old one's preferences, settings and paths */
+API int CSharp_CFxProfileManager_ProfileCopy(void *m, void *newName, void *oldName, void *desc) {
+  Profile *old = profile_get(S(oldName));
+  if (!old || profile_get(S(newName)) || !*S(newName)) return 0;
+  Profile *p = profile_new(S(newName), S(desc));
+  p->prefs = old->prefs; sa_copy(&p->files.support, &old->files.support); str_set(p->files.template_path, old->files.template_path->s);
+  for (int i = 0; i < old->settings.items.n; i++) {
+    Setting *s = zalloc(sizeof(Setting)); *s = *(Setting *)old->settings.items.a[i]; if (s->s) s->s = dup(s->s); vec_add(&p->settings.items, s);
+  }
+  return 1;
+}
+API int CSharp_CFxProfileManager_ProfileRename(void *m, void *newName, void *oldName, void *desc) {
+  Profile *p = profile_get(S(oldName));
+  if (!p || (profile_get(S(newName)) && profile_get(S(newName)) != p) || !*S(newName)) return 0;
+  str_set(p->name, S(newName)); str_set(p->desc, S(desc)); return 1;
+}
+/* the current profile cannot be deleted */
+API int CSharp_CFxProfileManager_ProfileDelete(void *m, void *name) {
+  Profile *p = profile_get(S(name));
+  if (!p || p == current_profile) return 0;
+  vec_remove(&profiles, p); return 1;
+}
+API void *CSharp_CFxProfile_GetName(Profile *p) { return str_new(p->name->s); }
+API void *CSharp_CFxProfile_GetDescription(Profile *p) { return str_new(p->desc->s); }
+API void *CSharp_CFxProfile_GetPreferences(Profile *p) { return &p->prefs; }
+API void *CSharp_CFxProfile_GetSettings(Profile *p) { return &p->settings; }
+API void *CSharp_CFxProfile_GetSystemFiles(Profile *p) { return &p->files; }
+API void *CSharp_CFxPreferences_Display(Prefs *p) { return &p->display; }
+API int CSharp_CFxPreferencesDisplay_GetHistoryLines(PrefDisplay *d) { return d->history_lines; }
+/* the command window keeps between 25 and 2048 lines of history */
+API void CSharp_CFxPreferencesDisplay_SetHistoryLines(PrefDisplay *d, int v) { d->history_lines = v < 25 ? 25 : v > 2048 ? 2048 : v; }
+API BOOL CSharp_CFxPreferencesDisplay_GetDisplayScrollBars(PrefDisplay *d) { return d->scroll_bars; }
+API void CSharp_CFxPreferencesDisplay_SetDisplayScrollBars(PrefDisplay *d, BOOL v) { d->scroll_bars = v != 0; }
+API unsigned CSharp_CFxPreferencesDisplay_GetGraphicsWinModelBackgrndColor(PrefDisplay *d) { return d->model_background; }
+API void CSharp_CFxPreferencesDisplay_SetGraphicsWinModelBackgrndColor(PrefDisplay *d, unsigned v) { d->model_background = v & 0xFFFFFF; }
+
+API void *CSharp_CFxSystemFiles_GetSupportPath(SysFiles *f) { StrArr *a = sa_new(); sa_copy(a, &f->support); return a; }
+API void CSharp_CFxSystemFiles_SetSupportPath(SysFiles *f, StrArr *a) { sa_copy(&f->support, a); }
+API void *CSharp_CFxSystemFiles_GetTemplateDWGPath(SysFiles *f) { return str_new(f->template_path->s); }
+API void CSharp_CFxSystemFiles_SetTemplateDWGPath(SysFiles *f, void *s) { str_set(f->template_path, S(s)); }
+
+/* Settings values travel as the SDK's result buffer: type code, then an int64, a double and a string. */
+typedef struct { int type, pad; long long i; double r; char *s; } OdRb;
+enum { REG_NONE, REG_INT32, REG_INT64, REG_DOUBLE, REG_STRING, REG_BINARY, REG_BOOL };
+static Setting *setting_find(Settings *st, const char *group, const char *key) {
+  char k[96]; snprintf(k, sizeof k, "%s\\%s", group, key);
+  for (int i = 0; i < st->items.n; i++) if (ieq(((Setting *)st->items.a[i])->key, k)) return st->items.a[i];
+  return NULL;
+}
+static int in_group(Setting *s, const char *group) { size_t n = strlen(group); return strncasecmp(s->key, group, n) == 0 && s->key[n] == '\\'; }
+API BOOL CSharp_CFxSettings_HasGroup(Settings *st, void *group) { for (int i = 0; i < st->items.n; i++) if (in_group(st->items.a[i], S(group))) return 1; return 0; }
+API BOOL CSharp_CFxSettings_HasKey(Settings *st, void *group, void *key) { return setting_find(st, S(group), S(key)) != NULL; }
+API int CSharp_CFxSettings_GetType(Settings *st, void *group, void *key) { Setting *s = setting_find(st, S(group), S(key)); return s ? s->type : REG_NONE; }
+API void *CSharp_CFxSettings_GetKeys(Settings *st, void *group) {
+  StrArr *a = sa_new();
+  for (int i = 0; i < st->items.n; i++) { Setting *s = st->items.a[i]; if (in_group(s, S(group))) sa_add(a, s->key + strlen(S(group)) + 1); }
+  return a;
+}
+/* Write keeps the value's own type: a string, a real, or an integer (RTSTR, RTREAL, else int64) */
+API void CSharp_CFxSettings_Write(Settings *st, void *group, void *key, OdRb *v) {
+  Setting *s = setting_find(st, S(group), S(key));
+  if (!s) { s = zalloc(sizeof(Setting)); snprintf(s->key, sizeof s->key, "%s\\%s", S(group), S(key)); vec_add(&st->items, s); }
+  free(s->s); s->s = NULL;
+  if (v->type == RTSTR) { s->type = REG_STRING; s->s = dup(v->s); }
+  else if (v->type == RTREAL) { s->type = REG_DOUBLE; s->r = v->r; }
+  else { s->type = v->type == RTLONG ? REG_INT32 : REG_INT64; s->i = v->i; }
+}
+/* Read: the stored value; a missing key reads as an empty value of the type asked for */
+API OdRb *CSharp_CFxSettings_Read(Settings *st, void *group, void *key, int defaultType) {
+  Setting *s = setting_find(st, S(group), S(key)); OdRb *v = zalloc(sizeof(OdRb));
+  int type = s ? s->type : defaultType;
+  v->type = type == REG_STRING ? RTSTR : type == REG_DOUBLE ? RTREAL : type == REG_NONE ? RTNONE : RTLONG;
+  if (type == REG_STRING) v->s = dup(s ? s->s : "");
+  if (s) { v->i = s->i; v->r = s->r; }
+  return v;
+}
+API void CSharp_CFxSettings_RemoveKey(Settings *st, void *group, void *key) { Setting *s = setting_find(st, S(group), S(key)); if (s) { vec_remove(&st->items, s); free(s->s); free(s); } }
+
+/* ---- applications and modules --------------------------------------------------------------------------- */
+typedef struct { Str *file, *name; StrArr global; int status; Director *module; } AppInfo;
+enum { APP_UNLOADED = 1, APP_LOADED = 2, APP_NOTFOUND = 3 };
+static Vec apps_loaded;
+static AppInfo *app_find(const char *name) { for (int i = 0; i < apps_loaded.n; i++) { AppInfo *a = apps_loaded.a[i]; if (ieq(a->file->s, name) || ieq(a->name->s, name)) return a; } return NULL; }
+static char *module_name(Director *m) {
+  if (!m->cb[MOD_MODULENAME]) return dup("");
+  uint16_t *w = ((uint16_t *(*)(void))m->cb[MOD_MODULENAME])(); char *s = from16(w); free(w); return s;
+}
+/* loading an application starts the module of that name: its initApp runs once, while it stays loaded */
+API void *CSharp_CFxApplications_LoadApplication(void *apps, Doc *doc, void *name) {
+  AppInfo *a = app_find(S(name));
+  if (a) return a;
+  for (int i = 0; i < modules.n; i++) {
+    Director *m = modules.a[i]; char *n = module_name(m);
+    if (ieq(n, S(name))) {
+      a = zalloc(sizeof(AppInfo)); a->file = str_new(S(name)); a->name = str_new(n); a->module = m; a->status = APP_LOADED;
+      vec_add(&apps_loaded, a); free(n);
+      if (m->cb[MOD_INITAPP]) m->cb[MOD_INITAPP]();
+      return a;
+    }
+    free(n);
+  }
+  return NULL;
+}
+API BOOL CSharp_CFxApplications_UnloadApplication(void *apps, Doc *doc, void *name) {
+  AppInfo *a = app_find(S(name));
+  if (!a) return 0;
+  if (a->module->cb[MOD_UNINITAPP]) a->module->cb[MOD_UNINITAPP]();
+  a->status = APP_UNLOADED; vec_remove(&apps_loaded, a); return 1;
+}
+API void *CSharp_CFxApplications_FindApplication(void *apps, void *name) { return app_find(S(name)); }
+API int CSharp_CFxApplications_GetAppCount(void *apps) { return apps_loaded.n; }
+API void *CSharp_CFxApplications_GetAppInfo(void *apps, int i) { return i >= 0 && i < apps_loaded.n ? apps_loaded.a[i] : NULL; }
+API void *CSharp_CFxAppInfo_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxAppInfo_GetAppName(AppInfo *a) { return a->name; }
+API void *CSharp_CFxAppInfo_GetFileName(AppInfo *a) { return a->file; }
+API int CSharp_CFxAppInfo_GetStatus(AppInfo *a) { return a->status; }
+API void CSharp_CFxAppInfo_SetGlobalCommandNames(AppInfo *a, StrArr *names) { sa_copy(&a->global, names); }
+API void CSharp_CFxAppInfo_GetGlobalCommandNames(AppInfo *a, StrArr *names) { sa_copy(names, &a->global); }
+
+/* ---- licensing: this stand-in has no licence and never reports one ---------------------------------------- */
+API int CSharp_CFxLicenseInfo_GetLicenseType(void *l) { return 1; /* Unregistered_Version */ }
+API BOOL CSharp_CFxLicenseInfo_IsFullVersion(void *l) { return 0; }
+API BOOL CSharp_CFxLicenseInfo_IsTrialVersion(void *l) { return 0; }
+API BOOL CSharp_CFxLicenseInfo_IsLicenseCheckedOut(void *l) { return 0; }
+API BOOL CSharp_CFxLicenseInfo_IsLicenseHealthy(void *l) { return 0; }
+API int CSharp_CFxLicenseInfo_CheckOutLicense(void *l) { return 0; }
+API int CSharp_CFxLicenseInfo_IsProductKeyValid(void *l, void *key) { return 0; }
+API BOOL CSharp_CFxLicenseManager_IsProductActivated__SWIG_1(void *m) { return 0; }
+API BOOL CSharp_CFxLicenseManager_StartUpCheck(void *m) { return 0; }
+API BOOL CSharp_CFxLicenseManager_StartActivation(void *m) { return 0; }
+
+/* ---- user interface customization ------------------------------------------------------------------------ */
+typedef struct { Str *id; } ItemDef;
+typedef struct { Str *name, *file; } UIGroup;
+typedef struct { Str *name, *file; } UIWorkspace;
+typedef struct { int type; Str *name, *command, *uid; ItemDef *def; } MenuItem;
+static Vec ui_groups, ui_workspaces;
+API void *CSharp_CFxUI_CreateItemDefinition(void *ui, void *id, void *ctx) { ItemDef *d = zalloc(sizeof(ItemDef)); d->id = str_new(S(id)); return d; }
+API void *CSharp_CFxUI_CreateGroup(void *ui, void *name, void *file) { UIGroup *g = zalloc(sizeof(UIGroup)); g->name = str_new(S(name)); g->file = str_new(S(file)); return g; }
+/* a group or workspace name is unique among those added */
+API BOOL CSharp_CFxUI_AddGroup(void *ui, UIGroup *g) {
+  for (int i = 0; i < ui_groups.n; i++) if (ieq(((UIGroup *)ui_groups.a[i])->name->s, g->name->s)) return 0;
+  vec_add(&ui_groups, g); return 1;
+}
+API void *CSharp_CFxUI_GetGroup(void *ui, void *name) { for (int i = 0; i < ui_groups.n; i++) if (ieq(((UIGroup *)ui_groups.a[i])->name->s, S(name))) return ui_groups.a[i]; return NULL; }
+API BOOL CSharp_CFxUI_RemoveGroup(void *ui, UIGroup *g) { int i = vec_find(&ui_groups, g); if (i < 0) return 0; vec_del(&ui_groups, i); return 1; }
+API void *CSharp_CFxUIGroup_GetName(UIGroup *g) { return g->name; }
+API void *CSharp_CFxUIGroup_GetFileName(UIGroup *g) { return g->file; }
+API void *CSharp_CFxUI_CreateWorkspace(void *ui, void *name, void *file) { UIWorkspace *w = zalloc(sizeof(UIWorkspace)); w->name = str_new(S(name)); w->file = str_new(S(file)); return w; }
+API BOOL CSharp_CFxUI_AddWorkspace(void *ui, UIWorkspace *w) {
+  for (int i = 0; i < ui_workspaces.n; i++) if (ieq(((UIWorkspace *)ui_workspaces.a[i])->name->s, w->name->s)) return 0;
+  vec_add(&ui_workspaces, w); return 1;
+}
+API void *CSharp_CFxUI_GetWorkspace(void *ui, void *name) { for (int i = 0; i < ui_workspaces.n; i++) if (ieq(((UIWorkspace *)ui_workspaces.a[i])->name->s, S(name))) return ui_workspaces.a[i]; return NULL; }
+API void *CSharp_CFxUIWorkspace_GetName(UIWorkspace *w) { return w->name; }
+API void CSharp_CFxUIWorkspace_SetName(UIWorkspace *w, void *s) { str_set(w->name, S(s)); }
+API void *CSharp_CFxUI_CreateMenuItem__SWIG_0(void *ui, int type, void *cls, void *command, void *id) {
+  MenuItem *m = zalloc(sizeof(MenuItem)); m->type = type; m->name = str_new(""); m->command = str_new(S(command)); m->uid = str_new(S(id)); return m;
+}
+API void *CSharp_CFxUIMenuItem_GetName(MenuItem *m) { return m->name; }
+API void CSharp_CFxUIMenuItem_SetName(MenuItem *m, void *s) { str_set(m->name, S(s)); }
+API void *CSharp_CFxUIMenuItem_GetUID(MenuItem *m) { return m->uid; }
+API int CSharp_CFxUIMenuItem_GetType(MenuItem *m) { return m->type; }
+API void CSharp_CFxUIMenuItem_SetDefinition(MenuItem *m, ItemDef *d) { m->def = d; }
+API void *CSharp_CFxUIMenuItem_GetDefinition(MenuItem *m) { return m->def; }
+
+/* ---- views and devices: model space shown on an 800 x 600 pixel device ------------------------------------ */
+/* screen y grows downwards; the view's height (in drawing units) fills the device's height */
+static double view_scale(View *v) { return v->height / v->height_px; }
+API void CSharp_CFxView_PointToSCS__SWIG_0(View *v, double *wcs, int *dc) {
+  double s = view_scale(v);
+  dc[0] = (int)lround((wcs[0] - v->cx) / s + v->width_px / 2.0);
+  dc[1] = (int)lround(v->height_px / 2.0 - (wcs[1] - v->cy) / s);
+}
+API int CSharp_CFxView_PointToWCSOnUCS__SWIG_0(View *v, int *dc, double *wcs) {
+  double s = view_scale(v);
+  wcs[0] = v->cx + (dc[0] - v->width_px / 2.0) * s; wcs[1] = v->cy + (v->height_px / 2.0 - dc[1]) * s; wcs[2] = v->elevation;
+  return RTNORM;
+}
+API double CSharp_CFxView_screenWidth(View *v) { return v->width_px; }
+API double CSharp_CFxView_screenHeight(View *v) { return v->height_px; }
+API double CSharp_CFxView_visibleWidth(View *v) { return v->height * v->width_px / v->height_px; }
+API double CSharp_CFxView_visibleHeight(View *v) { return v->height; }
+API void CSharp_CFxView_SetElevation(View *v, double e) { v->elevation = e; }
+API double CSharp_CFxView_Elevation(View *v) { return v->elevation; }
+API BOOL CSharp_CFxView_IsActive(View *v) { return v->doc == docmgr.active; }
+API void *CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(View *v) { return &v->doc->vdev; }
+API double CSharp_CFxVectorizeDevice_GetDeviceWidth(Device *d) { return d->view->width_px; }
+API double CSharp_CFxVectorizeDevice_GetDeviceHeight(Device *d) { return d->view->height_px; }
+/* resizing the device keeps the view's centre and scale: more pixels show more of the drawing */
+API void CSharp_CFxVectorizeDevice_Update(Device *d, double w, double h, BOOL attach) {
+  View *v = d->view; double s = view_scale(v);
+  v->width_px = (int)w; v->height_px = (int)h; v->height = s * h;
+}
+/* a slide of a view: an image of the view's pixel size */
+API Raster *CSharp_CFxDisplayDevice_GetSlideImage(Device *d, View *v) {
+  if (!v) { fail(E_NULLREF, "no view"); return NULL; }
+  Raster *r = zalloc(sizeof(Raster)); r->width = v->width_px; r->height = v->height_px; r->view = v; return r;
+}
+API void *CSharp_CFxDocument_CreateSelectionSet__SWIG_1(Doc *d, BOOL regenAbortAllowed) { return ss_new(d); }
