@@ -601,7 +601,7 @@ if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPI
     partialOpenNotice((Teigha.TD.OdDbDatabase) Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.TD.OdDbDatabase), pDb, false));
   }
 
-  private void SwigDirectorMethodxrefSubCommandStart__SWIG_1(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, bool veto) {
+  private void SwigDirectorMethodxrefSubCommandStart__SWIG_1(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, ref bool veto) {
     xrefSubCommandStart((Teigha.TD.OdDbDatabase) Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.TD.OdDbDatabase), pHostDb, false), (Teigha.TD.OdXrefSubCommand) subCmd, new Teigha.TD.OdDbObjectIdArray(btrIds, false), new Teigha.Core.OdStringArray(btrNames, false), new Teigha.Core.OdStringArray(paths, false), out veto);
   }
 
@@ -926,10 +926,9 @@ if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPI
   public delegate void SwigDelegateCFxEditorReactor_31(IntPtr idMap);
   public delegate void SwigDelegateCFxEditorReactor_32(IntPtr pDb);
   /// <summary>
-  /// The veto flag crosses as a by-value bool, so the delegate has no channel that writes a value
-  /// back to the native caller.
+  /// The veto flag crosses by reference, so the handler's veto reaches the native caller.
   /// </summary>
-  public delegate void SwigDelegateCFxEditorReactor_33(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, bool veto);
+  public delegate void SwigDelegateCFxEditorReactor_33(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths, ref bool veto);
   public delegate void SwigDelegateCFxEditorReactor_34(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths);
   public delegate void SwigDelegateCFxEditorReactor_35(IntPtr pHostDb, int subCmd, IntPtr btrIds, IntPtr btrNames, IntPtr paths);
   public delegate void SwigDelegateCFxEditorReactor_36([MarshalAs(UnmanagedType.LPWStr)] string filename);
