@@ -336,9 +336,9 @@ namespace ALNEZA.src
         /// <summary>
         /// Base address for every request; the trailing slash matters because relative paths such
         /// as "licenses/" are appended to it, and without it the last segment would be replaced
-        /// instead of extended.
+        /// instead of extended. The ALNEZA_LICENSING_API_URI setting points it at another server.
         /// </summary>
-        private string LicensingAPIUri = @"https://cryptlex-api.example/v3/";
+        private string LicensingAPIUri = Environment.GetEnvironmentVariable("ALNEZA_LICENSING_API_URI") ?? @"https://cryptlex-api.example/v3/";
 
         /// <summary>
         /// Get Product Version by productVersionId

@@ -1,0 +1,4 @@
+// LicenseNagPanel and LicenseUserLoginForm import this namespace; they use none of its members.
+namespace ALNEZA.Locale
+{
+}
