@@ -7,8 +7,7 @@ namespace ALNEZA.src
 {
     /// <summary>
     /// Offers the ways to license a product that is not activated: a licence key, the user's
-    /// online licences after a log-in, or a trial, which needs the user's registration first. The
-    /// dialog that opens closes this one.
+    /// online licences after a log-in, or a trial, which needs the user's registration first.
     /// </summary>
     public class LicenseActivationSelectionForm : Form
     {
@@ -52,18 +51,25 @@ namespace ALNEZA.src
         #endregion
 
         #region Form control events
+        // Each choice opens its dialog in place of this one, which closes when that dialog returns.
+        // This form is hidden rather than handed to the dialog's constructor, which would dispose
+        // it while it is still modal (under Mono its modal loop then never ends).
         private void KeyActivationBtn_Click(object sender, EventArgs e)
         {
-            LicenseKeyActivationForm keyActivationForm = new LicenseKeyActivationForm(ProductData, this);
+            Hide();
+            LicenseKeyActivationForm keyActivationForm = new LicenseKeyActivationForm(ProductData);
             keyActivationForm.ShowDialog(NagListForm);
             // The key dialog does not refresh the list itself.
             NagListForm?.RefreshList();
+            Close();
         }
 
         private void LoginBtn_Click(object sender, EventArgs e)
         {
-            LicenseUserLoginForm loginForm = new LicenseUserLoginForm(this, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironment, AllowedEnvironmentVersion);
+            Hide();
+            LicenseUserLoginForm loginForm = new LicenseUserLoginForm(null, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironment, AllowedEnvironmentVersion);
             loginForm.ShowDialog(NagListForm);
+            Close();
         }
 
         /// <summary>
@@ -75,8 +81,10 @@ namespace ALNEZA.src
             LicensingLibraryTools libraryTools = new LicensingLibraryTools();
             if (!libraryTools.IsRegistryKeyValueNameExist(libraryTools.CurrentUserFolderRegKey, libraryTools.RegistrationDataKeyValueName))
             {
-                LicenseRegistrationForm registrationForm = new LicenseRegistrationForm(this, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironmentVersion, IsPhoneConfirmation);
+                Hide();
+                LicenseRegistrationForm registrationForm = new LicenseRegistrationForm(null, ProductData, NagListForm, AllowedModuleVersion, AllowedEnvironmentVersion, IsPhoneConfirmation);
                 registrationForm.ShowDialog(NagListForm);
+                Close();
                 return;
             }
 
