@@ -19,7 +19,6 @@ namespace ALNEZA.src
     /// </summary>
     public class ApiProductVersionFullInfo
     {
-        public string id { get; set; }
         public string displayName { get; set; }
         public List<ApiFeatureFlagInfo> featureFlags { get; set; } = new List<ApiFeatureFlagInfo>();
     }
@@ -40,7 +39,6 @@ namespace ALNEZA.src
     public class ApiProductFullInfo
     {
         public string id { get; set; }
-        public string name { get; set; }
         public string displayName { get; set; }
     }
 
