@@ -137,3 +137,47 @@ namespace Teigha.DatabaseServices
     object IEnumerator.Current { get { return Current; } }
   }
 }
+
+namespace Teigha.DatabaseServices
+{
+  public partial class DbDictionaryEnumerator
+  {
+    /// <summary>
+    ///   The first call stays on the iterator's first entry; later calls step. Erased entries are
+    ///   skipped when the enumerator was made to skip them.
+    /// </summary>
+    public unsafe bool MoveNext()
+    {
+      OdDbDictionaryIterator* it = GetImpObj();
+      if (m_bBeforeFirst)
+        m_bBeforeFirst = false;
+      else if (!Module1.DictionaryIteratorDone(it))
+        Module1.DictionaryIteratorNext(it);
+      while (m_bSkipDeleted && !Module1.DictionaryIteratorDone(it) && Module1.DictionaryIteratorIsErased(it))
+        Module1.DictionaryIteratorNext(it);
+      bool more = !Module1.DictionaryIteratorDone(it);
+      GC.KeepAlive(this);
+      return more;
+    }
+
+    public unsafe string Key
+    {
+      get
+      {
+        string key = new string(Module1.DictionaryIteratorName(GetImpObj()));
+        GC.KeepAlive(this);
+        return key;
+      }
+    }
+
+    public unsafe ObjectId Value
+    {
+      get
+      {
+        ObjectId id = new ObjectId(Module1.DictionaryIteratorObjectId(GetImpObj()));
+        GC.KeepAlive(this);
+        return id;
+      }
+    }
+  }
+}

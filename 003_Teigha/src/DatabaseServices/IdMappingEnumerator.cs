@@ -34,3 +34,36 @@ internal sealed partial class IdMappingEnumerator : RXObject, IEnumerator
 		return result;
 	}
 }
+
+internal sealed partial class IdMappingEnumerator
+{
+	public unsafe bool MoveNext()
+	{
+		OdDbIdMappingIter* it = GetImpObj();
+		if (m_bBeforeFirst)
+			m_bBeforeFirst = false;
+		else if (!Module1.IdMappingIteratorDone(it))
+			Module1.IdMappingIteratorNext(it);
+		bool more = !Module1.IdMappingIteratorDone(it);
+		GC.KeepAlive(this);
+		return more;
+	}
+
+	public unsafe object Current
+	{
+		get
+		{
+			IdPair pair;
+			Module1.IdMappingIteratorGetMap(GetImpObj(), &pair);
+			GC.KeepAlive(this);
+			return pair;
+		}
+	}
+
+	public unsafe void Reset()
+	{
+		Module1.IdMappingIteratorStart(GetImpObj());
+		m_bBeforeFirst = true;
+		GC.KeepAlive(this);
+	}
+}

@@ -160,3 +160,16 @@ namespace Teigha.DatabaseServices
     }
   }
 }
+
+namespace Teigha.DatabaseServices
+{
+  public sealed partial class IdMapping
+  {
+    public unsafe System.Collections.IEnumerator GetEnumerator()
+    {
+      IntPtr it = new IntPtr(Module1.IdMappingNewIterator(GetImpObj()));
+      GC.KeepAlive(this);
+      return new IdMappingEnumerator(it, true);
+    }
+  }
+}

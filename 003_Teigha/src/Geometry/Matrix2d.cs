@@ -117,3 +117,79 @@ namespace Teigha.Geometry
     public override string ToString()                    { return ToString(null, null); }    
   }
 }
+
+namespace Teigha.Geometry
+{
+  using System;
+
+  public partial struct Matrix2d
+  {
+    /// <summary>
+    ///   The entry at row and column, both 0 to 2.
+    /// </summary>
+    public double this[int row, int column]
+    {
+      get
+      {
+        if (row < 0 || row > 2 || column < 0 || column > 2)
+          throw new ArgumentOutOfRangeException();
+        return ToArray()[row * 3 + column];
+      }
+    }
+
+    /// <summary>
+    ///   Equal when every entry differs by no more than tolerance.EqualVector.
+    /// </summary>
+    public bool IsEqualTo(Matrix2d matrix, Tolerance tolerance)
+    {
+      double[] a = ToArray(), b = matrix.ToArray();
+      for (int i = 0; i < 9; i++)
+        if (Math.Abs(a[i] - b[i]) > tolerance.m_equalVector)
+          return false;
+      return true;
+    }
+
+    public static bool operator ==(Matrix2d a, Matrix2d b) { return a.IsEqualTo(b); }
+    public static bool operator !=(Matrix2d a, Matrix2d b) { return !a.IsEqualTo(b); }
+    public override bool Equals(object obj) { return obj is Matrix2d && IsEqualTo((Matrix2d)obj); }
+
+    /// <summary>
+    ///   The determinant of the whole 3x3 matrix.
+    /// </summary>
+    private double Determinant
+    {
+      get
+      {
+        return data11 * (data22 * data33 - data23 * data32) - data12 * (data21 * data33 - data23 * data31)
+          + data13 * (data21 * data32 - data22 * data31);
+      }
+    }
+
+    /// <summary>
+    ///   Singular when the determinant is within tolerance.EqualVector of zero.
+    /// </summary>
+    public bool IsSingular(Tolerance tolerance)
+    {
+      return Math.Abs(Determinant) <= tolerance.m_equalVector;
+    }
+
+    /// <summary>
+    ///   The linear part's columns are perpendicular and of equal, non-zero length.
+    /// </summary>
+    public bool IsScaledOrtho(Tolerance tolerance)
+    {
+      Vector2d x = new Vector2d(data11, data21), y = new Vector2d(data12, data22);
+      if (x.IsZeroLength(tolerance) || y.IsZeroLength(tolerance))
+        return false;
+      return x.IsPerpendicularTo(y, tolerance) && Math.Abs(x.Length - y.Length) <= tolerance.m_equalVector;
+    }
+
+    /// <summary>
+    ///   Scaled ortho with unit scale, so the linear part is a rotation or reflection.
+    /// </summary>
+    public bool IsUniscaledOrtho(Tolerance tolerance)
+    {
+      return IsScaledOrtho(tolerance) && new Vector2d(data11, data21).IsUnitLength(tolerance);
+    }
+  }
+}

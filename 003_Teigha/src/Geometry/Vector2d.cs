@@ -258,3 +258,90 @@ namespace Teigha.Geometry
     }
   }
 }
+
+namespace Teigha.Geometry
+{
+  using System;
+
+  public partial struct Vector2d
+  {
+    public static Vector2d operator +(Vector2d a, Vector2d b) { return new Vector2d(a.m_x + b.m_x, a.m_y + b.m_y); }
+    public static Vector2d operator -(Vector2d a, Vector2d b) { return new Vector2d(a.m_x - b.m_x, a.m_y - b.m_y); }
+    public static Vector2d operator *(Vector2d a, double s) { return new Vector2d(a.m_x * s, a.m_y * s); }
+    public static Vector2d operator /(Vector2d a, double s) { return new Vector2d(a.m_x / s, a.m_y / s); }
+    public static bool operator ==(Vector2d a, Vector2d b) { return a.IsEqualTo(b); }
+    public static bool operator !=(Vector2d a, Vector2d b) { return !a.IsEqualTo(b); }
+
+    public override bool Equals(object obj)
+    {
+      return obj is Vector2d && IsEqualTo((Vector2d)obj);
+    }
+
+    public double Length { get { return Math.Sqrt(m_x * m_x + m_y * m_y); } }
+
+    /// <summary>
+    ///   The angle from the X axis, counter-clockwise in [0, 2pi).
+    /// </summary>
+    public double Angle
+    {
+      get
+      {
+        double a = Math.Atan2(m_y, m_x);
+        return a < 0.0 ? a + 2.0 * Math.PI : a;
+      }
+    }
+
+    public double DotProduct(Vector2d v) { return m_x * v.m_x + m_y * v.m_y; }
+
+    /// <summary>
+    ///   The unit vector of this direction; a zero-length vector (within tolerance.EqualVector)
+    ///   comes back unchanged.
+    /// </summary>
+    public Vector2d GetNormal(Tolerance tolerance)
+    {
+      double len = Length;
+      return len <= tolerance.m_equalVector ? this : this / len;
+    }
+
+    /// <summary>
+    ///   Equal when the difference vector is no longer than tolerance.EqualVector.
+    /// </summary>
+    public bool IsEqualTo(Vector2d vector, Tolerance tolerance)
+    {
+      return (this - vector).Length <= tolerance.m_equalVector;
+    }
+
+    /// <summary>
+    ///   Parallel when the sine of the angle between the unit vectors is within tolerance.EqualVector;
+    ///   opposite directions count as parallel.
+    /// </summary>
+    public bool IsParallelTo(Vector2d vector, Tolerance tolerance)
+    {
+      Vector2d a = GetNormal(tolerance), b = vector.GetNormal(tolerance);
+      return Math.Abs(a.m_x * b.m_y - a.m_y * b.m_x) <= tolerance.m_equalVector;
+    }
+
+    /// <summary>
+    ///   Parallel and pointing the same way.
+    /// </summary>
+    public bool IsCodirectionalTo(Vector2d vector, Tolerance tolerance)
+    {
+      return IsParallelTo(vector, tolerance) && DotProduct(vector) > 0.0;
+    }
+
+    public bool IsPerpendicularTo(Vector2d vector, Tolerance tolerance)
+    {
+      Vector2d a = GetNormal(tolerance), b = vector.GetNormal(tolerance);
+      return Math.Abs(a.DotProduct(b)) <= tolerance.m_equalVector;
+    }
+
+    public bool IsUnitLength(Tolerance tolerance) { return Math.Abs(Length - 1.0) <= tolerance.m_equalVector; }
+
+    public bool IsZeroLength(Tolerance tolerance) { return Length <= tolerance.m_equalVector; }
+
+    public string ToString(string format, IFormatProvider provider)
+    {
+      return string.Format("({0},{1})", m_x.ToString(format, provider), m_y.ToString(format, provider));
+    }
+  }
+}

@@ -257,6 +257,14 @@ namespace Teigha.Runtime
     /// <summary>
     /// Advance the ProgressMeter by one step.
     /// </summary>
+    /// <summary>
+    ///   Releases the native meter that forwards to this managed one.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.ReleaseHostAppProgressMeter(GetImpObj());
+    }
+
     public virtual void MeterProgress()
     {}
     /// <summary>

@@ -382,6 +382,7 @@ namespace Teigha.Runtime
         NotHandled = 0x126,
         NoThumbnailBitmap = 0x19f,
         NotImplementedYet = 3,
+        NotImplemented = 0x1f2,
         NotInBlock = 0x83,
         NotInDatabase = 0x8a,
         NotInGroup = 0xc9,

@@ -189,3 +189,54 @@ namespace Teigha.Runtime
     }
   }
 }
+
+namespace Teigha.Runtime
+{
+  using System;
+  using System.Collections;
+
+  public partial class Variables
+  {
+    /// <summary>
+    ///   The native dictionary of system variables that the names and entries are read from.
+    /// </summary>
+    internal Dictionary m_pImpl;
+  }
+
+  public partial class SystemVariableEnumerator
+  {
+    public SystemVariableEnumerator(Variables variables)
+    {
+      m_pVariables = variables;
+      m_currIndex = 0;
+    }
+
+    /// <summary>
+    ///   m_currIndex counts the entries passed: 0 before the first, Count after the last.
+    /// </summary>
+    public bool MoveNext()
+    {
+      if (m_currIndex >= m_pVariables.m_pImpl.Count)
+        return false;
+      m_currIndex++;
+      return true;
+    }
+
+    public Variable Current
+    {
+      get
+      {
+        if (m_currIndex == 0 || m_currIndex > m_pVariables.m_pImpl.Count)
+          throw new InvalidOperationException();
+        return m_pVariables[m_pVariables.m_pImpl.KeyAt(m_currIndex - 1)];
+      }
+    }
+
+    object IEnumerator.Current { get { return Current; } }
+
+    public void Reset()
+    {
+      m_currIndex = 0;
+    }
+  }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Runtime.InteropServices;
+using Teigha.Runtime;
+
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  ///   A database-resident object (the managed OdDbObject).
+  /// </summary>
+  [Wrapper("AcDbObject")]
+  public abstract unsafe partial class DBObject : RXObject
+  {
+    protected internal DBObject(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal new OdDbObject* GetImpObj()
+    {
+      return (OdDbObject*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   A graphical database object (the managed OdDbEntity).
+  /// </summary>
+  [Wrapper("AcDbEntity")]
+  public abstract unsafe partial class Entity : DBObject
+  {
+    protected internal Entity(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal new OdDbEntity* GetImpObj()
+    {
+      return (OdDbEntity*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   A 3d solid (the managed OdDb3dSolid).
+  /// </summary>
+  [Wrapper("AcDb3dSolid")]
+  public partial class Solid3d : Entity
+  {
+    protected internal Solid3d(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal new unsafe OdDb3dSolid* GetImpObj()
+    {
+      return (OdDb3dSolid*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   A drawing database (the managed OdDbDatabase).
+  /// </summary>
+  [Wrapper("AcDbDatabase")]
+  public sealed unsafe partial class Database : RXObject
+  {
+    internal Database(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal new OdDbDatabase* GetImpObj()
+    {
+      return (OdDbDatabase*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   Versions of the drawing file format, oldest first; the native OdDb.DwgVersion numbers them alike.
+  /// </summary>
+  public enum DwgVersion
+  {
+    AC1015 = 0,
+    AC1018,
+    AC1021,
+    AC1024,
+    AC1027,
+    AC1032,
+    Newest = AC1032,
+    Current = AC1032,
+  }
+
+  /// <summary>
+  ///   The maintenance release within a file format version.
+  /// </summary>
+  public enum MaintenanceReleaseVersion
+  {
+    Zero = 0,
+  }
+}

@@ -1,0 +1,61 @@
+// Stand-in for the host program's side of TD_Mgd: it starts the native runtime, creates drawing
+// databases and wraps them as the host does (RXObject.Create picks the wrapper by its native
+// class), and answers the host's look-ups of default objects. Tests and the example start here.
+using System;
+using System.Collections.Generic;
+using Teigha.DatabaseServices;
+using Teigha.Runtime;
+
+namespace TD_Mgd.StandIn
+{
+  public static class Host
+  {
+    /// <summary>
+    ///   Starts the native runtime: registers its classes once.
+    /// </summary>
+    public static void Start()
+    {
+      RxClasses.EnsureStarted();
+    }
+
+    /// <summary>
+    ///   A new drawing database with the default tables and objects, wrapped and owned by the wrapper.
+    /// </summary>
+    public static Database NewDatabase()
+    {
+      Start();
+      NativeDatabase db = NativeDatabase.Create();
+      return (Database)RXObject.Create(db.Address, true);
+    }
+
+    /// <summary>
+    ///   The id of a symbol table ("BlockTable", "LayerTable", ...) of the database.
+    /// </summary>
+    public static unsafe ObjectId GetTableId(Database database, string table)
+    {
+      NativeDatabase db = NativeRxObject.From<NativeDatabase>(database.UnmanagedObject.ToPointer());
+      return new ObjectId(db.Tables[table].Stub);
+    }
+
+    /// <summary>
+    ///   The ids of a table's records, in the order they were added.
+    /// </summary>
+    public static ObjectId[] GetRecordIds(Database database, string table)
+    {
+      NativeDbObject t = NativeDatabase.FromStub(GetTableId(database, table).OldIdPtr);
+      List<ObjectId> ids = new List<ObjectId>();
+      foreach (NativeDbObject r in t.Records)
+        ids.Add(new ObjectId(r.Stub));
+      return ids.ToArray();
+    }
+
+    /// <summary>
+    ///   The name of the object an id stands for, or null.
+    /// </summary>
+    public static string GetName(ObjectId id)
+    {
+      NativeDbObject o = NativeDatabase.FromStub(id.OldIdPtr);
+      return o == null ? null : o.Name;
+    }
+  }
+}
