@@ -208,11 +208,6 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static OdDbDgnDefinition* GetDgnDefinition(ValueBlock24* a)
-    {
-        return (OdDbDgnDefinition*)*(long*)a;
-    }
-
     internal unsafe static ValueBlock24* InitDgnDefinition(ValueBlock24* a, OdRxObjectPtr* pObject)
     {
         *(long*)a = 0L;
@@ -451,21 +446,11 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static OdDbXrecord* GetXrecord(NativeBlock101* a)
-    {
-        return (OdDbXrecord*)*(long*)a;
-    }
-
     internal unsafe static NativeBlock101* InitXrecord(NativeBlock101* a, OdRxObjectPtr* pObject)
     {
         *(long*)a = 0L;
         admq(a, *(long*)pObject);
         return a;
-    }
-
-    internal unsafe static OdDbViewport* GetViewport(NativeBlock092* a)
-    {
-        return (OdDbViewport*)*(long*)a;
     }
 
     internal unsafe static NativeBlock092* InitViewport(NativeBlock092* a, OdRxObjectPtr* pObject)
@@ -652,11 +637,6 @@ internal partial class Module1
         *(long*)a = 0L;
         adoa(a, *(long*)pObject);
         return a;
-    }
-
-    internal unsafe static OdDbXline* GetXline(NativeBlock100* a)
-    {
-        return (OdDbXline*)*(long*)a;
     }
 
     internal unsafe static NativeBlock100* InitXline(NativeBlock100* a, OdRxObjectPtr* pObject)

@@ -582,36 +582,7 @@ internal partial class Module1
         return (std.DatabaseKeyTuple*)(void*)_Arg;
     }
 
-    /// <summary>
-    /// This placement form returns _Where unchanged and allocates nothing. The matching delete
-    /// overloads are empty because no storage was obtained here.
-    /// </summary>
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope2.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
-    internal static unsafe void delete(void* memory, void* place, PlacementScope2.__clr_placement_new_t tag)
-    {
-
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope3.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
     internal static unsafe void delete(void* memory, void* place, PlacementScope3.__clr_placement_new_t tag)
-    {
-
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope4.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
-    internal static unsafe void delete(void* memory, void* place, PlacementScope4.__clr_placement_new_t tag)
     {
 
     }
@@ -630,16 +601,6 @@ internal partial class Module1
         *(long*)(void*)self = (long)System.IntPtr.Zero;
         AttachCompoundObject(self, *(long*)(void*)pObject);
         return (ValueBlock13*)(void*)self;
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope5.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
-    internal static unsafe void delete(void* memory, void* place, PlacementScope5.__clr_placement_new_t tag)
-    {
-
     }
 
     /// <summary>
@@ -711,11 +672,6 @@ internal partial class Module1
         return (OdString*)((long)(arrayIndex * 8uL) + *(long*)(void*)self);
     }
 
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope6.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
     internal static unsafe void delete(void* memory, void* place, PlacementScope6.__clr_placement_new_t tag)
     {
 
@@ -741,21 +697,6 @@ internal partial class Module1
     {
         *(long*)(void*)self = (long)System.IntPtr.Zero;
         return (ValueBlock15*)(void*)self;
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope7.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope8.__clr_placement_new_t tag)
-    {
-        return _Where;
-    }
-
-    internal static unsafe void delete(void* memory, void* place, PlacementScope8.__clr_placement_new_t tag)
-    {
-
     }
 
     /// <summary>

@@ -296,8 +296,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbOrdinateDimension* GetOrdinateDimension(ValueBlock131* a) => (OdDbOrdinateDimension*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope05.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope05.__clr_placement_new_t tag)
@@ -424,10 +422,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbPlaneSurface* GetPlaneSurface(ValueBlock139* a) => (OdDbPlaneSurface*)(*(long*)a);
-
-    internal static unsafe OdDbRegion* GetRegion(NativeBlock028* a) => (OdDbRegion*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope07.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope07.__clr_placement_new_t tag)
@@ -440,17 +434,9 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbPlotSettings* GetPlotSettings(NativeBlock001* a) => (OdDbPlotSettings*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope09.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope09.__clr_placement_new_t tag)
-    {
-    }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope10.__clr_placement_new_t tag) => _Where;
-
-    internal static unsafe void delete(void* pointer, void* where, PlacementScope10.__clr_placement_new_t tag)
     {
     }
 
@@ -459,12 +445,6 @@ internal partial class Module1
     /// sit at offset zero of the data.
     /// </summary>
     internal static unsafe OdCmEntityColor* GetPlotStyleColor(OdPsPlotStyleData* a) => (OdCmEntityColor*)a;
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope11.__clr_placement_new_t tag) => _Where;
-
-    internal static unsafe void delete(void* pointer, void* where, PlacementScope11.__clr_placement_new_t tag)
-    {
-    }
 
     /// <summary>
     /// The slot points at element data. The shared buffer header starts 16 bytes before it, and
@@ -571,21 +551,11 @@ internal partial class Module1
 
     internal static unsafe OdPsPlotStyle* GetPlotStyleObject(NativeMoveCellB* a) => (OdPsPlotStyle*)(*(long*)a);
 
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope12.__clr_placement_new_t tag) => _Where;
-
-    internal static unsafe void delete(void* pointer, void* where, PlacementScope12.__clr_placement_new_t tag)
-    {
-    }
-
     internal static unsafe OdDb3PointAngularDimension* Get3PointAngularDimension(SizedBlock8_21* a) => (OdDb3PointAngularDimension*)(*(long*)a);
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope13.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope13.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope14.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope14.__clr_placement_new_t tag)
     {
@@ -615,16 +585,6 @@ internal partial class Module1
         return a;
     }
 
-    internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope15.__clr_placement_new_t tag) => _Where;
-
-    internal static unsafe void delete(void* pointer, void* where, PlacementScope15.__clr_placement_new_t tag)
-    {
-    }
-
-    internal static unsafe OdDbFaceRecord* GetFaceRecord(ValueBlock51* a) => (OdDbFaceRecord*)(*(long*)a);
-
-    internal static unsafe OdDbPolyFaceMeshVertex* GetPolyFaceMeshVertex(NativeBlock010* a) => (OdDbPolyFaceMeshVertex*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope16.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope16.__clr_placement_new_t tag)
@@ -643,15 +603,11 @@ internal partial class Module1
 
     internal static unsafe OdDbMPolygon* GetMPolygon(ValueBlock111* a) => (OdDbMPolygon*)(*(long*)a);
 
-    internal static unsafe OdDbHatch* GetHatch(ValueBlock74* a) => (OdDbHatch*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope18.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope18.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe OdDbPolygonMeshVertex* GetPolygonMeshVertex(NativeBlock012* a) => (OdDbPolygonMeshVertex*)(*(long*)a);
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope19.__clr_placement_new_t tag) => _Where;
 
@@ -747,8 +703,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbRadialDimension* GetRadialDimension(NativeBlock017* a) => (OdDbRadialDimension*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope26.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope26.__clr_placement_new_t tag)
@@ -775,8 +729,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbRasterImage* GetRasterImage(NativeBlock0202* a) => (OdDbRasterImage*)(*(long*)a);
-
     /// <summary>
     /// Cleared before the query, as in the other Init functions.
     /// </summary>
@@ -793,10 +745,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbRasterImageDef* GetRasterImageDef(NativeBlock0212* a) => (OdDbRasterImageDef*)(*(long*)a);
-
-    internal static unsafe OdDbDictionary* GetDictionary(ValueBlock28* a) => (OdDbDictionary*)(*(long*)a);
-
     /// <summary>
     /// The slot is zeroed before the query fills it from pObject's raw pointer.
     /// </summary>
@@ -812,8 +760,6 @@ internal partial class Module1
     internal static unsafe void delete(void* pointer, void* where, PlacementScope29.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe OdDbRasterVariables* GetRasterVariables(NativeBlock024* a) => (OdDbRasterVariables*)(*(long*)a);
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope30.__clr_placement_new_t tag) => _Where;
 
@@ -859,12 +805,6 @@ internal partial class Module1
     internal static unsafe void delete(void* pointer, void* where, PlacementScope34.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe OdDbRenderGlobal* GetRenderGlobal(NativeBlock031* a) => (OdDbRenderGlobal*)(*(long*)a);
-
-    internal static unsafe OdDbRenderEnvironment* GetRenderEnvironment(NativeBlock030* a) => (OdDbRenderEnvironment*)(*(long*)a);
-
-    internal static unsafe OdDbRenderSettings* GetRenderSettings(NativeBlock032* a) => (OdDbRenderSettings*)(*(long*)a);
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope35.__clr_placement_new_t tag) => _Where;
 
@@ -925,8 +865,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbRotatedDimension* GetRotatedDimension(NativeBlock034* a) => (OdDbRotatedDimension*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope39.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope39.__clr_placement_new_t tag)
@@ -944,8 +882,6 @@ internal partial class Module1
     internal static unsafe void delete(void* pointer, void* where, PlacementScope41.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe OdDbSection* GetSection(NativeBlock035* a) => (OdDbSection*)(*(long*)a);
 
     internal static unsafe OdDbSection* GetSectionObject(NativeBlock035* a) => (OdDbSection*)(*(long*)a);
 
@@ -967,8 +903,6 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe OdDbSectionSettings* GetSectionSettings(NativeBlock038* a) => (OdDbSectionSettings*)(*(long*)a);
-
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope44.__clr_placement_new_t tag) => _Where;
 
     internal static unsafe void delete(void* pointer, void* where, PlacementScope44.__clr_placement_new_t tag)
@@ -989,8 +923,6 @@ internal partial class Module1
     internal static unsafe void delete(void* pointer, void* where, PlacementScope45.__clr_placement_new_t tag)
     {
     }
-
-    internal static unsafe OdDbSkyBackground* GetSkyBackground(NativeBlock046* a) => (OdDbSkyBackground*)(*(long*)a);
 
     internal static unsafe void* PlacementNew(ulong size, void* _Where, PlacementScope46.__clr_placement_new_t tag) => _Where;
 
@@ -1031,8 +963,6 @@ internal partial class Module1
         QuerySweptSurface(a, (OdRxObject*)(*(long*)pObject));
         return a;
     }
-
-    internal static unsafe OdDbSurface* GetSurface(SurfaceHandle* a) => (OdDbSurface*)(*(long*)a);
 
     internal static unsafe OdDb3dSolid* Get3dSolid(SizedBlock8_24* a) => (OdDb3dSolid*)(*(long*)a);
 

@@ -1029,12 +1029,6 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool AlwaysFalse()
-	{
-		return false;
-	}
-
 	internal unsafe static void ClearString(OdString* pObject)
 	{
 		Module1.aoad(pObject);

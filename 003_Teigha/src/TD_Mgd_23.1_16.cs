@@ -1,4 +1,4 @@
-internal class Module1 {
+internal partial class Module1 {
     internal static unsafe void delete(void* pointer, void* place, PlacementTagGv.__clr_placement_new_t tag)
     {
     }

@@ -4668,3 +4668,28 @@ namespace std
 internal struct xj
 {
 }
+// Native C++ classes that Module1 names inside the managed namespaces and Windows types it names.
+namespace Teigha.DatabaseServices
+{
+  internal struct MgTransformOverrule
+  {
+  }
+  internal struct OdDbMgdPointRef
+  {
+  }
+  internal struct CUnMgdDatabaseEventImpl
+  {
+  }
+  internal struct CDatabaseReactorImpl
+  {
+  }
+}
+internal struct HINSTANCE__
+{
+}
+internal struct tagVARIANT
+{
+}
+internal struct IUnknown
+{
+}
