@@ -333,6 +333,6 @@ internal partial class Module1
 		// The pointer value is used as a metadata token and resolved against this module.
 		RuntimeMethodHandle runtimeMethodHandle = GetThisModuleHandle().ResolveMethodHandle((int)(nint)methodToken);
 		pointer = runtimeMethodHandle.GetFunctionPointer();
-		return (delegate*<void*>)pointer.ToPointer();
+		return (delegate*<void*>)(void*)pointer;
 	}
 }

@@ -1021,6 +1021,13 @@ internal unsafe partial class Module1 {
 		return @new(size);
 	}
 
+	/// <summary>
+	/// Plain operator new: allocates through the same allocator that delete frees with.
+	/// </summary>
+	internal static void* @new(ulong size) {
+		return odrxAlloc(size);
+	}
+
 	internal static void* AllocateCountNothrow(ulong count, nothrow_t* nothrow) {
 		return abqq(count);
 	}

@@ -11,31 +11,31 @@ namespace TD_Mgd.StandIn
   ///   A database-resident object: handle, owner, name within its owner, id stub, and (for tables
   ///   and dictionaries) the records it owns in order.
   /// </summary>
-  internal class NativeDbObject : NativeRxObject
+  internal class StandInDbObject : StandInRxObject
   {
-    internal NativeDatabase Database;
+    internal StandInDatabase Database;
     internal long Handle;
     internal IntPtr Stub;
-    internal NativeDbObject Owner;
+    internal StandInDbObject Owner;
     internal string Name;
     internal bool IsErased;
-    internal readonly List<NativeDbObject> Records = new List<NativeDbObject>();
+    internal readonly List<StandInDbObject> Records = new List<StandInDbObject>();
 
-    internal NativeDbObject Find(string name)
+    internal StandInDbObject Find(string name)
     {
-      foreach (NativeDbObject r in Records)
+      foreach (StandInDbObject r in Records)
         if (string.Equals(r.Name, name, StringComparison.OrdinalIgnoreCase))
           return r;
       return null;
     }
   }
 
-  internal sealed unsafe class NativeDatabase : NativeRxObject
+  internal sealed unsafe class StandInDatabase : StandInRxObject
   {
     private long m_handseed = 1;
-    internal readonly Dictionary<long, NativeDbObject> Objects = new Dictionary<long, NativeDbObject>();
-    internal readonly Dictionary<string, NativeDbObject> Tables = new Dictionary<string, NativeDbObject>();
-    internal NativeDbObject NamedObjects;
+    internal readonly Dictionary<long, StandInDbObject> Objects = new Dictionary<long, StandInDbObject>();
+    internal readonly Dictionary<string, StandInDbObject> Tables = new Dictionary<string, StandInDbObject>();
+    internal StandInDbObject NamedObjects;
 
     internal static readonly string[] TableNames =
       { "BlockTable", "LayerTable", "TextStyleTable", "LinetypeTable", "ViewTable", "UCSTable", "ViewportTable", "RegAppTable", "DimStyleTable" };
@@ -43,9 +43,9 @@ namespace TD_Mgd.StandIn
     /// <summary>
     ///   A new database holding the default objects.
     /// </summary>
-    internal static NativeDatabase Create()
+    internal static StandInDatabase Create()
     {
-      NativeDatabase db = new NativeDatabase().Place<NativeDatabase>("AcDbDatabase");
+      StandInDatabase db = new StandInDatabase().Place<StandInDatabase>("AcDbDatabase");
       foreach (string table in TableNames)
         db.Tables.Add(table, db.Add("AcDb" + table, null, null));
       db.AddRecord("BlockTable", "*Model_Space");
@@ -60,7 +60,7 @@ namespace TD_Mgd.StandIn
       db.AddRecord("ViewportTable", "*Active");
       db.NamedObjects = db.Add("AcDbDictionary", null, null);
       db.Add("AcDbDictionary", db.NamedObjects, "ACAD_GROUP");
-      NativeDbObject layouts = db.Add("AcDbDictionary", db.NamedObjects, "ACAD_LAYOUT");
+      StandInDbObject layouts = db.Add("AcDbDictionary", db.NamedObjects, "ACAD_LAYOUT");
       db.Add("AcDbLayout", layouts, "Model");
       db.Add("AcDbLayout", layouts, "Layout1");
       return db;
@@ -70,9 +70,9 @@ namespace TD_Mgd.StandIn
     ///   Adds an object of the class to the database under owner (null: owned by the database),
     ///   giving it the next handle and an id stub.
     /// </summary>
-    internal NativeDbObject Add(string className, NativeDbObject owner, string name, NativeDbObject obj = null)
+    internal StandInDbObject Add(string className, StandInDbObject owner, string name, StandInDbObject obj = null)
     {
-      obj = (obj ?? new NativeDbObject()).Place<NativeDbObject>(className);
+      obj = (obj ?? new StandInDbObject()).Place<StandInDbObject>(className);
       obj.Database = this;
       obj.Handle = m_handseed++;
       obj.Owner = owner;
@@ -91,7 +91,7 @@ namespace TD_Mgd.StandIn
     /// <summary>
     ///   Adds a record to the table named like "LayerTable"; the record class is the table's with "Record" added.
     /// </summary>
-    internal NativeDbObject AddRecord(string table, string name)
+    internal StandInDbObject AddRecord(string table, string name)
     {
       return Add("AcDb" + table + "Record", Tables[table], name);
     }
@@ -99,9 +99,9 @@ namespace TD_Mgd.StandIn
     /// <summary>
     ///   The object behind an id stub, or null for the null id.
     /// </summary>
-    internal static NativeDbObject FromStub(IntPtr stub)
+    internal static StandInDbObject FromStub(IntPtr stub)
     {
-      return stub == IntPtr.Zero ? null : NativeHeap.Get<NativeDbObject>(((IntPtr*)stub)[0].ToPointer());
+      return stub == IntPtr.Zero ? null : NativeHeap.Get<StandInDbObject>(((IntPtr*)stub)[0].ToPointer());
     }
   }
 
@@ -121,7 +121,7 @@ namespace TD_Mgd.StandIn
       Register("AcDbLayout", "AcDbPlotSettings");
       Register("AcDbSymbolTable", "AcDbObject");
       Register("AcDbSymbolTableRecord", "AcDbObject");
-      foreach (string table in NativeDatabase.TableNames)
+      foreach (string table in StandInDatabase.TableNames)
       {
         Register("AcDb" + table, "AcDbSymbolTable");
         Register("AcDb" + table + "Record", "AcDbSymbolTableRecord");

@@ -24,7 +24,7 @@ namespace TD_Mgd.StandIn
     public static Database NewDatabase()
     {
       Start();
-      NativeDatabase db = NativeDatabase.Create();
+      StandInDatabase db = StandInDatabase.Create();
       return (Database)RXObject.Create(db.Address, true);
     }
 
@@ -33,7 +33,7 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static unsafe ObjectId GetTableId(Database database, string table)
     {
-      NativeDatabase db = NativeRxObject.From<NativeDatabase>(database.UnmanagedObject.ToPointer());
+      StandInDatabase db = StandInRxObject.From<StandInDatabase>(database.UnmanagedObject.ToPointer());
       return new ObjectId(db.Tables[table].Stub);
     }
 
@@ -42,9 +42,9 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static ObjectId[] GetRecordIds(Database database, string table)
     {
-      NativeDbObject t = NativeDatabase.FromStub(GetTableId(database, table).OldIdPtr);
+      StandInDbObject t = StandInDatabase.FromStub(GetTableId(database, table).OldIdPtr);
       List<ObjectId> ids = new List<ObjectId>();
-      foreach (NativeDbObject r in t.Records)
+      foreach (StandInDbObject r in t.Records)
         ids.Add(new ObjectId(r.Stub));
       return ids.ToArray();
     }
@@ -54,7 +54,7 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static string GetName(ObjectId id)
     {
-      NativeDbObject o = NativeDatabase.FromStub(id.OldIdPtr);
+      StandInDbObject o = StandInDatabase.FromStub(id.OldIdPtr);
       return o == null ? null : o.Name;
     }
   }

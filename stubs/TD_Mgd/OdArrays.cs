@@ -99,7 +99,7 @@ namespace TD_Mgd.StandIn
         throw new Teigha.Runtime.Exception(Teigha.Runtime.ErrorStatus.InvalidIndex);
       Detach(array, elementSize, length + 1 > Allocated(array) ? Math.Max(length * 2, length + 1) : length + 1);
       byte* data = *(byte**)array;
-      Buffer.MemoryCopy(data + index * elementSize, data + (index + 1) * elementSize, (long)(length - index) * elementSize, (long)(length - index) * elementSize);
+      Move(data + index * elementSize, data + (index + 1) * elementSize, (length - index) * elementSize);
       Buffer.MemoryCopy(value, data + index * elementSize, elementSize, elementSize);
       Header(array)[3] = length + 1;
     }
@@ -110,8 +110,19 @@ namespace TD_Mgd.StandIn
       int length = Length(array);
       Detach(array, elementSize, length);
       byte* data = *(byte**)array;
-      Buffer.MemoryCopy(data + (index + 1) * elementSize, data + index * elementSize, (long)(length - index - 1) * elementSize, (long)(length - index - 1) * elementSize);
+      Move(data + (index + 1) * elementSize, data + index * elementSize, (length - (int)index - 1) * elementSize);
       Header(array)[3] = length - 1;
+    }
+
+    /// <summary>
+    ///   Copies count bytes between overlapping ranges (memmove).
+    /// </summary>
+    private static void Move(byte* from, byte* to, long count)
+    {
+      if (to < from)
+        for (long i = 0; i < count; i++) to[i] = from[i];
+      else
+        for (long i = count - 1; i >= 0; i--) to[i] = from[i];
     }
 
     internal static void SetAt(void* array, int elementSize, uint index, void* value)
@@ -158,9 +169,10 @@ internal partial class Module1
   }
 
   /// <summary>setAt(index, id).</summary>
-  internal static unsafe void abca(NativeRecord17* array, uint index, OdDbObjectId* value)
+  internal static unsafe NativeRecord17* abca(NativeRecord17* array, uint index, OdDbObjectId* value)
   {
     TD_Mgd.StandIn.OdArrays.SetAt(array, 8, index, value);
+    return array;
   }
 
   /// <summary>The array's deleting destructor.</summary>

@@ -10,16 +10,16 @@ namespace TD_Mgd.StandIn
   /// <summary>
   ///   A stand-in native object: its block address, class and reference count.
   /// </summary>
-  internal class NativeRxObject
+  internal class StandInRxObject
   {
     internal IntPtr Address;
-    internal NativeClass Class;
+    internal StandInClass Class;
     internal int RefCount = 1;
 
     /// <summary>
     ///   Gives the object its native block (size bytes, at least 8) and class; returns the object.
     /// </summary>
-    internal T Place<T>(string className, int size = 8) where T : NativeRxObject
+    internal T Place<T>(string className, int size = 8) where T : StandInRxObject
     {
       Class = className == null ? null : RxClasses.Get(className);
       Address = NativeHeap.Alloc(this, size);
@@ -29,14 +29,14 @@ namespace TD_Mgd.StandIn
     /// <summary>
     ///   A copy of this object (OdRxObject::clone); null where the class cannot be copied.
     /// </summary>
-    internal virtual NativeRxObject Clone() { return null; }
+    internal virtual StandInRxObject Clone() { return null; }
 
     /// <summary>
     ///   Called when the last reference goes, before the block is freed.
     /// </summary>
     internal virtual void Destroy() { }
 
-    internal static unsafe T From<T>(void* p) where T : NativeRxObject
+    internal static unsafe T From<T>(void* p) where T : StandInRxObject
     {
       return NativeHeap.Get<T>(p);
     }
@@ -45,17 +45,17 @@ namespace TD_Mgd.StandIn
   /// <summary>
   ///   A registered class: name, parent, proxy flags and the factory behind create().
   /// </summary>
-  internal sealed unsafe class NativeClass : NativeRxObject
+  internal sealed unsafe class StandInClass : StandInRxObject
   {
     internal string Name;
-    internal NativeClass Parent;
+    internal StandInClass Parent;
     internal uint ProxyFlags;
-    internal Func<NativeRxObject> Factory;
+    internal Func<StandInRxObject> Factory;
     internal char* NameChars;
 
     internal bool IsDerivedFrom(string name)
     {
-      for (NativeClass c = this; c != null; c = c.Parent)
+      for (StandInClass c = this; c != null; c = c.Parent)
         if (c.Name == name)
           return true;
       return false;
@@ -64,20 +64,20 @@ namespace TD_Mgd.StandIn
 
   internal static partial class RxClasses
   {
-    private static readonly Dictionary<string, NativeClass> s_classes = new Dictionary<string, NativeClass>();
+    private static readonly Dictionary<string, StandInClass> s_classes = new Dictionary<string, StandInClass>();
     private static bool s_started;
 
     /// <summary>
     ///   Registers a class under its parent (which must be registered first); registering a name again returns the first class.
     /// </summary>
-    internal static unsafe NativeClass Register(string name, string parent, uint proxyFlags = 0, Func<NativeRxObject> factory = null)
+    internal static unsafe StandInClass Register(string name, string parent, uint proxyFlags = 0, Func<StandInRxObject> factory = null)
     {
       lock (s_classes)
       {
-        NativeClass cls;
+        StandInClass cls;
         if (s_classes.TryGetValue(name, out cls))
           return cls;
-        cls = new NativeClass { Name = name, ProxyFlags = proxyFlags, Factory = factory, NameChars = NativeHeap.NewChars(name) };
+        cls = new StandInClass { Name = name, ProxyFlags = proxyFlags, Factory = factory, NameChars = NativeHeap.NewChars(name) };
         cls.Parent = parent == null ? null : s_classes[parent];
         cls.RefCount = int.MaxValue;
         s_classes.Add(name, cls);
@@ -87,12 +87,12 @@ namespace TD_Mgd.StandIn
       }
     }
 
-    internal static NativeClass Get(string name)
+    internal static StandInClass Get(string name)
     {
       EnsureStarted();
       lock (s_classes)
       {
-        NativeClass cls;
+        StandInClass cls;
         s_classes.TryGetValue(name, out cls);
         return cls;
       }
@@ -111,7 +111,7 @@ namespace TD_Mgd.StandIn
         Register("OdRxObject", null);
         Register("OdRxClass", "OdRxObject");
         s_classes["OdRxObject"].Class = s_classes["OdRxClass"];
-        Register("OdRxDictionary", "OdRxObject", 0, () => new NativeRxDictionary());
+        Register("OdRxDictionary", "OdRxObject", 0, () => new StandInRxDictionary());
         Register("OdRxDynamicLinker", "OdRxObject");
         Register("OdRxModule", "OdRxObject");
         RegisterDatabaseCoreClasses();
@@ -131,15 +131,15 @@ namespace TD_Mgd.StandIn
   /// <summary>
   ///   A dictionary of named objects in insertion order; it holds a reference to each entry.
   /// </summary>
-  internal sealed class NativeRxDictionary : NativeRxObject
+  internal sealed class StandInRxDictionary : StandInRxObject
   {
-    internal readonly List<KeyValuePair<string, NativeRxObject>> Entries = new List<KeyValuePair<string, NativeRxObject>>();
+    internal readonly List<KeyValuePair<string, StandInRxObject>> Entries = new List<KeyValuePair<string, StandInRxObject>>();
     private readonly List<IntPtr> m_keyChars = new List<IntPtr>();
 
-    internal unsafe void Add(string key, NativeRxObject value)
+    internal unsafe void Add(string key, StandInRxObject value)
     {
       value.RefCount++;
-      Entries.Add(new KeyValuePair<string, NativeRxObject>(key, value));
+      Entries.Add(new KeyValuePair<string, StandInRxObject>(key, value));
       m_keyChars.Add(new IntPtr(NativeHeap.NewChars(key)));
     }
 
@@ -154,56 +154,56 @@ internal partial class Module1
 {
   internal static unsafe OdRxClass* RxObjectIsA(OdRxObject* obj)
   {
-    TD_Mgd.StandIn.NativeRxObject o = TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxObject>(obj);
+    TD_Mgd.StandIn.StandInRxObject o = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxObject>(obj);
     return o == null || o.Class == null ? null : (OdRxClass*)o.Class.Address;
   }
 
   internal static unsafe char* RxClassName(OdRxClass* cls)
   {
-    return TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeClass>(cls).NameChars;
+    return TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInClass>(cls).NameChars;
   }
 
   internal static unsafe OdRxClass* RxClassByName(char* name)
   {
-    TD_Mgd.StandIn.NativeClass cls = TD_Mgd.StandIn.RxClasses.Get(new string(name));
+    TD_Mgd.StandIn.StandInClass cls = TD_Mgd.StandIn.RxClasses.Get(new string(name));
     return cls == null ? null : (OdRxClass*)cls.Address;
   }
 
   /// <summary>OdRxClass::myParent().</summary>
   internal static unsafe OdRxClass* aqkz(OdRxClass* cls)
   {
-    TD_Mgd.StandIn.NativeClass parent = TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeClass>(cls).Parent;
+    TD_Mgd.StandIn.StandInClass parent = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInClass>(cls).Parent;
     return parent == null ? null : (OdRxClass*)parent.Address;
   }
 
   /// <summary>OdRxClass::proxyFlags().</summary>
   internal static unsafe uint aqky(OdRxClass* cls)
   {
-    return TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeClass>(cls).ProxyFlags;
+    return TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInClass>(cls).ProxyFlags;
   }
 
   /// <summary>OdRxClass::create(): null for a class without a factory.</summary>
   internal static unsafe OdRxObject* RxClassCreate(OdRxClass* cls)
   {
-    TD_Mgd.StandIn.NativeClass c = TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeClass>(cls);
+    TD_Mgd.StandIn.StandInClass c = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInClass>(cls);
     if (c.Factory == null)
       return null;
-    TD_Mgd.StandIn.NativeRxObject o = c.Factory();
+    TD_Mgd.StandIn.StandInRxObject o = c.Factory();
     if (o.Address == IntPtr.Zero)
-      o.Place<TD_Mgd.StandIn.NativeRxObject>(c.Name);
+      o.Place<TD_Mgd.StandIn.StandInRxObject>(c.Name);
     return (OdRxObject*)o.Address;
   }
 
   internal static unsafe OdRxObject* RxObjectClone(OdRxObject* obj)
   {
-    TD_Mgd.StandIn.NativeRxObject copy = TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxObject>(obj).Clone();
+    TD_Mgd.StandIn.StandInRxObject copy = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxObject>(obj).Clone();
     return copy == null ? null : (OdRxObject*)copy.Address;
   }
 
   /// <summary>OdRxObject::release(): the last reference destroys and frees the object.</summary>
   internal static unsafe void ReleaseRxObject(OdRxObject* obj)
   {
-    TD_Mgd.StandIn.NativeRxObject o = TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxObject>(obj);
+    TD_Mgd.StandIn.StandInRxObject o = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxObject>(obj);
     if (o == null || --o.RefCount > 0)
       return;
     o.Destroy();
@@ -212,18 +212,18 @@ internal partial class Module1
 
   internal static unsafe uint RxDictionaryCount(OdRxDictionary* dict)
   {
-    return (uint)TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxDictionary>(dict).Entries.Count;
+    return (uint)TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxDictionary>(dict).Entries.Count;
   }
 
   internal static unsafe char* RxDictionaryKeyAt(OdRxDictionary* dict, uint index)
   {
-    return TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxDictionary>(dict).KeyChars((int)index);
+    return TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxDictionary>(dict).KeyChars((int)index);
   }
 
   internal static unsafe OdRxObject* RxDictionaryGetAt(OdRxDictionary* dict, char* key)
   {
     string name = new string(key);
-    foreach (var entry in TD_Mgd.StandIn.NativeRxObject.From<TD_Mgd.StandIn.NativeRxDictionary>(dict).Entries)
+    foreach (var entry in TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxDictionary>(dict).Entries)
       if (entry.Key == name)
         return (OdRxObject*)entry.Value.Address;
     return null;
