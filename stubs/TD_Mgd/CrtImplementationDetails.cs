@@ -75,3 +75,67 @@ namespace q
     }
   }
 }
+
+/// <summary>
+///   The native start-up state of the C++ runtime that Module1's shutdown reads.
+/// </summary>
+internal enum __scrt_native_startup_state
+{
+  uninitialized = 0,
+  initializing = 1,
+  initialized = 2,
+}
+
+internal partial class Module1
+{
+  internal static __scrt_native_startup_state __scrt_current_native_startup_state;
+}
+
+/// <summary>
+///   The C++ runtime's module globals that Module1's start-up and shutdown code reads and writes,
+///   its lock object, and the native exit routines it registers with the managed exit list.
+/// </summary>
+internal unsafe partial class Module1
+{
+  // Not inside DllMain: the loader lock is not held, so managed code may run.
+  internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
+  internal static bool perProcessInitialized;
+  internal static bool nativeInitialized;
+  internal static bool nativeStartupDone;
+  internal static bool crtCleanupPending;
+  internal static bool uninitializerFlag;
+  internal static int startupCounter;
+  internal static int uninitializeHandlerFlag;
+  internal static int activeDomainCount;
+  internal static q.Progress progressN;
+  internal static q.Progress progressD;
+  internal static q.Progress progressP;
+  internal static q.Progress progressF;
+  internal static int aabj;
+  internal static delegate*<void>* aadi;
+  internal static delegate*<void>* aadm;
+  internal static ulong aadj;
+  internal static OdRxModule* fwn;
+  internal static OdRxClass* gtu;
+  internal static byte* ModuleFlag = (byte*)TD_Mgd.StandIn.NativeHeap.Alloc(null, 8);
+
+  private static object s_lockObject;
+
+  /// <summary>Stores the module's lock object.</summary>
+  internal static void anzl(object value) { s_lockObject = value; }
+
+  /// <summary>The module's lock object, or null before BeginLockUse.</summary>
+  internal static object anzm() { return s_lockObject; }
+
+  /// <summary>Drops the module's lock object.</summary>
+  internal static void anzn() { s_lockObject = null; }
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static extern void OnModuleExit();
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static extern void ReleaseClassFactoriesAtExit();
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static extern void StaticCleanup();
+}

@@ -8,7 +8,7 @@ using Teigha.Runtime;
 
 namespace TD_Mgd.StandIn
 {
-  public static class Host
+  public static partial class Host
   {
     /// <summary>
     ///   Starts the native runtime: registers its classes once.
@@ -25,7 +25,11 @@ namespace TD_Mgd.StandIn
     {
       Start();
       StandInDatabase db = StandInDatabase.Create();
-      return (Database)RXObject.Create(db.Address, true);
+      Database database = (Database)RXObject.Create(db.Address, true);
+      // The first database the host makes is its working database.
+      if (HostApplicationServices.WorkingDatabase == null)
+        HostApplicationServices.WorkingDatabase = database;
+      return database;
     }
 
     /// <summary>
@@ -57,5 +61,27 @@ namespace TD_Mgd.StandIn
       StandInDbObject o = StandInDatabase.FromStub(id.OldIdPtr);
       return o == null ? null : o.Name;
     }
+  }
+}
+
+namespace TD_Mgd.StandIn
+{
+  public static class CommandLine
+  {
+    /// <summary>
+    ///   Where the host's command line goes; the console unless a caller sets another writer.
+    /// </summary>
+    public static System.IO.TextWriter Out = Console.Out;
+  }
+}
+
+internal partial class Module1
+{
+  /// <summary>
+  ///   The native user I/O's putString: one line on the host's command line.
+  /// </summary>
+  internal static unsafe void EditorPutString(char* text)
+  {
+    TD_Mgd.StandIn.CommandLine.Out.WriteLine(new string(text));
   }
 }

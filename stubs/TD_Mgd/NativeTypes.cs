@@ -987,6 +987,10 @@ internal struct NativeRecord08
   }
 }
 [StructLayout(LayoutKind.Sequential, Size = 8)]
+internal struct NativeRecord11
+{
+}
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 internal struct NativeRecord13
 {
   [StructLayout(LayoutKind.Sequential, Size = 16)]
@@ -1166,7 +1170,7 @@ internal struct OdCmEntityColor
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 internal struct OdCmTransparency
 {
-  internal struct transparencyMethod
+  internal enum transparencyMethod
   {
   }
 }
@@ -1181,10 +1185,10 @@ namespace OdDb
     AC1027 = 4,
     AC1032 = 5,
   }
-  internal struct GripStat
+  internal enum GripStat
   {
   }
-  internal struct OsnapMode
+  internal enum OsnapMode
   {
   }
 }
@@ -1285,6 +1289,9 @@ internal struct OdDbDictionaryWithDefault
 {
 }
 internal struct OdDbDimAssoc
+{
+}
+internal struct OdDbDimData
 {
 }
 internal struct OdDbDimStyleTableRecord
@@ -1962,7 +1969,7 @@ internal struct OdGeVector3d
 }
 internal struct OdGiAbstractClipBoundary
 {
-  internal struct BoundaryType
+  internal enum BoundaryType
   {
   }
 }
@@ -2045,7 +2052,7 @@ internal struct OdGiImageTexture
 }
 internal struct OdGiLightAttenuation
 {
-  internal struct AttenuationType
+  internal enum AttenuationType
   {
   }
 }
@@ -2054,13 +2061,19 @@ internal struct OdGiLightTraits
 }
 internal struct OdGiMapper
 {
-  internal struct Projection
+  internal enum AutoTransform
+  {
+  }
+  internal enum Projection
+  {
+  }
+  internal enum Tiling
   {
   }
 }
 internal struct OdGiMaterialColor
 {
-  internal struct Method
+  internal enum Method
   {
   }
 }
@@ -2069,7 +2082,7 @@ internal struct OdGiMaterialColorNet
 }
 internal struct OdGiMaterialMap
 {
-  internal struct Source
+  internal enum Source
   {
   }
 }
@@ -2114,7 +2127,7 @@ internal struct OdGiTransientManager
 }
 internal struct OdGiVariant
 {
-  internal struct EnumType
+  internal enum EnumType
   {
   }
 }
@@ -2249,7 +2262,7 @@ internal struct OdRxIterator
 internal struct OdRxModule
 {
 }
-internal struct OdRxObjMod
+internal enum OdRxObjMod
 {
 }
 internal struct OdRxObject

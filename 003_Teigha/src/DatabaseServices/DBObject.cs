@@ -95,3 +95,21 @@ namespace Teigha.DatabaseServices
     Zero = 0,
   }
 }
+
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  ///   The services the host application offers the database layer; the working database is the
+  ///   one that operations without a database of their own act on.
+  /// </summary>
+  public abstract class HostApplicationServices
+  {
+    private static Database s_workingDatabase;
+
+    public static Database WorkingDatabase
+    {
+      get { return s_workingDatabase; }
+      set { s_workingDatabase = value; }
+    }
+  }
+}

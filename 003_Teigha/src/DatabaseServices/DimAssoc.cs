@@ -69,3 +69,42 @@ internal struct NativeHandle
     }
   }
 }
+
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  ///   The core overloads that the convenience forms above forward to, calling the native OdDbDimAssoc.
+  /// </summary>
+  public sealed partial class DimAssoc
+  {
+    public unsafe void AddToDimensionReactor(bool isAdd)
+    {
+      Module1.DimAssocAddToDimensionReactor(GetImpObj2(), isAdd);
+      GC.KeepAlive(this);
+    }
+
+    public unsafe void RemoveAssociativity(bool force)
+    {
+      Module1.DimAssocRemoveAssociativity(GetImpObj2(), force);
+      GC.KeepAlive(this);
+    }
+
+    public unsafe void RemovePointRef(bool isAll)
+    {
+      Module1.DimAssocRemovePointRef(GetImpObj2(), isAll);
+      GC.KeepAlive(this);
+    }
+
+    public unsafe void UpdateDimension(bool update, bool skipReactors)
+    {
+      Module1.DimAssocUpdateDimension(GetImpObj2(), update, skipReactors);
+      GC.KeepAlive(this);
+    }
+
+    public unsafe void Post(ObjectId dimId, ObjectId dimAssocId, bool isActive)
+    {
+      Module1.DimAssocPost(GetImpObj2(), dimId.m_id, dimAssocId.m_id, isActive);
+      GC.KeepAlive(this);
+    }
+  }
+}

@@ -36,6 +36,14 @@ public sealed class DynamicDimensionData : DisposableWrapper
 	/// Public factory for native callers; passing autoDelete true hands ownership of the pointer to
 	/// the new wrapper.
 	/// </summary>
+	/// <summary>
+	/// Deletes the native dimension data this wrapper owns.
+	/// </summary>
+	protected override unsafe void DeleteUnmanagedObject()
+	{
+		Module1.DeleteDimData(GetImpObj());
+	}
+
 	public static DynamicDimensionData Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 	{
 		return new DynamicDimensionData(unmanagedPointer, autoDelete);

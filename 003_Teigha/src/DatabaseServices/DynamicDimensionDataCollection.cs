@@ -61,3 +61,37 @@ public sealed partial class DynamicDimensionDataCollection : DisposableWrapper, 
 
 	object ICollection.SyncRoot => null;
 }
+
+/// <summary>
+/// The list half over the native OdArray of dimension data: the length is read from the array's
+/// buffer header (16 bytes below the elements); elements are wrapped without ownership.
+/// </summary>
+public sealed partial class DynamicDimensionDataCollection
+{
+	public unsafe int Count
+	{
+		get
+		{
+			int count = *(int*)(*(byte**)GetImpObj() - 4);
+			GC.KeepAlive(this);
+			return count;
+		}
+	}
+
+	public unsafe DynamicDimensionData this[int index]
+	{
+		get
+		{
+			if (index < 0 || index >= Count)
+				throw new ArgumentOutOfRangeException("index");
+			DynamicDimensionData data = DynamicDimensionData.Create(new IntPtr(Module1.DimDataArrayAt(GetImpObj(), (uint)index)), false);
+			GC.KeepAlive(this);
+			return data;
+		}
+	}
+
+	protected override unsafe void DeleteUnmanagedObject()
+	{
+		Module1.ReleaseDimDataArray(GetImpObj());
+	}
+}

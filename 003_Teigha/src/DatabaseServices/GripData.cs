@@ -120,6 +120,14 @@ namespace Teigha.DatabaseServices
         }
 
         /// <summary>
+        /// Deletes the native grip data this wrapper owns.
+        /// </summary>
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.DeleteGripData((OdDbGripData*)UnmanagedObject.ToPointer());
+        }
+
+        /// <summary>
         /// The default reports no dimension data. Derived classes override this to supply some.
         /// </summary>
         public virtual DynamicDimensionDataCollection GetHotGripDimensionData(double dimScale)

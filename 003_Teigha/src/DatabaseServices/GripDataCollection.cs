@@ -119,3 +119,75 @@ public sealed partial class GripDataCollection : DisposableWrapper, ICollection<
 		}
 	}
 }
+
+/// <summary>
+/// The collection half over the native array of OdDbGripData pointers (one pointer to the elements,
+/// 16-byte buffer header below them). Each native grip data carries a GCHandle to its managed
+/// GripData as application data.
+/// </summary>
+public sealed partial class GripDataCollection
+{
+	public unsafe int Count
+	{
+		get
+		{
+			int count = *(int*)(*(byte**)GetImpObj() - 4);
+			GC.KeepAlive(this);
+			return count;
+		}
+	}
+
+	public unsafe GripData this[int index]
+	{
+		get
+		{
+			if (index < 0 || index >= Count)
+				throw new ArgumentOutOfRangeException("index");
+			OdDbGripData* element = ((OdDbGripData**)(*(byte**)GetImpObj()))[index];
+			GC.KeepAlive(this);
+			return (GripData)GCHandle.FromIntPtr(Module1.GripDataAppData(element)).Target;
+		}
+	}
+
+	public unsafe void Add(GripData item)
+	{
+		ThrowIfReadOnly();
+		Module1.GripDataArrayAppend(GetImpObj(), (OdDbGripData*)item.UnmanagedObject.ToPointer(), GCHandle.ToIntPtr(GCHandle.Alloc(item)));
+		GC.KeepAlive(this);
+	}
+
+	public unsafe void Clear()
+	{
+		ThrowIfReadOnly();
+		for (int i = Count - 1; i >= 0; i--)
+			Module1.GripDataArrayRemoveAt(GetImpObj(), (uint)i);
+		GC.KeepAlive(this);
+	}
+
+	public bool Contains(GripData item)
+	{
+		for (int i = 0; i < Count; i++)
+			if (this[i] == item)
+				return true;
+		return false;
+	}
+
+	public void CopyTo(GripData[] array, int arrayIndex)
+	{
+		for (int i = 0; i < Count; i++)
+			array[arrayIndex + i] = this[i];
+	}
+
+	public unsafe bool Remove(GripData item)
+	{
+		ThrowIfReadOnly();
+		for (int i = 0; i < Count; i++)
+			if (this[i] == item)
+			{
+				Module1.GripDataArrayRemoveAt(GetImpObj(), (uint)i);
+				GC.KeepAlive(this);
+				return true;
+			}
+		return false;
+	}
+}

@@ -141,3 +141,18 @@ namespace Teigha.Geometry
     }
   }
 }
+
+namespace Teigha.Geometry
+{
+  /// <summary>
+  ///   An unbounded 3d line (the managed OdGeLine3d).
+  /// </summary>
+  [Wrapper("OdGeLine3d")]
+  public sealed partial class Line3d : LinearEntity3d
+  {
+    internal Line3d(IntPtr unmanagedPointer)
+      : base(unmanagedPointer)
+    {
+    }
+  }
+}
