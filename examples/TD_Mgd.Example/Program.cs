@@ -56,6 +56,8 @@ namespace TD_Mgd.Example
       Console.WriteLine("T19 coordinate system " + cs.ToString(inv));
       Matrix3d rot = Matrix3d.Rotation(Math.PI / 2, Vector3d.ZAxis, new Point3d(1, 0, 0));
       Console.WriteLine("T19 (2,0,0) turned a quarter about (1,0,0): " + new Point3d(2, 0, 0).TransformBy(rot).ToString("F3", inv));
+      CompositeParameter cp = new CompositeParameter(2, 0.5);
+      Console.WriteLine("T19 composite parameter (2,0.5) == (2,0.5+1e-12): " + (cp == new CompositeParameter(2, 0.5 + 1e-12)) + ", == (3,0.5): " + (cp == new CompositeParameter(3, 0.5)));
       Tolerance.Global = new Tolerance(0.01, 0.01);
       Console.WriteLine("T19 with Tolerance.Global 0.01, (1,0) == (1.001,0): " + (new Vector2d(1, 0) == new Vector2d(1.001, 0)));
       GeoDataLonLatAltInfo geo = new GeoDataLonLatAltInfo(13.4, 52.5, 34);

@@ -3,6 +3,9 @@ using System.Globalization;
 using Teigha.Geometry;
 using Xunit;
 
+// Tolerance.Global is process-wide, and one test changes it.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TD_Mgd.Tests
 {
   public class GeometryTests
@@ -51,6 +54,16 @@ namespace TD_Mgd.Tests
       {
         Tolerance.Global = saved;
       }
+    }
+
+    [Fact]
+    public void CompositeParameter_SameSegmentAndCloserThanEqualPoint()
+    {
+      Assert.True(new CompositeParameter(2, 0.5) == new CompositeParameter(2, 0.5 + 1e-12));
+      Assert.False(new CompositeParameter(0, 1.0) == new CompositeParameter(1, 0.0));
+      // Strictly below the tolerance: a difference equal to it is not equal.
+      Assert.False(new CompositeParameter(0, 0.0).IsEqualTo(new CompositeParameter(0, 0.25), new Tolerance(0.25, 0.25)));
+      Assert.True(new CompositeParameter(0, 0.0).IsEqualTo(new CompositeParameter(0, 0.2), new Tolerance(0.25, 0.25)));
     }
 
     [Fact]
