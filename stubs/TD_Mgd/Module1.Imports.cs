@@ -1482,6 +1482,9 @@ internal partial class Module1
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern int ViewportWindowId(OdGiViewport* a0);
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static unsafe extern void ReleaseResBufChain(OdResBuf* a0);
 }
 
 internal partial class NativeMethods

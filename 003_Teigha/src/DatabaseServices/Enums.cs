@@ -36,3 +36,14 @@ namespace Teigha.DatabaseServices
     Vertex = 3,
   }
 }
+
+namespace Teigha.DatabaseServices
+{
+  /// <summary>
+  ///   The outcome of a drag sequence (jigs, associative actions).
+  /// </summary>
+  public enum DragStatus
+  {
+    Normal = 0,
+  }
+}

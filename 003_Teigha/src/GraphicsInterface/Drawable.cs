@@ -54,6 +54,13 @@ namespace Teigha.GraphicsInterface
       : base(unmanagedPointer, autoDelete)
     {
     }
+
+    /// <summary>
+    /// An empty drawable for managed subclasses; the native side attaches to it when it draws.
+    /// </summary>
+    protected Drawable()
+    {
+    }
     #endregion
 
     #region Properties

@@ -17,6 +17,13 @@ namespace Teigha.Runtime
     }
 
     /// <summary>
+    ///   An empty wrapper that a managed subclass attaches its native object to later.
+    /// </summary>
+    protected RXObject()
+    {
+    }
+
+    /// <summary>
     ///   Releases this wrapper's reference to the native object; the native side deletes it when the
     ///   last reference goes.
     /// </summary>
