@@ -117,7 +117,7 @@ namespace Teigha.Geometry
     ///   An unbounded interval with the global equal-point tolerance.
     /// </summary>
     public Interval()
-      : base(new IntPtr(Module1.odrxAlloc(NativeSize)), true)
+      : base(new IntPtr(Module1.@new(NativeSize)), true)
     {
       double* p = (double*)GetImpObj();
       p[0] = 0.0;
@@ -137,7 +137,7 @@ namespace Teigha.Geometry
 
     protected override void DeleteUnmanagedObject()
     {
-      Module1.odrxFree(GetImpObj());
+      Module1.delete(GetImpObj(), NativeSize);
     }
   }
 }
