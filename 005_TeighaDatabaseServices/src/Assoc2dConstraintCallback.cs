@@ -33,5 +33,11 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public unsafe Assoc2dConstraintCallback(global::OdDbAssoc2dConstraintCallback* impObj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) {
     }
+    /// <summary>
+    /// Deletes the native callback this wrapper owns.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject() {
+      Module1.odrxFree(GetImpObj());
+    }
   }
 }
