@@ -845,41 +845,6 @@ internal partial class Module1
   internal static unsafe extern void CheckIndex(NativeRecord39* a0, uint a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc2dIntersectArc(CircularArc2dStorage* a0, CircularArc2dStorage* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point2d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc2dIntersectLine(CircularArc2dStorage* a0, LinearEntity2dStorage* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point2d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe extern bool CircArc2dIsInside(CircularArc2dStorage* a0, Teigha.Geometry.Point2d* a1, Teigha.Geometry.Tolerance* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern OdGeLine2d* CircArc2dTangent(CircularArc2dStorage* a0, Teigha.Geometry.Point2d* a1, Teigha.Geometry.Tolerance* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc3dClosestPointToPlane(CircularArc3dStorage* a0, OdGePlanarEnt* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point3d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc3dIntersectArc(CircularArc3dStorage* a0, CircularArc3dStorage* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point3d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc3dIntersectLine(CircularArc3dStorage* a0, OdGeLinearEnt3d* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point3d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc3dIntersectPlane(CircularArc3dStorage* a0, OdGePlanarEnt* a1, Teigha.Geometry.Tolerance* a2, Teigha.Geometry.Point3d* a3);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe extern bool CircArc3dIsInside(CircularArc3dStorage* a0, Teigha.Geometry.Point3d* a1, Teigha.Geometry.Tolerance* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int CircArc3dProjectedIntersectLine(CircularArc3dStorage* a0, OdGeLinearEnt3d* a1, Teigha.Geometry.Vector3d* a2, Teigha.Geometry.Tolerance* a3, Teigha.Geometry.Point3d* a4);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern OdGeLine3d* CircArc3dTangent(CircularArc3dStorage* a0, Teigha.Geometry.Point3d* a1, Teigha.Geometry.Tolerance* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern int CompareStrings(OdString* a0, sbyte* a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -943,19 +908,10 @@ internal partial class Module1
   internal static unsafe extern void DestroyBlock(SizedBlock16_19* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DestroyBoundary(OdGeCurveBoundary* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyCommandContext(Teigha.UserIO.CommandContext* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyCurve2dEntry(SizedBlock16_18* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DestroyEntity2d(OdGeEntity2d* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DestroyEntity3d(OdGeEntity3d* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyExportParams(TD_PDF_2D_EXPORT.PDFExportParams* a0);
@@ -1171,9 +1127,6 @@ internal partial class Module1
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static unsafe extern bool IsRxFsPathWide(char* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern double LineSeg2dLength(LineSegment2dStorage* a0, double a1, double a2, Teigha.Geometry.Tolerance* a3);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern long LowerBoundNode(std.TreeHandle* a0, void** a1);
@@ -1459,50 +1412,5 @@ internal partial class Module1
   internal static unsafe extern void VariantInit(tagVARIANT* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ViewportDeviceCorners(OdGiViewport* a0, double* a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ViewportFrontAndBackClipping(OdGiViewport* a0, byte* a1, double* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe extern bool ViewportIsPerspective(OdGiViewport* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern double ViewportLinetypeValue(OdGiViewport* a0, int a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern IntPtr ViewportObjectId(OdGiViewport* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ViewportPoint(OdGiViewport* a0, int a1, double* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ViewportTransform(OdGiViewport* a0, int a1, double* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern int ViewportWindowId(OdGiViewport* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void ReleaseResBufChain(OdResBuf* a0);
 }
-
-internal partial class NativeMethods
-{
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern uint _SetAttributes_GiDrawableOverrule_GiDrawable_GiDrawableTraits_(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiDrawableTraits* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void _SetIdFilter_GiDrawableOverrule_ObjectIdArray_(Cell48_09* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void _ViewportDraw_GiDrawableOverrule_GiDrawable_GiViewportDraw_(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern uint _ViewportDrawLogicalFlags_GiDrawableOverrule_GiDrawable_GiViewportDraw_(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiViewportDraw* a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe extern bool _WorldDraw_GiDrawableOverrule_GiDrawable_GiWorldDraw_(OdGiDrawableOverrule* a0, OdGiDrawable* a1, OdGiWorldDraw* a2);
-}
-

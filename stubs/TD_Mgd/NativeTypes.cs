@@ -2148,6 +2148,9 @@ internal struct OdGiViewportTraits
 }
 internal struct OdGiVisualStyle
 {
+  internal enum Type
+  {
+  }
 }
 internal struct OdGiWorldDraw
 {

@@ -156,3 +156,18 @@ namespace Teigha.Geometry
     }
   }
 }
+
+namespace Teigha.Geometry
+{
+  /// <summary>
+  ///   An unbounded plane (the managed OdGePlane).
+  /// </summary>
+  [Wrapper("OdGePlane")]
+  public sealed partial class Plane : PlanarEntity
+  {
+    internal Plane(IntPtr unmanagedPointer)
+      : base(unmanagedPointer)
+    {
+    }
+  }
+}

@@ -3,108 +3,67 @@ using Teigha.Runtime;
 
 namespace Teigha.Geometry
 {
-  // The tolerance overloads that the convenience forms in ImpBaseObjects.cs forward to. Each calls
-  // the native curve with the tolerance (OdGeTol layout) by pointer; intersections come back as a
-  // count and up to two points in a buffer of doubles.
+  // The tolerance overloads that the convenience forms of the curves forward to. Each calls the
+  // native curve with the tolerance (OdGeTol layout) by pointer; points come back in a buffer of
+  // up to four 3d points (2d curves lie in z = 0) and a count.
 
-  public sealed unsafe partial class CircularArc2d
+  public abstract unsafe partial class Curve2d
   {
-    public Line2d GetTangent(Point2d point, Tolerance tolerance)
+    /// <summary>
+    ///   Wraps a native 2d curve in the managed class named after its native class; zero gives null.
+    /// </summary>
+    internal static Curve2d Create(IntPtr unmanagedPointer)
     {
-      Line2d line = Line2d.Create(new IntPtr(Module1.CircArc2dTangent(GetImpStoragePtr(), &point, &tolerance)));
-      GC.KeepAlive(this);
-      return line;
+      if (unmanagedPointer == IntPtr.Zero)
+        return null;
+      switch (new string(Module1.GeEntityClass(unmanagedPointer.ToPointer())))
+      {
+        case "OdGeLine2d": return Line2d.Create(unmanagedPointer);
+        case "OdGeLineSeg2d": return LineSegment2d.Create(unmanagedPointer);
+        case "OdGeRay2d": return Ray2d.Create(unmanagedPointer);
+        case "OdGeCircArc2d": return CircularArc2d.Create(unmanagedPointer);
+        case "OdGeEllipArc2d": return EllipticalArc2d.Create(unmanagedPointer);
+        case "OdGeNurbCurve2d": return NurbCurve2d.Create(unmanagedPointer);
+        case "OdGePolyline2d": return PolylineCurve2d.Create(unmanagedPointer);
+        case "OdGeOffsetCurve2d": return OffsetCurve2d.Create(unmanagedPointer);
+      }
+      throw new Teigha.Runtime.Exception(ErrorStatus.NotThatKindOfClass);
     }
 
-    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
-    {
-      Point2d* p = stackalloc Point2d[2];
-      int n = Module1.CircArc2dIntersectLine(GetImpStoragePtr(), line.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    public Point2d[] IntersectWith(CircularArc2d arc, Tolerance tolerance)
-    {
-      Point2d* p = stackalloc Point2d[2];
-      int n = Module1.CircArc2dIntersectArc(GetImpStoragePtr(), arc.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    public bool IsInside(Point2d point, Tolerance tolerance)
-    {
-      bool inside = Module1.CircArc2dIsInside(GetImpStoragePtr(), &point, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
-
-    private static Point2d[] Points(Point2d* p, int n)
+    internal static Point2d[] Points(Point3d* p, int n)
     {
       Point2d[] result = new Point2d[n];
       for (int i = 0; i < n; i++)
-        result[i] = p[i];
+        result[i] = new Point2d(p[i].x, p[i].y);
       return result;
     }
+
+    internal static Point3d Lift(Point2d p) { return new Point3d(p.x, p.y, 0.0); }
   }
 
-  public sealed unsafe partial class CircularArc3d
+  public abstract unsafe partial class Curve3d
   {
-    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+    /// <summary>
+    ///   Wraps a native 3d curve in the managed class named after its native class; zero gives null.
+    /// </summary>
+    internal static Curve3d Create(IntPtr unmanagedPointer)
     {
-      Point3d* p = stackalloc Point3d[2];
-      int n = Module1.CircArc3dClosestPointToPlane(GetImpStoragePtr(), (OdGePlanarEnt*)plane.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
+      if (unmanagedPointer == IntPtr.Zero)
+        return null;
+      switch (new string(Module1.GeEntityClass(unmanagedPointer.ToPointer())))
+      {
+        case "OdGeLine3d": return new Line3d(unmanagedPointer);
+        case "OdGeRay3d": return Ray3d.Create(unmanagedPointer);
+        case "OdGeCircArc3d": return CircularArc3d.Create(unmanagedPointer);
+        case "OdGeEllipArc3d": return EllipticalArc3d.Create(unmanagedPointer);
+        case "OdGeNurbCurve3d": return NurbCurve3d.Create(unmanagedPointer);
+        case "OdGePolyline3d": return PolylineCurve3d.Create(unmanagedPointer);
+        case "OdGeOffsetCurve3d": return OffsetCurve3d.Create(unmanagedPointer);
+      }
+      throw new Teigha.Runtime.Exception(ErrorStatus.NotThatKindOfClass);
     }
 
-    public Line3d GetTangent(Point3d pointValue, Tolerance tolerance)
-    {
-      IntPtr line = new IntPtr(Module1.CircArc3dTangent(GetImpStoragePtr(), &pointValue, &tolerance));
-      GC.KeepAlive(this);
-      return new Line3d(line);
-    }
-
-    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[2];
-      int n = Module1.CircArc3dIntersectPlane(GetImpStoragePtr(), (OdGePlanarEnt*)plane.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[2];
-      int n = Module1.CircArc3dIntersectLine(GetImpStoragePtr(), (OdGeLinearEnt3d*)line.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    public Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[2];
-      int n = Module1.CircArc3dIntersectArc(GetImpStoragePtr(), arc.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    public bool IsInside(Point3d pointValue, Tolerance tolerance)
-    {
-      bool inside = Module1.CircArc3dIsInside(GetImpStoragePtr(), &pointValue, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
-
-    public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[2];
-      int n = Module1.CircArc3dProjectedIntersectLine(GetImpStoragePtr(), (OdGeLinearEnt3d*)line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
-      GC.KeepAlive(this);
-      return Points(p, n);
-    }
-
-    private static Point3d[] Points(Point3d* p, int n)
+    internal static Point3d[] Points(Point3d* p, int n)
     {
       Point3d[] result = new Point3d[n];
       for (int i = 0; i < n; i++)
@@ -113,11 +72,188 @@ namespace Teigha.Geometry
     }
   }
 
+  public sealed unsafe partial class CircularArc2d
+  {
+    public Line2d GetTangent(Point2d point, Tolerance tolerance)
+    {
+      Point3d p = Lift(point);
+      Line2d line = Line2d.Create(new IntPtr(Module1.GeTangent(GetImpStoragePtr(), &p, &tolerance)));
+      GC.KeepAlive(this);
+      return line;
+    }
+
+    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(GetImpStoragePtr(), line.GetImpStoragePtr(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(line);
+      return Points(p, n);
+    }
+
+    public Point2d[] IntersectWith(CircularArc2d arc, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(GetImpStoragePtr(), arc.GetImpStoragePtr(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(arc);
+      return Points(p, n);
+    }
+
+    public bool IsInside(Point2d point, Tolerance tolerance)
+    {
+      Point3d p = Lift(point);
+      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &p, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+  }
+
+  public sealed unsafe partial class EllipticalArc2d
+  {
+    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(GetImpStoragePtr(), line.GetImpStoragePtr(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(line);
+      return Points(p, n);
+    }
+
+    public bool IsCircular(Tolerance tolerance)
+    {
+      bool circular = Module1.GeIsCircular(GetImpStoragePtr(), &tolerance);
+      GC.KeepAlive(this);
+      return circular;
+    }
+
+    public bool IsInside(Point2d point, Tolerance tolerance)
+    {
+      Point3d p = Lift(point);
+      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &p, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+  }
+
+  public sealed unsafe partial class CircularArc3d
+  {
+    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeClosestPointToPlane(GetImpStoragePtr(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(plane);
+      return Points(p, n);
+    }
+
+    public Line3d GetTangent(Point3d pointValue, Tolerance tolerance)
+    {
+      IntPtr line = new IntPtr(Module1.GeTangent(GetImpStoragePtr(), &pointValue, &tolerance));
+      GC.KeepAlive(this);
+      return new Line3d(line);
+    }
+
+    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Intersect(plane, tolerance);
+    }
+
+    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Intersect(line, tolerance);
+    }
+
+    public Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance)
+    {
+      return Intersect(arc, tolerance);
+    }
+
+    private Point3d[] Intersect(Entity3d other, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(GetImpStoragePtr(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(other);
+      return Points(p, n);
+    }
+
+    public bool IsInside(Point3d pointValue, Tolerance tolerance)
+    {
+      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &pointValue, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+
+    public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeProjectedIntersect(GetImpStoragePtr(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(line);
+      return Points(p, n);
+    }
+  }
+
+  public sealed unsafe partial class EllipticalArc3d
+  {
+    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeClosestPointToPlane(GetImpStoragePtr(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(plane);
+      return Points(p, n);
+    }
+
+    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Intersect(plane, tolerance);
+    }
+
+    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Intersect(line, tolerance);
+    }
+
+    private Point3d[] Intersect(Entity3d other, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(GetImpStoragePtr(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(other);
+      return Points(p, n);
+    }
+
+    public bool IsCircular(Tolerance tolerance)
+    {
+      bool circular = Module1.GeIsCircular(GetImpStoragePtr(), &tolerance);
+      GC.KeepAlive(this);
+      return circular;
+    }
+
+    public bool IsInside(Point3d pointValue, Tolerance tolerance)
+    {
+      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &pointValue, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+
+    public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeProjectedIntersect(GetImpStoragePtr(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(line);
+      return Points(p, n);
+    }
+  }
+
   public sealed unsafe partial class LineSegment2d
   {
     public double GetSegmentLength(double fromParameter, double toParameter, Tolerance tolerance)
     {
-      double length = Module1.LineSeg2dLength(GetImpStoragePtr(), fromParameter, toParameter, &tolerance);
+      double length = Module1.GeLength(GetImpStoragePtr(), fromParameter, toParameter, &tolerance);
       GC.KeepAlive(this);
       return length;
     }

@@ -10,7 +10,7 @@ namespace Teigha.Geometry
   /// Curve2d class is the curve of two dimentions .
   /// </summary>
   [Wrapper("OdGeCurve2d")]
-  public unsafe abstract class Curve2d : Entity2d
+  public unsafe abstract partial class Curve2d : Entity2d
   {
     /// <summary>
     /// Reads the same unmanaged pointer held by Entity2d as Curve2d storage; each derived class

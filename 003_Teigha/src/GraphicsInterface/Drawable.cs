@@ -56,10 +56,12 @@ namespace Teigha.GraphicsInterface
     }
 
     /// <summary>
-    /// An empty drawable for managed subclasses; the native side attaches to it when it draws.
+    /// A managed drawable: its native drawable (owned by this wrapper) calls back into the
+    /// Sub* members when it is drawn.
     /// </summary>
-    protected Drawable()
+    protected unsafe Drawable()
     {
+      Attach(new IntPtr(Module1.NewMgDrawable(this)), true);
     }
     #endregion
 

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Teigha.Geometry;
 using Teigha.Runtime;
 
 namespace Teigha.GraphicsInterface
@@ -31,9 +32,27 @@ namespace Teigha.GraphicsInterface
     {
     }
 
+    /// <summary>
+    ///   An empty wrapper for managed traits classes (the light traits that 004 derives).
+    /// </summary>
+    protected DrawableTraits()
+    {
+    }
+
     internal new OdGiDrawableTraits* GetImpObj()
     {
       return (OdGiDrawableTraits*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   Instantiatable DrawableTraits over the native traits a drawable sets its attributes on.
+  /// </summary>
+  internal sealed class ImpDrawableTraits : DrawableTraits
+  {
+    internal ImpDrawableTraits(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
     }
   }
 
@@ -59,6 +78,10 @@ namespace Teigha.GraphicsInterface
       : base(unmanagedPointer, autoDelete)
     {
     }
+
+    protected NonEntityTraits()
+    {
+    }
   }
 
   /// <summary>
@@ -70,6 +93,34 @@ namespace Teigha.GraphicsInterface
     protected internal Geometry(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
       : base(unmanagedPointer, autoDelete)
     {
+    }
+
+    public abstract bool OwnerDraw(GdiDrawObject gdiDrawObject, Point3d position, Vector3d u, Vector3d v);
+
+    public abstract bool PolyPolyline(PolylineCollection polylineCollection);
+
+    public abstract Matrix3d PushOrientationTransform(OrientationBehavior behavior);
+
+    public abstract Matrix3d PushPositionTransform(PositionBehavior behavior, Point3d offset);
+
+    public abstract Matrix3d PushPositionTransform(PositionBehavior behavior, Point2d offset);
+
+    public abstract Matrix3d PushScaleTransform(ScaleBehavior behavior, Point3d extents);
+
+    public abstract Matrix3d PushScaleTransform(ScaleBehavior behavior, Point2d extents);
+
+    /// <summary>
+    ///   Sends one polyline to the native geometry (OdGiGeometry::polyline): its points, its normal
+    ///   and the sub-entity marker of its first segment.
+    /// </summary>
+    public virtual unsafe bool Polyline(Polyline polylineObj)
+    {
+      Point3d[] points = polylineObj.Points.ToArray();
+      Vector3d normal = polylineObj.Normal;
+      fixed (Point3d* p = points)
+        Module1.GiGeometryPolyline((OdGiGeometry*)UnmanagedObject.ToPointer(), points.Length, p, &normal, polylineObj.BaseSubEntMarker);
+      GC.KeepAlive(this);
+      return true;
     }
   }
 }

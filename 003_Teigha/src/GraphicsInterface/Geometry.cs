@@ -90,7 +90,7 @@ namespace Teigha.GraphicsInterface {
   /// Viewport-display geometry implementation stub provides default implementation for
   /// the set of abstract methods.
   /// </summary>
-  internal class ImpViewportGeometry : ViewportGeometry
+  internal partial class ImpViewportGeometry : ViewportGeometry
   {
     /// <summary>
     /// The pointer and autoDelete pass unchanged to the base wrapper.

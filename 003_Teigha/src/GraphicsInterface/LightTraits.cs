@@ -31,6 +31,13 @@ public abstract class LightTraits : NonEntityTraits
 	}
 
 	/// <summary>
+	/// An empty wrapper for managed light classes (004's point and spot light traits).
+	/// </summary>
+	protected LightTraits()
+	{
+	}
+
+	/// <summary>
 	/// Reinterprets the wrapped pointer; it is only valid while this wrapper keeps its native
 	/// object.
 	/// </summary>

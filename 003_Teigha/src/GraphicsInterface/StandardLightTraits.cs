@@ -19,6 +19,13 @@ public abstract class StandardLightTraits : LightTraits
 	}
 
 	/// <summary>
+	/// An empty wrapper for managed light classes (004's point and spot light traits).
+	/// </summary>
+	protected StandardLightTraits()
+	{
+	}
+
+	/// <summary>
 	/// Hides the base accessor so callers at this level get the standard-light native type for the
 	/// same address.
 	/// </summary>

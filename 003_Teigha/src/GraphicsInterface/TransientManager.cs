@@ -10,7 +10,7 @@ namespace Teigha.GraphicsInterface;
 /// Wrapper over the native transient graphics manager.
 /// </summary>
 [Wrapper("AcGiTransientManager")]
-public class TransientManager : DisposableWrapper
+public partial class TransientManager : DisposableWrapper
 {
 	/// <summary>
 	/// Passes false for autoDelete, so this wrapper does not delete the native manager.

@@ -24,7 +24,7 @@ namespace Teigha.GraphicsSystem {
       setParams(dPaperWidth, dPaperHeight, 0.0, (double)0.0, (double)0.0, (double)0.0);
     }
   }
-  public class PageParamsCollection : global::System.Collections.CollectionBase {
+  public class PageParamsCollection : global::System.Collections.CollectionBase, global::System.Collections.IList {
     public PageParamsCollection() {
     }
     /// <summary>

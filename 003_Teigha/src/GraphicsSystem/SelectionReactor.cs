@@ -5,7 +5,7 @@ namespace Teigha.GraphicsSystem
   using System;
   using Teigha.Runtime;
 
-  public class SelectionReactor : DisposableWrapper
+  public partial class SelectionReactor : DisposableWrapper
   {
     internal unsafe OdGsSelectionReactor* GetImpObj()
     {
