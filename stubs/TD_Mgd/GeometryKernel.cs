@@ -1,7 +1,7 @@
 // Stand-in for the native geometry library (OdGe) behind the Teigha.Geometry wrappers: every
 // native curve, surface or helper object is a GeEntity placed in the native heap, whose address
 // is the pointer the wrapper holds. It computes for simple input: lines, rays and segments,
-// circular and elliptical arcs, polylines, NURBS curves (evaluation, fitting, continuity),
+// circular and elliptical arcs, NURBS curves (evaluation, fitting, continuity),
 // planes, spheres, cylinders, cones (also elliptical), tori and NURBS surfaces. 2d entities are
 // 3d ones in the plane z = 0.
 using System;
@@ -137,7 +137,7 @@ namespace TD_Mgd.StandIn
 
     internal GeConic(Point3d c, Vector3d normal, Vector3d major, double a, double b, double start, double end, bool circular, bool is2d)
     {
-      C = c; U = major.GetNormal(); V = normal.CrossProduct(U).GetNormal(); A = a; B = b;
+      C = c; U = (major - normal * major.DotProduct(normal)).GetNormal(); V = normal.CrossProduct(U).GetNormal(); A = a; B = b;
       T0 = start; T1 = end; Circular = circular; Is2d = is2d;
     }
 
@@ -166,26 +166,6 @@ namespace TD_Mgd.StandIn
       Vector3d w = p - C;
       return Math.Atan2(w.DotProduct(V) / B, w.DotProduct(U) / A);
     }
-  }
-
-  /// <summary>
-  ///   A polyline through its points; parameter i is point i.
-  /// </summary>
-  internal sealed class GePolyline : GeCurve
-  {
-    internal List<Point3d> Points;
-
-    internal GePolyline(IEnumerable<Point3d> points, bool is2d)
-    {
-      Points = new List<Point3d>(points); Is2d = is2d; T0 = 0; T1 = Points.Count - 1;
-    }
-
-    internal override string ClassName { get { return Dim("OdGePolyline"); } }
-    protected override void CopyParts() { Points = new List<Point3d>(Points); }
-
-    private int Segment(double t) { return Math.Max(0, Math.Min(Points.Count - 2, (int)Math.Floor(t))); }
-    internal override Point3d Eval(double t) { int i = Segment(t); return Points[i] + (Points[i + 1] - Points[i]) * (t - i); }
-    internal override Vector3d Deriv(double t) { int i = Segment(t); return Points[i + 1] - Points[i]; }
   }
 
   /// <summary>
@@ -769,42 +749,29 @@ namespace TD_Mgd.StandIn
     }
 
     /// <summary>
-    ///   The order of continuity at a knot: the degree less the knot's multiplicity (a polyline
-    ///   is of degree 1 with one knot per vertex).
+    ///   The order of continuity at a knot: the degree less the knot's multiplicity.
     /// </summary>
-    internal static int ContinuityAtKnot(GeCurve c, int index, Tolerance tol)
+    internal static int ContinuityAtKnot(GeNurbCurve n, int index, Tolerance tol)
     {
-      if (c is GePolyline)
-      {
-        if (index < 0 || index >= ((GePolyline)c).Points.Count)
-          throw new Teigha.Runtime.Exception(Teigha.Runtime.ErrorStatus.InvalidIndex);
-        return 0;
-      }
-      GeNurbCurve n = (GeNurbCurve)c;
       if (index < 0 || index >= n.Knots.Count)
         throw new Teigha.Runtime.Exception(Teigha.Runtime.ErrorStatus.InvalidIndex);
       return n.Degree - n.Multiplicity(index);
     }
 
     /// <summary>
-    ///   The interior parameters where the first derivative jumps (C1) or its direction turns
-    ///   (G1), from the derivatives on either side of each knot whose multiplicity allows it.
+    ///   The interior knots where the first derivative jumps (C1) or its direction turns (G1),
+    ///   from the derivatives on either side of each knot whose multiplicity allows it.
     /// </summary>
-    internal static List<double> Discontinuities(GeCurve c, bool g1, Tolerance tol)
+    internal static List<double> Discontinuities(GeNurbCurve n, bool g1, Tolerance tol)
     {
       List<double> res = new List<double>();
-      GeNurbCurve n = c as GeNurbCurve;
-      GePolyline pl = c as GePolyline;
-      int count = n != null ? n.Knots.Count : pl.Points.Count;
-      for (int i = 0; i < count; i++)
+      for (int i = 0; i < n.Knots.Count; i++)
       {
-        double u = n != null ? n.Knots[i] : i;
-        if (u <= c.T0 || u >= c.T1 || res.Contains(u) || (n != null && n.Multiplicity(i) < n.Degree))
+        double u = n.Knots[i];
+        if (u <= n.T0 || u >= n.T1 || res.Contains(u) || n.Multiplicity(i) < n.Degree)
           continue;
-        Vector3d left = n != null ? n.Deriv(u, true) : pl.Points[i] - pl.Points[i - 1];
-        Vector3d right = n != null ? n.Deriv(u, false) : pl.Points[i + 1] - pl.Points[i];
-        bool broken = g1 ? !left.GetNormal(tol).IsEqualTo(right.GetNormal(tol), tol) : !left.IsEqualTo(right, tol);
-        if (broken)
+        Vector3d left = n.Deriv(u, true), right = n.Deriv(u, false);
+        if (g1 ? !left.GetNormal(tol).IsEqualTo(right.GetNormal(tol), tol) : !left.IsEqualTo(right, tol))
           res.Add(u);
       }
       return res;

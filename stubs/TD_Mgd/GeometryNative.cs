@@ -101,7 +101,7 @@ internal partial class Module1
 
   internal static unsafe int GeContinuityAtKnot(void* spline, int index, Tolerance* tol)
   {
-    return GeOps.ContinuityAtKnot(GeEntity.From<GeCurve>(spline), index, *tol);
+    return GeOps.ContinuityAtKnot(GeEntity.From<GeNurbCurve>(spline), index, *tol);
   }
 
   /// <summary>
@@ -109,7 +109,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe int GeDiscontinuities(void* spline, bool g1, Tolerance* tol, double* result)
   {
-    List<double> values = GeOps.Discontinuities(GeEntity.From<GeCurve>(spline), g1, *tol);
+    List<double> values = GeOps.Discontinuities(GeEntity.From<GeNurbCurve>(spline), g1, *tol);
     for (int i = 0; result != null && i < values.Count; i++)
       result[i] = values[i];
     return values.Count;

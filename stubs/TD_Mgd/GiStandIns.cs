@@ -66,11 +66,12 @@ namespace TD_Mgd.StandIn
   }
 
   /// <summary>
-  ///   A native drawable overrule: the ids it is restricted to (null: no id filter).
+  ///   A native drawable overrule: the ids it is restricted to (null: no id filter) and its other filter.
   /// </summary>
   internal sealed class GiOverrule : StandInRxObject
   {
     internal Teigha.DatabaseServices.ObjectId[] IdFilter;
+    internal string Filter;
   }
 
   internal sealed class GiTextStyle : StandInRxObject

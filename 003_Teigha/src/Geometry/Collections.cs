@@ -136,7 +136,7 @@ namespace Teigha.Geometry
     public void RemoveAt(int index) { m_items.RemoveAt(index); }
     public void CopyTo(double[] array, int index) { m_items.CopyTo(array, index); }
     public double[] ToArray() { return m_items.ToArray(); }
-    public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+    public IEnumerator GetEnumerator() { return new DoubleCollectionEnumerator(this); }
 
     internal double[] GetInternalArray() { return m_items.ToArray(); }
 
@@ -175,7 +175,7 @@ namespace Teigha.Geometry
     public virtual void RemoveAt(int index) { m_items.RemoveAt(index); }
     public virtual void CopyTo(int[] array, int index) { m_items.CopyTo(array, index); }
     public virtual int[] ToArray() { return m_items.ToArray(); }
-    public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+    public IEnumerator GetEnumerator() { return new IntegerCollectionEnumerator(this); }
     public virtual void TrimToSize() { m_items.TrimExcess(); }
     public virtual bool IsFixedSize { get { return false; } }
     public virtual bool IsReadOnly { get { return false; } }
@@ -219,7 +219,7 @@ namespace Teigha.Geometry
     public void RemoveAt(int index) { m_items.RemoveAt(index); }
     public void CopyTo(int[] array, int index) { m_items.CopyTo(array, index); }
     public int[] ToArray() { return m_items.ToArray(); }
-    public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+    public IEnumerator GetEnumerator() { return new Int32CollectionEnumerator(this); }
   }
 
   /// <summary>
@@ -246,7 +246,7 @@ namespace Teigha.Geometry
     public void RemoveAt(int index) { m_items.RemoveAt(index); }
     public void CopyTo(uint[] array, int index) { m_items.CopyTo(array, index); }
     public uint[] ToArray() { return m_items.ToArray(); }
-    public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+    public IEnumerator GetEnumerator() { return new UInt32CollectionEnumerator(this); }
   }
 
   /// <summary>
@@ -273,6 +273,6 @@ namespace Teigha.Geometry
     public void RemoveAt(int index) { m_items.RemoveAt(index); }
     public void CopyTo(IntPtr[] array, int index) { m_items.CopyTo(array, index); }
     public IntPtr[] ToArray() { return m_items.ToArray(); }
-    public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
+    public IEnumerator GetEnumerator() { return new IntPtrCollectionEnumerator(this); }
   }
 }

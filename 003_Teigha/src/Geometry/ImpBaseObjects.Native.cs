@@ -24,7 +24,6 @@ namespace Teigha.Geometry
         case "OdGeCircArc2d": return CircularArc2d.Create(unmanagedPointer);
         case "OdGeEllipArc2d": return EllipticalArc2d.Create(unmanagedPointer);
         case "OdGeNurbCurve2d": return NurbCurve2d.Create(unmanagedPointer);
-        case "OdGePolyline2d": return PolylineCurve2d.Create(unmanagedPointer);
         case "OdGeOffsetCurve2d": return OffsetCurve2d.Create(unmanagedPointer);
       }
       throw new Teigha.Runtime.Exception(ErrorStatus.NotThatKindOfClass);
@@ -57,7 +56,6 @@ namespace Teigha.Geometry
         case "OdGeCircArc3d": return CircularArc3d.Create(unmanagedPointer);
         case "OdGeEllipArc3d": return EllipticalArc3d.Create(unmanagedPointer);
         case "OdGeNurbCurve3d": return NurbCurve3d.Create(unmanagedPointer);
-        case "OdGePolyline3d": return PolylineCurve3d.Create(unmanagedPointer);
         case "OdGeOffsetCurve3d": return OffsetCurve3d.Create(unmanagedPointer);
       }
       throw new Teigha.Runtime.Exception(ErrorStatus.NotThatKindOfClass);
