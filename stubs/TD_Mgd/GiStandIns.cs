@@ -167,6 +167,27 @@ internal partial class Module1
   }
 
   /// <summary>
+  ///   OdGiGeometry::pline: the stand-in records which segments of the database polyline were sent.
+  /// </summary>
+  internal static unsafe void GiGeometryDbPolyline(OdGiGeometry* geometry, OdDbPolyline* polyline, int fromIndex, int segments)
+  {
+    Record(geometry, "pline from " + fromIndex + " segments " + segments, null, 0);
+  }
+
+  internal static unsafe void GiWorldGeometryStartAttributesSegment(OdGiWorldGeometry* geometry)
+  {
+    Record(geometry, "startAttributesSegment", null, 0);
+  }
+
+  internal static unsafe void GiWorldGeometrySetExtents(OdGiWorldGeometry* geometry, Point3d* min, Point3d* max)
+  {
+    Point3d* corners = stackalloc Point3d[2];
+    corners[0] = *min;
+    corners[1] = *max;
+    Record(geometry, "extents", corners, 2);
+  }
+
+  /// <summary>
   ///   polygonDc, polylineDc, polygonEye, polylineEye (kind 0 to 3) of a viewport geometry.
   /// </summary>
   internal static unsafe void GiGeometryPoints(OdGiViewportGeometry* geometry, int kind, Point3d* points, int count)

@@ -45,7 +45,7 @@ namespace Teigha.GraphicsInterface {
   /// World-space geometry draw implementation stub provides default implementation for
   /// set of abstract methods.
   /// </summary>
-  internal class ImpWorldGeometry : WorldGeometry
+  internal partial class ImpWorldGeometry : WorldGeometry
   {
     /// <summary>
     /// The pointer and autoDelete pass unchanged to the base wrapper.
