@@ -36,4 +36,29 @@ namespace Teigha.GraphicsInterface
     {
     }
   }
+
+  /// <summary>
+  ///   A material's colour and how it applies (the managed OdGiMaterialColor); 004's material
+  ///   traits and textures take it.
+  /// </summary>
+  [Wrapper("OdGiMaterialColor")]
+  public sealed class MaterialColor : RXObject
+  {
+    internal MaterialColor(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
+
+  /// <summary>
+  ///   A material's map: its source, blend factor and mapper (the managed OdGiMaterialMap).
+  /// </summary>
+  [Wrapper("OdGiMaterialMap")]
+  public sealed class MaterialMap : RXObject
+  {
+    internal MaterialMap(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
 }
