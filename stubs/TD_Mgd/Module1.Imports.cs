@@ -557,24 +557,6 @@ internal partial class Module1
   internal static unsafe extern void ajmj();
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ajob(long a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ajqm(Cell48_02* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void akbc(Cell48_03* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void akqm(Cell48_06* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void akra(Cell48_04* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void akvv(Cell48_05* a0, Teigha.DatabaseServices.ObjectId[] a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void* AllocateAligned(ulong a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -609,9 +591,6 @@ internal partial class Module1
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void alqj(ulong a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void amdv(Cell48_08* a0, Teigha.DatabaseServices.ObjectId[] a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void amel(Cell48_08* a0);
@@ -782,9 +761,6 @@ internal partial class Module1
   internal static unsafe extern bool ator(OdDbTransformOverrule* a0, OdDbEntity* a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void atpc(OdUnderlayLayer* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void AttachCompoundObject(ValueBlock13* a0, long a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -919,25 +895,7 @@ internal partial class Module1
   internal static unsafe extern void CopyIfReferenced(NativeRecord39* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern Teigha.DatabaseServices.CDatabaseReactorImpl* CreateDatabaseReactorImpl(OdDbDatabase* a0, IntPtr a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* CreateUnMgdDatabaseEventImpl(OdDbDatabase* a0, IntPtr a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DatabaseReactorAddRef(Teigha.DatabaseServices.CDatabaseReactorImpl* a0, long a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DatabaseReactorRelease(Teigha.DatabaseServices.CDatabaseReactorImpl* a0, long a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DeleteDimData(OdDbDimData* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DeleteGripData(OdDbGripData* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyBlock(SizedBlock16_19* a0);
@@ -956,9 +914,6 @@ internal partial class Module1
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyEntity3d(OdGeEntity3d* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void DestroyExportParams(TD_PDF_2D_EXPORT.PDFExportParams* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void DestroyHighlightStorage(Cell48_03* a0);
@@ -1047,9 +1002,6 @@ internal partial class Module1
   internal static unsafe extern void DimAssocUpdateDimension(OdDbDimAssoc* a0, [MarshalAs(UnmanagedType.U1)] bool a1, [MarshalAs(UnmanagedType.U1)] bool a2);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern OdDbDimData* DimDataArrayAt(NativeRecord11* a0, uint a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void EmplaceBackSlot(std.FactoryVector* a0, ManagedFactoryBase** a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -1108,15 +1060,6 @@ internal partial class Module1
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern char* GetStringChars(OdString* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern IntPtr GripDataAppData(OdDbGripData* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void GripDataArrayAppend(BufferHandle* a0, OdDbGripData* a1, IntPtr a2);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void GripDataArrayRemoveAt(BufferHandle* a0, uint a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void HandleDefaultDomainFailure();
@@ -1333,9 +1276,6 @@ internal partial class Module1
   internal static unsafe extern void ReleaseColorHandleBuffer(long a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ReleaseDimDataArray(NativeRecord11* a0);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void ReleaseGripDataPtr(SizedBlock16_03* a0);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -1447,12 +1387,6 @@ internal partial class Module1
   internal static unsafe extern ManagedFactoryBase** UninitMoveFactory(ManagedFactoryBase** a0, ManagedFactoryBase** a1, ManagedFactoryBase** a2, std.FactoryAllocator* a3);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void UnMgdDatabaseEventAddRef(Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* a0, long a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void UnMgdDatabaseEventRelease(Teigha.DatabaseServices.CUnMgdDatabaseEventImpl* a0, long a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern int VariantCopy(tagVARIANT* a0, tagVARIANT* a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
@@ -1483,8 +1417,6 @@ internal partial class Module1
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern int ViewportWindowId(OdGiViewport* a0);
 
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void ReleaseResBufChain(OdResBuf* a0);
 }
 
 internal partial class NativeMethods

@@ -36,6 +36,11 @@ namespace Teigha.DatabaseServices
                 : base(unmanagedPointer, autoDelete)
             {
             }
+
+            protected override unsafe void DeleteUnmanagedObject()
+            {
+                Module1.DeleteBPTAuditError(GetImpObj());
+            }
         }
 
         /// <summary>

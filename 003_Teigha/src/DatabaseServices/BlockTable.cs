@@ -38,6 +38,10 @@ namespace Teigha.DatabaseServices
     unsafe internal new OdDbGraphNode* GetImpObj() { return (OdDbGraphNode*)this.UnmanagedObject.ToPointer(); }
     
     unsafe internal new OdDbGraphNode* GetImpObj2() { return this.GetImpObj(); }
+
+    internal GraphNode(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
+
+    protected override unsafe void DeleteUnmanagedObject() { Module1.DeleteGraphNode(GetImpObj()); }
   }
 
   [Wrapper("OdDbXrefGraphNode")]

@@ -9,7 +9,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// A collection represents the collection of Teigha.DatabaseServices.BulgeVertex's.
   /// </summary>
-  public class BulgeVertexCollection : System.Collections.CollectionBase
+  public class BulgeVertexCollection : System.Collections.CollectionBase, System.Collections.IList
   {
     /// <summary>
     /// An empty constructor.

@@ -2,7 +2,7 @@ using Teigha.Runtime;
 
 namespace Teigha.DatabaseServices
 {
-  public sealed class CellBorder
+  public sealed partial class CellBorder
   {
     private CellRange m_cell;
     private GridLineType m_index;

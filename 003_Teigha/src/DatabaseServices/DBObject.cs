@@ -19,6 +19,15 @@ namespace Teigha.DatabaseServices
     {
       return (OdDbObject*)UnmanagedObject.ToPointer();
     }
+
+    /// <summary>
+    ///   Closes an object that its database holds; deletes one that no database holds.
+    /// </summary>
+    protected override void DeleteUnmanagedObject()
+    {
+      Module1.DbObjectClose(GetImpObj());
+      GC.KeepAlive(this);
+    }
   }
 
   /// <summary>

@@ -6,7 +6,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices;
 
 [Wrapper("OdDbGeometryOverrule")]
-public abstract class GeometryOverrule : Overrule
+public abstract partial class GeometryOverrule : Overrule
 {
 	internal GeometryOverrule(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 		: base(unmanagedPointer, autoDelete)

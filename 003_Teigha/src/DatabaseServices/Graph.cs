@@ -23,5 +23,10 @@ namespace Teigha.DatabaseServices
       : base(unmanagedPointer, autoDelete)
     {
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.DeleteGraph(GetImpObj());
+    }
   }
 }

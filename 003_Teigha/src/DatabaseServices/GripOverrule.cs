@@ -7,7 +7,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices;
 
 [Wrapper("OdDbGripOverrule")]
-public abstract class GripOverrule : Overrule
+public abstract partial class GripOverrule : Overrule
 {
 	/// <summary>
 	/// Shared by every call on this overrule instance. It is readonly, so the map is never

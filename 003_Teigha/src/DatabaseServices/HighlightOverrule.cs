@@ -6,7 +6,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices;
 
 [Wrapper("OdDbHighlightOverrule")]
-public abstract class HighlightOverrule : Overrule
+public abstract partial class HighlightOverrule : Overrule
 {
 	internal HighlightOverrule(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 		: base(unmanagedPointer, autoDelete)

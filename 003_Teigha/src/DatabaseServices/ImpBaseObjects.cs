@@ -97,7 +97,7 @@ namespace Teigha.DatabaseServices
   // --- Line ---
   [Wrapper("AcDbLine")]
   [TypeDescriptionProvider(typeof(TypeDescriptionProvider<Line>))]
-  public class Line : Curve
+  public partial class Line : Curve
   {
     protected internal Line(IntPtr unmanagedObjPtr, bool autoDelete)
       : base(unmanagedObjPtr, autoDelete)
@@ -242,7 +242,7 @@ namespace Teigha.DatabaseServices
   }
 
   [Wrapper("OdDbLoftOptions")]
-  public class LoftOptions : DisposableWrapper, ICloneable
+  public partial class LoftOptions : DisposableWrapper, ICloneable
   {
     internal unsafe OdDbLoftOptions* GetImpObj()
     {

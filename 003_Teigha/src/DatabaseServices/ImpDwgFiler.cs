@@ -6,7 +6,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// Concrete type that lets the abstract DwgFiler be instantiated over a native filer pointer.
   /// </summary>
-  internal class ImpDwgFiler : DwgFiler
+  internal partial class ImpDwgFiler : DwgFiler
   {
     public ImpDwgFiler(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
   }

@@ -23,7 +23,7 @@ namespace Teigha.DatabaseServices
   }
 
   [Wrapper("OdDbSweepOptions")]
-  public class SweepOptions : DisposableWrapper, ICloneable
+  public partial class SweepOptions : DisposableWrapper, ICloneable
   {
     internal unsafe OdDbSweepOptions* GetImpObj()
     {
@@ -111,7 +111,7 @@ namespace Teigha.DatabaseServices
   }
 
   [Wrapper("OdDbRevolveOptions")]
-  public class RevolveOptions : DisposableWrapper, ICloneable
+  public partial class RevolveOptions : DisposableWrapper, ICloneable
   {
     internal unsafe OdDbRevolveOptions* GetImpObj()
     {

@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices
 {
   [Wrapper("AcDbLayerTable")]
-  public sealed class LayerTable : SymbolTable
+  public sealed partial class LayerTable : SymbolTable
   {
     private bool m_skipHidden;
     private bool m_skipReconciled;

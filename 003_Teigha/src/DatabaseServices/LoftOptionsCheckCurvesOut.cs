@@ -7,7 +7,7 @@ using Teigha.GraphicsInterface;
 namespace Teigha.DatabaseServices
 {
    // Class LoftOptionsCheckCurvesOut:
-   public class LoftOptionsCheckCurvesOut
+   public partial class LoftOptionsCheckCurvesOut
    {
       // Fields:
       //

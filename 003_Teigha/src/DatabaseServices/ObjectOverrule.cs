@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
 
   [Wrapper(@"OdDbObjectOverrule")]
 
-  public abstract class ObjectOverrule : Overrule
+  public abstract partial class ObjectOverrule : Overrule
   {
 internal ObjectOverrule(System.IntPtr unmanagedPointer, System.Boolean autoDelete) : base(unmanagedPointer, autoDelete)
 {

@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
 
   [Wrapper(@"OdDbOsnapOverrule")]
 
-  public abstract class OsnapOverrule : Overrule
+  public abstract partial class OsnapOverrule : Overrule
   {
 internal OsnapOverrule(System.IntPtr unmanagedPointer, System.Boolean autoDelete) : base(unmanagedPointer, autoDelete)
 {

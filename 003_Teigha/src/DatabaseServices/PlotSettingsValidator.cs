@@ -34,5 +34,10 @@ namespace Teigha.DatabaseServices
             : base(unmanagedPointer, autoDelete)
         {
         }
+
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.ReleaseRxObject((OdRxObject*)GetImpObj());
+        }
     }
 }

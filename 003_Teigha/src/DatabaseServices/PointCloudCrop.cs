@@ -24,6 +24,12 @@ namespace Teigha.DatabaseServices
         }
         internal PointCloudCrop(IntPtr unmanagedObject, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedObject, autoDelete){}
 
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.DeletePointCloudCropping(GetImpObj());
+            GC.KeepAlive(this);
+        }
+
         private void finalizeImps()
         {
         }

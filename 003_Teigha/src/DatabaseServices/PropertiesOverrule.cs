@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
 
   [Wrapper(@"OdDbPropertiesOverrule")]
 
-  public abstract class PropertiesOverrule : Overrule
+  public abstract partial class PropertiesOverrule : Overrule
   {
 internal PropertiesOverrule(System.IntPtr unmanagedPointer, System.Boolean autoDelete) : base(unmanagedPointer, autoDelete)
 {

@@ -26,7 +26,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// Holds a read-only result. Code in this assembly fills the fields, and callers only read them.
   /// </summary>
-  public class RevolveOptionsCheckRevolveCurveOut
+  public partial class RevolveOptionsCheckRevolveCurveOut
   {
 
     public RevolveOptionsCheckRevolveCurveOut()

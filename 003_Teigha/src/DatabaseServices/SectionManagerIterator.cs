@@ -45,6 +45,32 @@ internal unsafe OdDbSectionManagerIterator* GetImpObj2()
       return ret;
     }
 
+    internal SectionManagerIterator(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    /// <summary>
+    /// The id of the section the iterator stands on.
+    /// </summary>
+    public unsafe object Current
+    {
+      get
+      {
+        if (m_bBeforeFirst || Module1.atfy(GetImpObj()))
+          throw new InvalidOperationException();
+        ObjectId id = new ObjectId(Module1.SectionManagerIteratorSectionId(GetImpObj()));
+        GC.KeepAlive(this);
+        return id;
+      }
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.ReleaseRxObject((OdRxObject*)GetImpObj());
+      GC.KeepAlive(this);
+    }
+
     public unsafe void Reset()
     {
       m_bBeforeFirst = true;

@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
 
   [Wrapper(@"OdDbSubentityOverrule")]
 
-  public abstract class SubentityOverrule : Overrule
+  public abstract partial class SubentityOverrule : Overrule
   {
 internal SubentityOverrule(System.IntPtr unmanagedPointer, System.Boolean autoDelete) : base(unmanagedPointer, autoDelete)
 {

@@ -3,7 +3,7 @@ using OdRx=Teigha.Runtime;
 using Teigha.Geometry;
 namespace Teigha.DatabaseServices
 {
-  public class SweepOptionsCheckSweepCurveOut
+  public partial class SweepOptionsCheckSweepCurveOut
   {public SweepOptionsCheckSweepCurveOut(
     )
     {

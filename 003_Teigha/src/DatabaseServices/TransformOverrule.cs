@@ -3,7 +3,7 @@ using OdRx=Teigha.Runtime;
 namespace Teigha.DatabaseServices
 {
   [OdRx::Wrapper("OdDbTransformOverrule")]
-  public abstract class TransformOverrule:Teigha.Runtime.Overrule
+  public abstract partial class TransformOverrule:Teigha.Runtime.Overrule
   {internal unsafe OdDbTransformOverrule* GetImpObj()
     {
       return(OdDbTransformOverrule*)((IntPtr)UnmanagedObject).ToPointer();

@@ -6,6 +6,11 @@ namespace Teigha.Export_Import {
   [global::Teigha.Runtime.Wrapper("PDFExportParams")]
   public sealed class mPDFExportParams : Teigha.Runtime.DisposableWrapper {
     internal unsafe uint* palette;
+    public unsafe mPDFExportParams() : base(new System.IntPtr(Module1.NewPdfExportParams()), true) {
+    }
+    protected override unsafe void DeleteUnmanagedObject() {
+      Module1.DeleteExportParams(GetImpObj(), 1u);
+    }
     unsafe internal new TD_PDF_2D_EXPORT.PDFExportParams* GetImpObj() {
       System.IntPtr r = UnmanagedObject;
       return (TD_PDF_2D_EXPORT.PDFExportParams*)r.ToPointer();

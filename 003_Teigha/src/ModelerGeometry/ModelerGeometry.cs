@@ -45,6 +45,11 @@ namespace Teigha.ModelerGeometry
       : base(unmanagedPointer, autoDelete)
     {
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.DeleteTriangulationParams(GetImpObj());
+    }
   }
 
 

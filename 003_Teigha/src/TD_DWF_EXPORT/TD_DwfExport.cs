@@ -40,8 +40,12 @@ namespace Teigha.Export_Import {
     unsafe internal TD_DWF_EXPORT.ImageResource* GetImpObj2() {
       return GetImpObj();
     }
+    protected override unsafe void DeleteUnmanagedObject() {
+      TD_DWF_EXPORT.ImageResource.Release(GetImpObj());
+      Module1.delete(GetImpObj(), 24uL);
+    }
   }
-  public class DwfPageDataCollection : global::System.Collections.CollectionBase {
+  public class DwfPageDataCollection : global::System.Collections.CollectionBase, global::System.Collections.IList {
     public DwfPageDataCollection() {}
     /// <summary>
     /// Passes each item's native pointer to verts in list order; with an empty list no call is
@@ -120,10 +124,18 @@ namespace Teigha.Export_Import {
     unsafe internal TD_DWF_EXPORT.DwfPageData* GetImpObj2() {
       return GetImpObj();
     }
+    protected override unsafe void DeleteUnmanagedObject() {
+      Module1.DeleteDwfPageData(GetImpObj());
+    }
   }
   [global::Teigha.Runtime.Wrapper("Dwf3dExportParams")]
   public sealed class mDwf3dExportParams : Teigha.Runtime.DisposableWrapper {
     internal unsafe uint* palette;
+    public unsafe mDwf3dExportParams() : base(new System.IntPtr(Module1.NewDwf3dExportParams()), true) {
+    }
+    protected override unsafe void DeleteUnmanagedObject() {
+      Module1.DeleteDwf3dExportParams(GetImpObj());
+    }
     unsafe internal new TD_DWF_EXPORT.Dwf3dExportParams* GetImpObj() {
       System.IntPtr r = UnmanagedObject;
       return (TD_DWF_EXPORT.Dwf3dExportParams*)r.ToPointer();
@@ -156,6 +168,11 @@ namespace Teigha.Export_Import {
   [global::Teigha.Runtime.Wrapper("DwExportParams")]
   public sealed class mDwfExportParams : Teigha.Runtime.DisposableWrapper {
     internal unsafe uint* palette;
+    public unsafe mDwfExportParams() : base(new System.IntPtr(Module1.NewDwfExportParams()), true) {
+    }
+    protected override unsafe void DeleteUnmanagedObject() {
+      Module1.DeleteDwfExportParams(GetImpObj());
+    }
     unsafe internal new TD_DWF_EXPORT.DwExportParams* GetImpObj() {
       System.IntPtr r = UnmanagedObject;
       return (TD_DWF_EXPORT.DwExportParams*)r.ToPointer();

@@ -23,5 +23,10 @@ namespace Teigha.DatabaseServices.Filters
     {
       return GetImpObj();
     }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.ReleaseRxObject((OdRxObject*)GetImpObj());
+    }
   }
 }
