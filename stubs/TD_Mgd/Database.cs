@@ -30,7 +30,7 @@ namespace TD_Mgd.StandIn
     }
   }
 
-  internal sealed unsafe class StandInDatabase : StandInRxObject
+  internal sealed unsafe partial class StandInDatabase : StandInRxObject
   {
     private long m_handseed = 1;
     internal readonly Dictionary<long, StandInDbObject> Objects = new Dictionary<long, StandInDbObject>();
@@ -63,6 +63,7 @@ namespace TD_Mgd.StandIn
       StandInDbObject layouts = db.Add("AcDbDictionary", db.NamedObjects, "ACAD_LAYOUT");
       db.Add("AcDbLayout", layouts, "Model");
       db.Add("AcDbLayout", layouts, "Layout1");
+      Module1.RaiseDatabaseConstructed(null, (OdDbDatabase*)db.Address);
       return db;
     }
 

@@ -38,6 +38,30 @@ namespace TD_Mgd.StandIn
     }
   }
 
+  internal sealed partial class StandInDatabase
+  {
+    /// <summary>
+    ///   The database goes: DatabaseToBeDestroyed and Disposed, then the goodbye of its managed
+    ///   events, which releases their reactors; the reactors go with the database.
+    /// </summary>
+    internal override void Destroy()
+    {
+      StandInEvents.RaiseDatabaseEvent(Address, "DatabaseToBeDestroyed", EventArgs.Empty);
+      StandInEvents.RaiseDatabaseEvent(Address, "Disposed", EventArgs.Empty);
+      List<StandInReactor> reactors;
+      lock (StandInEvents.DatabaseReactors)
+        reactors = StandInEvents.DatabaseReactors.FindAll(r => r.Owner == Address);
+      HashSet<CMgdDatabaseEventImpl> impls = new HashSet<CMgdDatabaseEventImpl>();
+      foreach (StandInReactor r in reactors)
+        impls.Add((CMgdDatabaseEventImpl)r.Managed);
+      foreach (CMgdDatabaseEventImpl impl in impls)
+        if (impl.m_goodByeHandler != null)
+          impl.m_goodByeHandler(RXObject.Create(Address, false), EventArgs.Empty);
+      foreach (StandInReactor r in reactors)
+        StandInEvents.Remove(StandInEvents.DatabaseReactors, r);
+    }
+  }
+
   internal static class StandInEvents
   {
     internal static readonly List<StandInReactor> DatabaseReactors = new List<StandInReactor>();

@@ -40,9 +40,9 @@ namespace TD_Mgd.Tests
       RXObject dict = RXObject.GetClass(typeof(Dictionary)).Create();
       Assert.IsType<Dictionary>(dict);
       Assert.Equal(0, ((Dictionary)dict).Count);
-      // A module's wrapper classes are abstract, so the instantiatable RXObject wraps it.
+      // The module wrapper class is abstract, so its concrete ImpModule wraps it.
       StandInRxObject module = new StandInRxObject().Place<StandInRxObject>("OdRxModule");
-      Assert.Equal("ImpRXObject", RXObject.Create(module.Address, false).GetType().Name);
+      Assert.Equal("ImpModule", RXObject.Create(module.Address, false).GetType().Name);
     }
 
     [Fact]

@@ -48,6 +48,28 @@ namespace Teigha.DatabaseServices
   }
 
   /// <summary>
+  ///   The concrete type an object of no more specific wrapper is wrapped in.
+  /// </summary>
+  internal sealed class ImpDBObject : DBObject
+  {
+    internal ImpDBObject(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
+
+  /// <summary>
+  ///   The concrete type an entity of no more specific wrapper is wrapped in.
+  /// </summary>
+  internal sealed class ImpEntity : Entity
+  {
+    internal ImpEntity(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
+
+  /// <summary>
   ///   A 3d solid (the managed OdDb3dSolid).
   /// </summary>
   [Wrapper("AcDb3dSolid")]

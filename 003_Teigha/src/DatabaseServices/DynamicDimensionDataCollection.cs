@@ -68,6 +68,11 @@ public sealed partial class DynamicDimensionDataCollection : DisposableWrapper, 
 /// </summary>
 public sealed partial class DynamicDimensionDataCollection
 {
+	internal DynamicDimensionDataCollection(IntPtr unmanagedPointer, bool autoDelete)
+		: base(unmanagedPointer, autoDelete)
+	{
+	}
+
 	public unsafe int Count
 	{
 		get

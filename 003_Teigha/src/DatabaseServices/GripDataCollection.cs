@@ -127,6 +127,11 @@ public sealed partial class GripDataCollection : DisposableWrapper, ICollection<
 /// </summary>
 public sealed partial class GripDataCollection
 {
+	internal GripDataCollection(IntPtr unmanagedPointer, bool autoDelete)
+		: base(unmanagedPointer, autoDelete)
+	{
+	}
+
 	public unsafe int Count
 	{
 		get

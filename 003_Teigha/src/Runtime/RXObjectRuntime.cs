@@ -35,7 +35,9 @@ namespace Teigha.Runtime
 
     /// <summary>
     ///   Wraps a native object in the managed class that names the object's native class, or the
-    ///   nearest native parent class that a concrete managed class names. Zero gives null.
+    ///   nearest native parent class that a managed class names; an abstract wrapper class is
+    ///   instantiated as its concrete "Imp" class (ImpCurve for Curve, ...) where it has one. Zero
+    ///   gives null.
     /// </summary>
     public static RXObject Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
     {
@@ -45,6 +47,8 @@ namespace Teigha.Runtime
       for (; cls != null; cls = Module1.aqkz(cls))
       {
         Type type = WrapperTypes.Find(new string(Module1.RxClassName(cls)));
+        if (type != null && type.IsAbstract)
+          type = type.Assembly.GetType(type.Namespace + ".Imp" + type.Name);
         if (type != null && !type.IsAbstract)
           return (RXObject)DisposableWrapper.Create(type, unmanagedPointer, autoDelete);
       }

@@ -31,5 +31,19 @@ namespace Teigha.Runtime
         return m_dynamicLinker;
       }
     }
+
+    /// <summary>
+    /// The session's system variables, read like the dynamic linker: created on first read with
+    /// autoDelete false, the same wrapper afterwards.
+    /// </summary>
+    public static Variables Variables
+    {
+      get
+      {
+        if (m_variables == null)
+          m_variables = new Variables(Module1.SysVarDictionary(), false);
+        return m_variables;
+      }
+    }
   }
 }
