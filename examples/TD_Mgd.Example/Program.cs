@@ -62,6 +62,8 @@ namespace TD_Mgd.Example
       Console.WriteLine("T19 with Tolerance.Global 0.01, (1,0) == (1.001,0): " + (new Vector2d(1, 0) == new Vector2d(1.001, 0)));
       GeoDataLonLatAltInfo geo = new GeoDataLonLatAltInfo(13.4, 52.5, 34);
       Console.WriteLine("T19 geo: lon " + geo.Longitude.ToString(inv) + " lat " + geo.Latitude.ToString(inv) + " alt " + geo.Altitude.ToString(inv));
+
+      DatabaseServicesJobs.Run();
     }
   }
 }
