@@ -86,6 +86,14 @@ namespace TD_Mgd.Example
       // T7: a line's geometry.
       Console.WriteLine("T7 line " + line.StartPoint.ToString(inv) + " to " + line.EndPoint.ToString(inv) + ": length " + line.Length.ToString("F4", inv)
         + ", delta " + line.Delta.ToString(inv) + ", angle " + line.Angle.ToString("F4", inv));
+      Circle ring = (Circle)Host.Open(Host.AppendCircle(db, new Point3d(2, 2, 0), 1.5));
+      Curve3d ringCurve = ring.GetGeCurve();
+      Curve fromCurve = Curve.CreateFromGeCurve(ringCurve);
+      string lineCurve;
+      try { lineCurve = line.GetGeCurve().GetType().Name; }
+      catch (Teigha.Runtime.Exception e) { lineCurve = e.Message; }
+      Console.WriteLine("T7 circle to geometry curve: " + ringCurve.GetType().Name + " " + Host.Describe(ringCurve) + "; back to an entity: " + fromCurve.GetType().Name
+        + "; a line's segment: " + lineCurve);
 
       // T8: modelling options.
       LoftOptions loft = new LoftOptions();
@@ -130,7 +138,14 @@ namespace TD_Mgd.Example
       loop.Add(new BulgeVertex(new Point2d(2, 0), 1));
       MPolygonLoopCollection loops = new MPolygonLoopCollection();
       loops.Add(loop);
-      Console.WriteLine("T11 polygon loop: " + loops[0].Count + " vertices, second bulge " + loops[0][1].Bulge.ToString(inv));
+      HatchLoop polyline = new HatchLoop(HatchLoopTypes.Polyline | HatchLoopTypes.Outermost);
+      polyline.Polyline.Add(new BulgeVertex(new Point2d(0, 0), 0.5));
+      HatchLoop edges = new HatchLoop(HatchLoopTypes.External);
+      edges.Curves.Add(Host.NewLineSegment2d(new Point2d(0, 0), new Point2d(4, 0)));
+      edges.Curves.Add(Host.NewCircularArc2d(new Point2d(4, 2), 2, -Math.PI / 2, Math.PI / 2));
+      Console.WriteLine("T11 polygon loop: " + loops[0].Count + " vertices, second bulge " + loops[0][1].Bulge.ToString(inv)
+        + "; hatch loop " + polyline.LoopType + " is a polyline: " + polyline.IsPolyline + " with " + polyline.Polyline.Count + " vertex; " + edges.LoopType + " loop of "
+        + string.Join(", ", edges.Curves.Cast<Curve2d>().Select(c => c.GetType().Name)));
 
       // T12: overrules and grips.
       GripOverrule grips = Host.NewGripOverrule();

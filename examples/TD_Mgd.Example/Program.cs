@@ -63,6 +63,7 @@ namespace TD_Mgd.Example
       GeoDataLonLatAltInfo geo = new GeoDataLonLatAltInfo(13.4, 52.5, 34);
       Console.WriteLine("T19 geo: lon " + geo.Longitude.ToString(inv) + " lat " + geo.Latitude.ToString(inv) + " alt " + geo.Altitude.ToString(inv));
 
+      GeometryJobs.Run();
       DatabaseServicesJobs.Run();
     }
   }

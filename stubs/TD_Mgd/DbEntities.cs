@@ -3,6 +3,7 @@
 // DatabaseServices classes, and curve entities with their geometry, closedness and plane.
 using System;
 using Teigha.Geometry;
+using Teigha.Runtime;
 
 namespace TD_Mgd.StandIn
 {
@@ -103,5 +104,77 @@ internal partial class Module1
     else
       l.End = *point;
     TD_Mgd.StandIn.StandInEvents.Modified(l);
+  }
+}
+
+/// <summary>
+///   OdDbCurve's conversions to and from the geometry library's curves: a line is a line segment,
+///   a circle a full circular arc.
+/// </summary>
+internal partial class Module1
+{
+  private static TD_Mgd.StandIn.GeEntity GeCurveOf(TD_Mgd.StandIn.StandInCurve curve)
+  {
+    TD_Mgd.StandIn.StandInLine line = curve as TD_Mgd.StandIn.StandInLine;
+    if (line != null)
+      return new TD_Mgd.StandIn.GeLine(line.Start, line.End - line.Start, 2, false);
+    TD_Mgd.StandIn.StandInCircle circle = (TD_Mgd.StandIn.StandInCircle)curve;
+    Vector3d normal = circle.Normal.GetNormal();
+    Vector3d reference = normal.IsParallelTo(Vector3d.XAxis, Tolerance.Global) ? Vector3d.YAxis : Vector3d.XAxis;
+    return new TD_Mgd.StandIn.GeConic(circle.Center, normal, reference, circle.Radius, circle.Radius, 0, 2 * Math.PI, true, false);
+  }
+
+  /// <summary>
+  ///   Takes the shape of a geometry curve into the entity: false when the curve is not of the
+  ///   entity's kind (a line takes a segment, a circle a full circular arc).
+  /// </summary>
+  private static bool TakeShape(TD_Mgd.StandIn.StandInCurve curve, TD_Mgd.StandIn.GeEntity ge)
+  {
+    TD_Mgd.StandIn.GeLine segment = ge as TD_Mgd.StandIn.GeLine;
+    TD_Mgd.StandIn.GeConic conic = ge as TD_Mgd.StandIn.GeConic;
+    TD_Mgd.StandIn.StandInLine line = curve as TD_Mgd.StandIn.StandInLine;
+    TD_Mgd.StandIn.StandInCircle circle = curve as TD_Mgd.StandIn.StandInCircle;
+    if (line != null && segment != null && segment.Kind == 2 && !segment.Is2d)
+    {
+      line.Start = segment.P;
+      line.End = segment.P + segment.D;
+      return true;
+    }
+    if (circle != null && conic != null && conic.Circular && !conic.Is2d && conic.T1 - conic.T0 >= 2 * Math.PI - 1e-12)
+    {
+      circle.Center = conic.C;
+      circle.Radius = conic.A;
+      circle.Normal = conic.N;
+      return true;
+    }
+    return false;
+  }
+
+  internal static unsafe OdDbCurve* CurveCreateFromGeCurve(OdGeEntity3d* geCurve, Vector3d* normal, Tolerance* tolerance)
+  {
+    TD_Mgd.StandIn.GeEntity ge = TD_Mgd.StandIn.GeEntity.From<TD_Mgd.StandIn.GeEntity>(geCurve);
+    TD_Mgd.StandIn.GeConic conic = ge as TD_Mgd.StandIn.GeConic;
+    TD_Mgd.StandIn.StandInCurve curve = conic != null ? (TD_Mgd.StandIn.StandInCurve)new TD_Mgd.StandIn.StandInCircle() : new TD_Mgd.StandIn.StandInLine();
+    if (!TakeShape(curve, ge))
+      throw new Teigha.Runtime.Exception(ErrorStatus.NotApplicable);
+    return (OdDbCurve*)curve.Place<TD_Mgd.StandIn.StandInCurve>(curve is TD_Mgd.StandIn.StandInLine ? "AcDbLine" : "AcDbCircle").Address;
+  }
+
+  internal static unsafe int CurveGetGeCurve(OdDbCurve* curve, OdGeEntity3d** geCurve, Tolerance* tolerance)
+  {
+    TD_Mgd.StandIn.StandInCurve c = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInCurve>(curve);
+    if (c == null)
+      return (int)ErrorStatus.NotApplicable;
+    *geCurve = (OdGeEntity3d*)GeCurveOf(c).Place<TD_Mgd.StandIn.GeEntity>().Address;
+    return 0;
+  }
+
+  internal static unsafe int CurveSetFromGeCurve(OdDbCurve* curve, OdGeEntity3d* geCurve, Vector3d* normal, Tolerance* tolerance)
+  {
+    TD_Mgd.StandIn.StandInCurve c = TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInCurve>(curve);
+    if (c == null || !TakeShape(c, TD_Mgd.StandIn.GeEntity.From<TD_Mgd.StandIn.GeEntity>(geCurve)))
+      return (int)ErrorStatus.InvalidInput;
+    TD_Mgd.StandIn.StandInEvents.Modified(c);
+    return 0;
   }
 }

@@ -65,3 +65,16 @@ internal partial class Module1
   internal static unsafe extern void XrefFullSubentPathDxfOut(OdDbXrefFullSubentPath* a0, OdDbDxfFiler* a1, int a2);
 }
 
+
+internal partial class Module1
+{
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static unsafe extern OdRxClass* arri();
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  internal static unsafe extern OdRxClass* arrj();
+
+  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static unsafe extern bool AbstractViewZoomExtents(OdAbstractViewPE* a0, OdRxObject* a1, OdGeBoundBlock3d* a2, double a3);
+}

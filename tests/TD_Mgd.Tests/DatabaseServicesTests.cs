@@ -139,6 +139,28 @@ namespace TD_Mgd.Tests
       Assert.Equal(Math.PI / 2, line.Angle, 12);
     }
 
+    // T7: a circle to its geometry curve and back; a line's segment has no geometry wrapper.
+    [Fact]
+    public void T7_CurveToAndFromGeometryCurve()
+    {
+      Database db = Host.NewDatabase();
+      Circle circle = (Circle)Host.Open(Host.AppendCircle(db, new Point3d(1, 2, 0), 3));
+      CircularArc3d arc = Assert.IsType<CircularArc3d>(circle.GetGeCurve());
+      Curve copy = Curve.CreateFromGeCurve(arc);
+      Assert.IsType<Circle>(copy);
+      Assert.Equal(Host.Describe(arc), Host.Describe(copy.GetGeCurve()));
+      Circle other = (Circle)Host.Open(Host.AppendCircle(db, Point3d.Origin, 1));
+      int modified = 0;
+      other.Modified += (s, e) => modified++;
+      other.SetFromGeCurve(arc);
+      Assert.Equal(1, modified);
+      Assert.Equal(Host.Describe(arc), Host.Describe(other.GetGeCurve()));
+
+      Line line = (Line)Host.Open(Host.AppendLine(db, Point3d.Origin, new Point3d(1, 0, 0)));
+      Assert.Equal(ErrorStatus.NotThatKindOfClass, Assert.Throws<Teigha.Runtime.Exception>(() => line.GetGeCurve()).ErrorStatus);
+      Assert.Equal(ErrorStatus.InvalidInput, Assert.Throws<Teigha.Runtime.Exception>(() => line.SetFromGeCurve(arc)).ErrorStatus);
+    }
+
     // T8: option values through builders and clones, curve checks, and the revolved surface's
     // entity and options.
     [Fact]
@@ -243,6 +265,17 @@ namespace TD_Mgd.Tests
       loops.Add(loop);
       Assert.Same(loop, loops[0]);
       Assert.Throws<ArgumentOutOfRangeException>(() => loops[1]);
+
+      HatchLoop polyline = new HatchLoop(HatchLoopTypes.Polyline | HatchLoopTypes.External);
+      Assert.True(polyline.IsPolyline);
+      Assert.NotNull(polyline.Polyline);
+      Assert.Null(polyline.Curves);
+      HatchLoop curves = new HatchLoop(HatchLoopTypes.External);
+      Assert.False(curves.IsPolyline);
+      curves.Curves.Add(Host.NewLineSegment2d(new Point2d(0, 0), new Point2d(2, 0)));
+      curves.Curves.Add(Host.NewCircularArc2d(new Point2d(2, 1), 1, -Math.PI / 2, Math.PI / 2));
+      Assert.Equal(2, curves.Curves.Count);
+      Assert.IsType<CircularArc2d>(curves.Curves[1]);
     }
   }
 }

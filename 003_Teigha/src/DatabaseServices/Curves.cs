@@ -33,7 +33,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public unsafe Curve3d GetGeCurve(Tolerance tolerance)
     {
-      OdGeCurve3d* geCurve;
+      OdGeEntity3d* geCurve;
       int status = Module1.CurveGetGeCurve(GetImpObj2(), &geCurve, &tolerance);
       GC.KeepAlive(this);
       if (status != 0)

@@ -438,4 +438,39 @@ namespace Teigha.DatabaseServices
         throw new Teigha.Runtime.Exception((ErrorStatus)status);
     }
   }
+
+  public partial class BulgeVertexCollection
+  {
+    /// <summary>
+    ///   The vertices of a native polyline loop: its point array and its bulge array (one bulge
+    ///   per vertex, or none for a loop without bulges).
+    /// </summary>
+    internal unsafe BulgeVertexCollection(NativeRecord43* vertices, ColorStorage* bulges)
+    {
+      int n = NativeArrays.Length(new IntPtr(vertices));
+      int nb = NativeArrays.Length(new IntPtr(bulges));
+      Geometry.Point2d* points = *(Geometry.Point2d**)vertices;
+      double* b = *(double**)bulges;
+      for (int i = 0; i < n; i++)
+        InnerList.Add(new BulgeVertex(points[i], i < nb ? b[i] : 0.0));
+    }
+  }
+
+  public partial class AbstractViewPE
+  {
+    public unsafe bool ZoomExtents(Geometry.BoundBlock3d pExtents, double dExtentsScale)
+    {
+      bool done = Module1.AbstractViewZoomExtents(GetImpObj(), m_pViewport == null ? null : m_pViewport.GetImpObj(), pExtents == null ? null : (OdGeBoundBlock3d*)pExtents.UnmanagedObject.ToPointer(), dExtentsScale);
+      GC.KeepAlive(this);
+      return done;
+    }
+  }
+
+  public partial class AbstractViewportData
+  {
+    internal AbstractViewportData(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
 }
