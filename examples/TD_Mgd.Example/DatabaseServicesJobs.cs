@@ -29,6 +29,14 @@ namespace TD_Mgd.Example
       return string.Join(", ", names.ToArray());
     }
 
+    private static string BitmapInfoHeader(System.Drawing.Bitmap bitmap)
+    {
+      IntPtr info = Marshaler.BitmapToBitmapInfo(bitmap);
+      string header = "size " + System.Runtime.InteropServices.Marshal.ReadInt32(info) + ", " + System.Runtime.InteropServices.Marshal.ReadInt32(info, 4) + "x" + System.Runtime.InteropServices.Marshal.ReadInt32(info, 8);
+      System.Runtime.InteropServices.Marshal.FreeHGlobal(info);
+      return header;
+    }
+
     internal static void Run()
     {
       Database db = Host.NewDatabase();
@@ -195,7 +203,8 @@ namespace TD_Mgd.Example
       summary.CustomPropertyTable.Add("Client", "Smith");
       Console.WriteLine("T15 security " + security.ToString(inv) + "; units " + new UnitsConverter().ConvertFrom(null, inv, "centimeters")
         + "; mline elements: " + string.Join("; ", elements.ToArray()) + "; summary: " + new DatabaseSummaryInfoBuilder(summary.ToDatabaseSummaryInfo()).Title
-        + "; mesh point map " + new MeshPointMap(new Point2d(0, 0), new Point2d(1, 1)).DestPoint.ToString(inv));
+        + "; mesh point map " + new MeshPointMap(new Point2d(0, 0), new Point2d(1, 1)).DestPoint.ToString(inv)
+        + "; bitmap info header of a 16x8 bitmap: " + BitmapInfoHeader(new System.Drawing.Bitmap(16, 8)));
 
       // T16: underlays, sections, point cloud crops.
       UnderlayLayerCollection underlayLayers = Host.NewUnderlayLayers(new[] { "Walls", "Furniture" }, new[] { true, false });

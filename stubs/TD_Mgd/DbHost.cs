@@ -122,7 +122,8 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static void RaiseDatabaseEvent(Database database, string eventName)
     {
-      if (!StandInEvents.IsDatabaseEvent(eventName))
+      System.Reflection.EventInfo e = typeof(Database).GetEvent(eventName);
+      if (!StandInEvents.IsDatabaseEvent(eventName) || e.EventHandlerType != typeof(EventHandler))
         throw new ArgumentException(eventName);
       StandInEvents.RaiseDatabaseEvent(Db(database).Address, eventName, EventArgs.Empty);
     }

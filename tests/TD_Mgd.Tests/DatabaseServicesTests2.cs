@@ -143,6 +143,18 @@ namespace TD_Mgd.Tests
       DatabaseSummaryInfoBuilder copy = new DatabaseSummaryInfoBuilder(builder.ToDatabaseSummaryInfo());
       Assert.Equal("Plan", copy.Title);
       Assert.Equal("ACME", copy.CustomPropertyTable["Client"]);
+
+      IntPtr info = Marshaler.BitmapToBitmapInfo(new System.Drawing.Bitmap(3, 2));
+      try
+      {
+        Assert.Equal(new[] { 40, 3, 2 }, new[] { System.Runtime.InteropServices.Marshal.ReadInt32(info), System.Runtime.InteropServices.Marshal.ReadInt32(info, 4), System.Runtime.InteropServices.Marshal.ReadInt32(info, 8) });
+      }
+      finally
+      {
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(info);
+      }
+      Assert.Null(Marshaler.GetInternalArray(new Point2dCollection()));
+      Assert.Empty(Marshaler.GetInternalArray(new DoubleCollection()));
     }
 
     // T16: underlay layers are copied out of their native array; the section manager iterator

@@ -140,11 +140,6 @@ namespace Teigha.DatabaseServices
       return new BlockTableRecordEnumerator(it, true, m_bSkipDeleted);
     }
 
-    /// <summary>
-    ///   The number of handlers; the host asks for insertion points only while there are any.
-    /// </summary>
-    internal static int InsertionPointsHandlerCount { get { return m_nInsPtCount; } }
-
     private static void IncrementInsPtHandlerCount()
     {
       m_nInsPtCount++;
