@@ -64,6 +64,7 @@ namespace TD_Mgd.Example
       Console.WriteLine("T19 geo: lon " + geo.Longitude.ToString(inv) + " lat " + geo.Latitude.ToString(inv) + " alt " + geo.Altitude.ToString(inv));
 
       GeometryJobs.Run();
+      DatabaseServicesJobs.Run();
     }
   }
 }

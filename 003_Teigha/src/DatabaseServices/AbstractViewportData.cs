@@ -5,7 +5,7 @@ using Teigha.Runtime;
 namespace Teigha.DatabaseServices
 {
   [Wrapper("OdDbAbstractViewportData")]
-  public class AbstractViewportData : AbstractViewPE
+  public partial class AbstractViewportData : AbstractViewPE
   {
     /// <summary>
     /// Hides the base GetImpObj rather than overriding it. Code typed as AbstractViewPE still gets

@@ -19,6 +19,15 @@ namespace Teigha.DatabaseServices
     {
       return (OdDbObject*)UnmanagedObject.ToPointer();
     }
+
+    /// <summary>
+    ///   Closes an object that its database holds; deletes one that no database holds.
+    /// </summary>
+    protected override void DeleteUnmanagedObject()
+    {
+      Module1.DbObjectClose(GetImpObj());
+      GC.KeepAlive(this);
+    }
   }
 
   /// <summary>
@@ -35,6 +44,28 @@ namespace Teigha.DatabaseServices
     internal new OdDbEntity* GetImpObj()
     {
       return (OdDbEntity*)UnmanagedObject.ToPointer();
+    }
+  }
+
+  /// <summary>
+  ///   The concrete type an object of no more specific wrapper is wrapped in.
+  /// </summary>
+  internal sealed class ImpDBObject : DBObject
+  {
+    internal ImpDBObject(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+  }
+
+  /// <summary>
+  ///   The concrete type an entity of no more specific wrapper is wrapped in.
+  /// </summary>
+  internal sealed class ImpEntity : Entity
+  {
+    internal ImpEntity(IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
     }
   }
 
