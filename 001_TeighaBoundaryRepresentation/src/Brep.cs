@@ -32,6 +32,32 @@ namespace Teigha.BoundaryRepresentation
     internal Brep(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }
+
+    /// <summary>
+    /// A Brep over the body of a solid; Solid returns the solid.
+    /// </summary>
+    public Brep(Solid3d solid) : base(NewBrep(solid), true) => Solid = solid;
+
+    /// <summary>
+    /// A Brep over the body of a surface; Surf returns the surface.
+    /// </summary>
+    public Brep(Surface surface) : base(NewBrep(surface), true) => Surf = surface;
+
+    /// <summary>
+    /// A native Brep set to the entity's body; an entity the modeler refuses throws its status.
+    /// </summary>
+    private static unsafe IntPtr NewBrep(Entity entity)
+    {
+      OdBrBrep* brep = OdBrBrep.Create();
+      ErrorStatus es = OdBrBrep.Set(brep, entity.GetImpObj());
+      GC.KeepAlive(entity);
+      if (es != ErrorStatus.OK)
+      {
+        OdBrEntity.Delete(( OdBrEntity* ) brep);
+        throw new Exception(es);
+      }
+      return new IntPtr(brep);
+    }
     /// <summary>
     /// Each StartingFrom method starts the walk at the given item; the plain properties pass null,
     /// which starts at the beginning.

@@ -24,6 +24,12 @@ namespace Teigha.BoundaryRepresentation
     {
     }
 
+    /// <summary>
+    /// Deletes the native object this wrapper owns (a Brep made from an entity); the topology items
+    /// a walk hands out belong to the model and are never owned.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject() => OdBrEntity.Delete(GetImpObj());
+
     public override unsafe bool Equals(object obj)
     {
       BrepEntity entity = obj as BrepEntity;

@@ -21,6 +21,8 @@ namespace Teigha.BoundaryRepresentation
     {
     }
 
+    protected override unsafe void DeleteUnmanagedObject() => OdBrHit.Delete(GetImpObj());
+
     public sealed override unsafe bool Equals(object obj)
     {
       Hit hit = obj as Hit;

@@ -24,6 +24,8 @@ namespace Teigha.BoundaryRepresentation
     {
     }
 
+    protected override unsafe void DeleteUnmanagedObject() => OdBrMeshEntity.Delete(GetImpObj());
+
     /// <summary>
     /// The hash stays the base one, which matches the Equals this class inherits.
     /// </summary>
