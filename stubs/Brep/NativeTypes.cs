@@ -4,7 +4,6 @@
 // (TD_Mgd.StandIn.NativeHeap) mapped to the modeler object it stands for (Modeler.cs).
 using System.Collections.Generic;
 using Teigha.BoundaryRepresentation.StandIn;
-using Teigha.Geometry;
 using Teigha.Runtime;
 using TD_Mgd.StandIn;
 
