@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 /// </summary>
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 8)]
-internal struct CFxString
+internal partial struct CFxString
 {
     private long rup;
 

@@ -80,6 +80,15 @@ namespace Teigha.Runtime
     }
 
     /// <summary>
+    ///   Makes this object a copy of source (OdRxObject::copyFrom).
+    /// </summary>
+    public virtual void CopyFrom(RXObject source)
+    {
+      Module1.RxObjectCopyFrom(GetImpObj(), source.GetImpObj());
+      GC.KeepAlive(this);
+    }
+
+    /// <summary>
     ///   Managed wrapper types by the native class name in their own [Wrapper] attribute, over the
     ///   loaded assemblies that reference this one. The first type found for a name wins.
     /// </summary>

@@ -89,6 +89,8 @@ public sealed class DocumentBeginCloseEventArgs : global::System.EventArgs
         }
         m_veto = true;
     }
+
+    internal bool IsVetoed => m_veto;
 }
 
 public sealed class UnknownCommandEventArgs : global::System.EventArgs
@@ -179,6 +181,8 @@ public class DocumentLockModeChangedEventArgs : global::System.EventArgs
         m_veto = true;
         global::System.GC.KeepAlive(this);
     }
+
+    internal bool IsVetoed => m_veto;
 }
 
 public sealed class DocumentLockModeWillChangeEventArgs : global::System.EventArgs
@@ -305,6 +309,7 @@ public sealed class BeginQuitEventArgs : global::System.EventArgs
 
     public bool IsVetoed
     {
+        get => m_veto;
         [param: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         set
         {

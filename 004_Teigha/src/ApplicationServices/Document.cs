@@ -788,7 +788,7 @@ namespace Teigha.ApplicationServices
             // It is keyed with Document.MyCompare rather than the default comparer, so how two
             // wrappers are matched is decided by that comparer.
             if (m_pEventDocs == null)
-                m_pEventDocs = new Dictionary<Document, int>((IEqualityComparer<Document>)new Document.MyCompare());
+                m_pEventDocs = new Dictionary<Document, int>((IEqualityComparer<Document>)new MyCompare());
             // A document seen for the first time starts at 0, so the increment below always leaves
             // it at 1 or more.
             if (!m_pEventDocs.ContainsKey(pDoc))

@@ -129,6 +129,7 @@ namespace Teigha.ApplicationServices
 					new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\ApplicationServices\\DocumentCollection.cpp", 706, "Teigha::ApplicationServices::DocumentCollection::CurrentDocument::set", new Logging.LogData(new object[] { value }));
 				}
 				CFxDocument* val = value.GetImpObj();
+				Module1.ActivateDocument(val);
 				GC.KeepAlive(this);
 			}
 		}

@@ -6,6 +6,8 @@ namespace Teigha.EditorInput
 {
     public abstract class DrawJig : Jig
     {
+        internal override System.Type JigType() => typeof(DrawJig);
+
         /// <summary>
         /// The result crosses to native code as a one-byte boolean.
         /// </summary>

@@ -7,6 +7,8 @@ namespace Teigha.EditorInput
 {
     public abstract class EntityJig : Jig
     {
+        internal override System.Type JigType() => typeof(EntityJig);
+
         /// <summary>
         /// Keeps the entity that the jig will preview and update while the user drags.
         /// </summary>

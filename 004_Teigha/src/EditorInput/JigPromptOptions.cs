@@ -41,7 +41,7 @@ namespace Teigha.EditorInput
     /// <summary>
     /// Passes two zero values to the base constructor rather than any message text.
     /// </summary>
-    protected JigPromptOptions() : base(0L, 0L)
+    protected unsafe JigPromptOptions() : base((char*)0L, (char*)0L)
     {
       if ( Module1.rar(false, false) )
         new Logging.APILogger (Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\EditorInput\\JigPromptOptions.cpp", 16, "Teigha::EditorInput::JigPromptOptions::JigPromptOptions", new Logging.LogData (new object[0]));

@@ -671,6 +671,8 @@ namespace Teigha.EditorInput
   {
     protected internal abstract SamplerStatus Sampler(JigPrompts prompts);
 
+    internal virtual Type JigType() => typeof(Jig);
+
     internal Jig()
     {
       if (NativeMethods.IsApiLoggingEnabled(false, false))

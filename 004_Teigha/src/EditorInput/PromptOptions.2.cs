@@ -477,6 +477,14 @@ namespace Teigha.EditorInput
     /// </summary>
     bool m_useBasePoint;
 
+    public PromptPointOptions(string messageAndKeywords, string globalKeywords) : base(messageAndKeywords, globalKeywords, new Point3d())
+    {
+    }
+
+    public PromptPointOptions(string message) : base(message, new Point3d())
+    {
+    }
+
     /// <summary>
     /// Indicate whether use base point.
     /// </summary>

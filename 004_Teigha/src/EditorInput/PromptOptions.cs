@@ -159,6 +159,7 @@ new Logging.APILogger(Logging.APILogger.APIType.eInternal, Logging.APILogger.Log
 		/// </summary>
 		private protected bool UseDefaultValue
 		{
+			get => m_defaultValue != null;
 			[param: MarshalAs(UnmanagedType.U1)]
             set
 			{

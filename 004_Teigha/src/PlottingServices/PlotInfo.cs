@@ -14,6 +14,10 @@ namespace Teigha.PlottingServices
   {
     internal unsafe CFxPlPlotInfo* GetImp() => (CFxPlPlotInfo*) (void*) this.UnmanagedObject;
 
+    internal unsafe PlotInfo(CFxPlPlotInfo* pInfo) : base(new IntPtr(pInfo), false)
+    {
+    }
+
     public unsafe PlotConfig DeviceOverride
     {
       set

@@ -10,6 +10,10 @@ namespace Teigha.PlottingServices
     {
         private const string SourceFile = "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\PlottingServices\\PlotInfoValidator.cpp";
 
+        public PlotInfoValidator() : base(Module1.NewPlotInfoValidator(), true)
+        {
+        }
+
         internal unsafe CFxPlPlotInfoValidator* GetImp()
         {
             var ptr = UnmanagedObject;

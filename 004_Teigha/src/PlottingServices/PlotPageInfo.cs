@@ -10,5 +10,9 @@ namespace Teigha.PlottingServices
   public sealed class PlotPageInfo : RXObject
   {
     internal unsafe CFxPlPlotPageInfo* GetImp() => (CFxPlPlotPageInfo*) (void*) this.UnmanagedObject;
+
+    internal unsafe PlotPageInfo(CFxPlPlotPageInfo* pPageInfo) : base(new System.IntPtr(pPageInfo), false)
+    {
+    }
   }
 }
