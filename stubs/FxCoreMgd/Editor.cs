@@ -89,6 +89,17 @@ namespace FxCoreMgd.StandIn
     }
 
     /// <summary>
+    ///   The host prompts the document's user for a point with the options and the user picks
+    ///   picked: PromptingForPoint, then PromptedForPoint with the result, reach the editor.
+    /// </summary>
+    public static void PromptForPoint(Document document, PromptPointOptions options, Teigha.Geometry.Point3d picked)
+    {
+      RaiseEditorEvent(document, 0x4000000, ed => ed.raise_PromptingForPoint(ed, new PromptPointOptionsEventArgs(options)));
+      PromptPointResult result = new PromptPointResult(PromptStatus.OK, null, picked);
+      RaiseEditorEvent(document, 0x1000, ed => ed.raise_PromptedForPoint(ed, new PromptPointResultEventArgs(result)));
+    }
+
+    /// <summary>
     ///   The host's selection adds objects to the document's selection: SelectionAdded reaches the
     ///   editor with the whole selection and the added part; returns the indexes of the added part
     ///   that handlers removed.

@@ -47,7 +47,7 @@ namespace FxCoreMgd.StandIn
   {
     internal static readonly List<HostDocument> Documents = new List<HostDocument>();
     internal static HostDocument Active;
-    internal static CFxDocumentManager* DocumentManager;
+    internal static CFxDocumentManager* DocumentManagerAddress;
 
     /// <summary>
     ///   Starts the host once: the native core, the document manager, the application reactor; the
@@ -55,13 +55,32 @@ namespace FxCoreMgd.StandIn
     /// </summary>
     public static void Start()
     {
-      if (DocumentManager != null)
+      if (DocumentManagerAddress != null)
         return;
       TD_Mgd.StandIn.Host.Start();
-      DocumentManager = (CFxDocumentManager*)NativeHeap.Alloc(null, 8);
+      DocumentManagerAddress = (CFxDocumentManager*)NativeHeap.Alloc(null, 8);
       AppCore.m_DocCollection = DocumentCollection.Get();
-      AppCore.m_DocWindowColl = new DocumentWindowCollection(DocumentManager);
+      AppCore.m_DocWindowColl = new DocumentWindowCollection(DocumentManagerAddress);
       AppCore.m_EditorReactor = (Teigha.ApplicationServices.Core.OdUnmgdApplicationReactor*)NativeHeap.Alloc(null, 64);
+    }
+
+    /// <summary>
+    ///   The library's document collection over the host's document manager.
+    /// </summary>
+    public static DocumentCollection DocumentManager => DocumentCollection.Get();
+
+    /// <summary>
+    ///   The library's collection of the document windows.
+    /// </summary>
+    public static DocumentWindowCollection DocumentWindows => AppCore.m_DocWindowColl;
+
+    /// <summary>
+    ///   The host's API log setting: entries go to output; null turns the log off.
+    /// </summary>
+    public static void SetApiLog(TextWriter output)
+    {
+      Logging.APILogger.Output = output ?? TextWriter.Null;
+      Logging.APILogger.IsEnabled = output != null;
     }
 
     /// <summary>
@@ -95,6 +114,11 @@ namespace FxCoreMgd.StandIn
     ///   The name a document was opened with.
     /// </summary>
     public static string GetName(Document document) => Find(document).Name;
+
+    /// <summary>
+    ///   The drawing database of a document.
+    /// </summary>
+    public static Database GetDatabase(Document document) => Find(document).Database;
 
     /// <summary>
     ///   The editor of a document (the host's command line and input of it).

@@ -122,7 +122,11 @@ namespace Teigha.Runtime
         catch (ReflectionTypeLoadException e) { types = e.Types; }
         foreach (Type t in types)
         {
-          if (t == null || !typeof(RXObject).IsAssignableFrom(t))
+          // A type whose fields need an assembly the runtime lacks (WPF under Mono) cannot load and is no wrapper.
+          bool wrapper;
+          try { wrapper = t != null && typeof(RXObject).IsAssignableFrom(t); }
+          catch (TypeLoadException) { wrapper = false; }
+          if (!wrapper)
             continue;
           object[] attrs = t.GetCustomAttributes(typeof(WrapperAttribute), false);
           if (attrs.Length == 1 && !s_types.ContainsKey(((WrapperAttribute)attrs[0]).WrappedClass))

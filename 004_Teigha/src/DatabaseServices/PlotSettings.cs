@@ -6,7 +6,7 @@ namespace Teigha.DatabaseServices
   /// <summary>
   /// The plot settings of a layout or a named page setup (native OdDbPlotSettings).
   /// </summary>
-  [Wrapper("OdDbPlotSettings")]
+  [Wrapper("AcDbPlotSettings")]
   public class PlotSettings : DBObject
   {
     protected internal PlotSettings(IntPtr unmanagedPointer, bool autoDelete)

@@ -135,7 +135,7 @@ namespace Teigha.EditorInput
             for (index = 0; (index) < (m_allowedClasses.Count); index++)
             {
                 IntPtr obj = @class.UnmanagedObject;
-                if (((RXObject)(m_allowedClasses[index])).UnmanagedObject == obj)
+                if (((AllowedClass)(m_allowedClasses[index])).ClassToMatch.UnmanagedObject == obj)
                 {
                     m_allowedClasses.RemoveAt(index);
                     // Steps the index back so the entry that moved into the removed slot is
