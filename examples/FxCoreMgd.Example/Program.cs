@@ -76,6 +76,11 @@ namespace FxCoreMgd.Example
       Console.WriteLine("documents: " + docs.Count);
       foreach (Document d in docs)
         Console.WriteLine("  " + Host.GetName(d));
+      s_first.CommandWillStart += (s, e) => Console.WriteLine("CommandWillStart");
+      s_first.CommandEnded += (s, e) => Console.WriteLine("CommandEnded");
+      s_first.UnknownCommand += (s, e) => Console.WriteLine("UnknownCommand");
+      Host.RunCommand(s_first, "LINE");
+      Host.RunCommand(s_first, "NOSUCH");
       docs.CurrentDocument = s_first;
       Console.WriteLine("current: " + Host.GetName(Host.CurrentDocument));
       using (s_first.LockDocument())
@@ -187,7 +192,7 @@ namespace FxCoreMgd.Example
       Console.WriteLine("LINE is a core command: " + Utils.IsCoreCommand("LINE"));
       Host.DefineCommand("C:SLOT", CommandTypeFlags.LispCmd);
       Console.WriteLine("C:SLOT is a LISP command: " + Utils.IsLispCommandDefined("C:SLOT"));
-      Host.ViewChanged = true;
+      Host.ChangeView(s_first);
       Console.WriteLine("view changed: " + Utils.ViewHasChanged() + ", then " + Utils.ViewHasChanged());
     }
 

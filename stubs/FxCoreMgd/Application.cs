@@ -134,10 +134,19 @@ namespace FxCoreMgd.StandIn
     public static void DefineCommand(string name, Teigha.Internal.CommandTypeFlags kind) => Commands[name] = kind;
 
     /// <summary>
-    ///   Whether the current view changed since the last time it was asked; the host sets it when
-    ///   the user zooms or pans.
+    ///   Whether the current view changed since the last time it was asked.
     /// </summary>
-    public static bool ViewChanged { get; set; }
+    internal static bool ViewChanged;
+
+    /// <summary>
+    ///   The user zooms or pans in the document: its ViewChanged handlers hear of it and the view
+    ///   state records it.
+    /// </summary>
+    public static void ChangeView(Document document)
+    {
+      ViewChanged = true;
+      document.raise_ViewChanged(document, EventArgs.Empty);
+    }
   }
 }
 

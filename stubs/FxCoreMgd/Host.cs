@@ -149,6 +149,27 @@ namespace FxCoreMgd.StandIn
       set => TD_Mgd.StandIn.CommandLine.Out = value;
     }
 
+    /// <summary>
+    ///   The user runs a command in the document: a command of the host's command table reaches
+    ///   the command reactor as will-start and ended (cancelled when cancel is set), any other name
+    ///   as an unknown command. Returns whether the command was known.
+    /// </summary>
+    public static bool RunCommand(Document document, string name, bool cancel = false)
+    {
+      Document doc = NativeHeap.Get<Document>(document.m_EditorReactor);
+      if (!Commands.ContainsKey(name))
+      {
+        doc.raise_UnknownCommand(doc, new UnknownCommandEventArgs(name));
+        return false;
+      }
+      doc.raise_CommandWillStart(doc, new CommandEventArgs(name));
+      if (cancel)
+        doc.raise_CommandCancelled(doc, new CommandEventArgs(name));
+      else
+        doc.raise_CommandEnded(doc, new CommandEventArgs(name));
+      return true;
+    }
+
     internal static HostDocument Find(Document document) => HostDocument.From(document.UnmanagedObject.ToPointer());
 
     internal static void Activate(HostDocument doc)

@@ -111,6 +111,22 @@ namespace FxCoreMgd.Tests
     }
 
     [Fact]
+    public void Commands_KnownRunThroughTheCommandReactorOthersAreUnknown()
+    {
+      Document doc = Host.NewDocument("command.dwg");
+      List<string> events = new List<string>();
+      doc.CommandWillStart += (s, e) => events.Add("WillStart");
+      doc.CommandEnded += (s, e) => events.Add("Ended");
+      doc.CommandCancelled += (s, e) => events.Add("Cancelled");
+      doc.UnknownCommand += (s, e) => events.Add("Unknown");
+      Assert.True(Host.RunCommand(doc, "line"));
+      Assert.True(Host.RunCommand(doc, "ZOOM", true));
+      Assert.False(Host.RunCommand(doc, "FLY"));
+      Assert.Equal(new[] { "WillStart", "Ended", "WillStart", "Cancelled", "Unknown" }, events);
+      doc.CloseAndDiscard();
+    }
+
+    [Fact]
     public void Close_VetoedByBeginDocumentCloseKeepsTheDocument()
     {
       Document doc = Host.NewDocument("veto.dwg");

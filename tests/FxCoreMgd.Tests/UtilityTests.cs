@@ -48,7 +48,9 @@ namespace FxCoreMgd.Tests
       Assert.True(Utils.IsLispCommandDefined("c:slot"));
       Assert.False(Utils.IsLispCommandDefined("NOSUCH"));
 
-      Host.ViewChanged = true;
+      Teigha.ApplicationServices.Document doc = Host.NewDocument("view.dwg");
+      Host.ChangeView(doc);
+      doc.CloseAndDiscard();
       Assert.True(Utils.ViewHasChanged());
       Assert.False(Utils.ViewHasChanged());
 

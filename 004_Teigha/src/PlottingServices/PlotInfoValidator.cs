@@ -12,6 +12,8 @@ namespace Teigha.PlottingServices
 
         public PlotInfoValidator() : base(Module1.NewPlotInfoValidator(), true)
         {
+            if (Module1.rar(false, false))
+                new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, SourceFile, 0, "Teigha::PlottingServices::PlotInfoValidator::PlotInfoValidator", new Logging.LogData(new object[0]));
         }
 
         internal unsafe CFxPlPlotInfoValidator* GetImp()
