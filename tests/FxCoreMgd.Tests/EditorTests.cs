@@ -131,6 +131,22 @@ namespace FxCoreMgd.Tests
     }
 
     [Fact]
+    public unsafe void SelectionTextInput_ObjectsAndErrorMessageExcludeEachOther()
+    {
+      fixed (char* input = "ALL")
+      {
+        SelectionTextInputEventArgs objects = new SelectionTextInputEventArgs(input);
+        objects.AddObjects(new ObjectId[0]);
+        Assert.Throws<InvalidOperationException>(() => objects.SetErrorMessage("No objects"));
+        SelectionTextInputEventArgs message = new SelectionTextInputEventArgs(input);
+        message.SetErrorMessage(null);
+        message.AddObjects(null);
+        message.SetErrorMessage("Unknown option");
+        Assert.Throws<InvalidOperationException>(() => message.AddObjects(new ObjectId[0]));
+      }
+    }
+
+    [Fact]
     public void SelectionSet_ReadsTheNativeSet()
     {
       Document doc = Host.NewDocument("set.dwg");
