@@ -483,7 +483,6 @@ internal struct NodeHolder { }
 internal struct NodeLink { }
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 internal struct ObjectHandleRef { }
-internal struct OdAbstractViewPE { }
 internal struct OdAnsiString { }
 internal struct OdApcQueue { }
 internal struct OdBinaryData { }
@@ -493,7 +492,6 @@ namespace OdDb
   internal enum ProxyImage {  }
 }
 internal struct OdDbBaseFullSubentPath { }
-internal struct OdDbSymbolTableIterator { }
 internal struct OdEdEmptyInput { }
 internal struct OdEdKeyword { }
 internal struct OdEditor { }

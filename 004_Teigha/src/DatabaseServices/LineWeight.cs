@@ -34,34 +34,6 @@ namespace Teigha.DatabaseServices
     LineWeight211 = 211,
   }
 
-  /// <summary>
-  /// Drawing units (the values the drawing's INSUNITS takes).
-  /// </summary>
-  public enum UnitsValue
-  {
-    Undefined = 0,
-    Inches = 1,
-    Feet = 2,
-    Miles = 3,
-    Millimeters = 4,
-    Centimeters = 5,
-    Meters = 6,
-    Kilometers = 7,
-    MicroInches = 8,
-    Mils = 9,
-    Yards = 10,
-    Angstroms = 11,
-    Nanometers = 12,
-    Microns = 13,
-    Decimeters = 14,
-    Dekameters = 15,
-    Hectometers = 16,
-    Gigameters = 17,
-    Astronomical = 18,
-    LightYears = 19,
-    Parsecs = 20,
-  }
-
   // Types the Module1 return loggers name; nothing in this assembly produces them.
   public enum ColumnType
   {
