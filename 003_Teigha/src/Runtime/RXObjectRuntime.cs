@@ -84,6 +84,15 @@ namespace Teigha.Runtime
     }
 
     /// <summary>
+    ///   Makes this object a copy of source (OdRxObject::copyFrom).
+    /// </summary>
+    public virtual void CopyFrom(RXObject source)
+    {
+      Module1.RxObjectCopyFrom(GetImpObj(), source.GetImpObj());
+      GC.KeepAlive(this);
+    }
+
+    /// <summary>
     ///   Managed wrapper types by the native class name in their own [Wrapper] attribute, over the
     ///   loaded assemblies that reference this one. The first type found for a name wins.
     /// </summary>
@@ -117,7 +126,11 @@ namespace Teigha.Runtime
         catch (ReflectionTypeLoadException e) { types = e.Types; }
         foreach (Type t in types)
         {
-          if (t == null || !typeof(RXObject).IsAssignableFrom(t))
+          // A type whose fields need an assembly the runtime lacks (WPF under Mono) cannot load and is no wrapper.
+          bool wrapper;
+          try { wrapper = t != null && typeof(RXObject).IsAssignableFrom(t); }
+          catch (TypeLoadException) { wrapper = false; }
+          if (!wrapper)
             continue;
           object[] attrs = t.GetCustomAttributes(typeof(WrapperAttribute), false);
           if (attrs.Length == 1 && !s_types.ContainsKey(((WrapperAttribute)attrs[0]).WrappedClass))

@@ -10,6 +10,12 @@ namespace Teigha.PlottingServices
     {
         private const string SourceFile = "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\PlottingServices\\PlotInfoValidator.cpp";
 
+        public PlotInfoValidator() : base(Module1.NewPlotInfoValidator(), true)
+        {
+            if (Module1.rar(false, false))
+                new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, SourceFile, 0, "Teigha::PlottingServices::PlotInfoValidator::PlotInfoValidator", new Logging.LogData(new object[0]));
+        }
+
         internal unsafe CFxPlPlotInfoValidator* GetImp()
         {
             var ptr = UnmanagedObject;
