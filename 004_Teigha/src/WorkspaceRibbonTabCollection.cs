@@ -230,7 +230,7 @@ public class WorkspaceRibbonTabCollection : CustomizationCollection
 * Signature:        public class WSRibbonRoot : CustomizationElement
 * Description:      The root element for Ribbon customization items
 *************************************************************************/
-public class WSRibbonRoot : CustomizationElement
+public partial class WSRibbonRoot : CustomizationElement
 {
     /// <summary>
     /// Created in the constructor and owned by this root; it calls back into OnRibbonTabAdded,

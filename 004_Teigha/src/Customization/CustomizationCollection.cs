@@ -81,6 +81,7 @@ namespace Teigha.Customization
         //     The zero-based index of the element to set.
         public CustomizationElement this[int index]
         {
+            get { return (CustomizationElement)List[index]; }
             set
             {
                 if (Module1.rar(false, false))

@@ -14,7 +14,7 @@ namespace Teigha.Customization
         private string m_UserPrefix;
 
         /// <summary>
-        /// The revision is cast to int only for logging. It is not stored.
+        /// The revision is only logged. It is not stored.
         /// </summary>
         public CustomizationElement(ElementBase parent, Version revision) : base(parent)
         {
@@ -23,7 +23,7 @@ namespace Teigha.Customization
                 new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\CustomizationBase.cpp", 139, "Teigha::Customization::CustomizationElement::CustomizationElement", new Logging.LogData(new object[]
 				{
 					parent,
-					(int)revision
+					revision
 				}));
             }
             // ID and prefix start as empty strings, not null.
@@ -59,6 +59,7 @@ namespace Teigha.Customization
 
         public virtual string ElementID
         {
+            get { return m_ElementID; }
             set
             {
                 if (LogManager.Mode(false, false))

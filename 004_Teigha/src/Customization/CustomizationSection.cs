@@ -14,12 +14,12 @@ namespace Teigha.Customization
         /// alive on its own.
         /// </summary>
         private static Dictionary<string, WeakReference> m_CustomiszationSections;
-        private MenuGroup m_MenuGroup;
-        private PartialCuiFileCollection m_PartialCuiFiles;
+        internal MenuGroup m_MenuGroup;
+        internal PartialCuiFileCollection m_PartialCuiFiles;
         private string m_FileName;
         private string m_NewFileName;
         private CustomizationSection m_ParentCUI;
-        private WorkspaceCollection m_Workspaces;
+        internal WorkspaceCollection m_Workspaces;
         private HeaderSection m_headerSection;
         private List<WorkspacePopMenu> m_WsPopMenus;
         private List<WorkspaceToolbar> m_WsToolbars;

@@ -107,6 +107,7 @@ namespace Teigha.Customization
     //
     public PopMenu this [int index] 
     {
+      get { return (PopMenu)List[index]; }
       //
       // \param index (int)
       // \param index (teigha::customization::PopMenu*)

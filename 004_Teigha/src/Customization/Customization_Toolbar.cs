@@ -8,7 +8,7 @@ namespace Teigha.Customization
   /// Represents a Toolbar element in a customization file
   /// </summary>
   [XmlType]
-  public class Toolbar : CustomizationElement, ICustomizationContainer
+  public partial class Toolbar : CustomizationElement, ICustomizationContainer
   {
     /// <summary>
     /// Unmanaged toolbar this element wraps; set once in the constructor and never freed here.

@@ -57,6 +57,7 @@ namespace Teigha.Customization
 
         public ElementBase Parent
         {
+            get { return m_Parent; }
             set
             {
                 if (LogManager.Mode(false, false))

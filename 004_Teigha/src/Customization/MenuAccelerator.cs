@@ -84,6 +84,29 @@ namespace Teigha.Customization
 
         // Summary:
         //     Sets the MenuGroup object that contains this MenuAccelerator object.
+        internal MenuAccelerator(CFxUIAccelerator* pAccelerator, MenuGroup parent) : base(parent)
+        {
+            m_pImpl = pAccelerator;
+        }
+
+        /// <summary>
+        /// The shortcut's name as the host keeps it.
+        /// </summary>
+        public string ShortcutName()
+        {
+            Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments);
+            return CFxUI.GetName(m_pImpl);
+        }
+
+        /// <summary>
+        /// The key combination, such as "CTRL+L", as the host keeps it.
+        /// </summary>
+        public string ShortcutKey()
+        {
+            Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments);
+            return CFxUI.Get(m_pImpl, "KeySequence");
+        }
+
         public MenuGroup Parent
         {
             set

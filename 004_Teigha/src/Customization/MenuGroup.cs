@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace Teigha.Customization
 {
   [XmlType]
-  public class MenuGroup : ElementBase
+  public partial class MenuGroup : ElementBase
   {
     internal unsafe CFxUIGroup* getImpl()
     {

@@ -29,7 +29,8 @@ namespace Teigha.Customization
     }
 
     public MenuGroup Owner
-    { set
+    { get { return m_Owner; }
+      set
       {
         LogsApiFunction lf; { lf = new LogsApiFunction(); }
 

@@ -8,7 +8,7 @@ using System.Drawing;
 namespace Teigha.Customization
 {
   [XmlType]
-  public class Macro : VersionableElement
+  public partial class Macro : VersionableElement
   , IImageContainer
   {
     /// <summary>

@@ -12,7 +12,7 @@ namespace Teigha.Customization
   /// </summary>
   [System.Reflection.DefaultMember("Item")]
   [System.Xml.Serialization.XmlType]
-  public class PopMenu : CustomizationElement, ICustomizationContainer
+  public partial class PopMenu : CustomizationElement, ICustomizationContainer
   {
     internal unsafe CFxUIMenuItem* m_pImpl;
     /// <summary>

@@ -12,7 +12,7 @@ namespace Teigha.Customization
   /// return that same pointer.
   /// </summary>
   [System.Xml.Serialization.XmlType]
-  public class PopMenuItem : PopMenuItemBase, IReference
+  public partial class PopMenuItem : PopMenuItemBase, IReference
   {
     internal unsafe CFxUIMenuItem* m_pImpl;
 

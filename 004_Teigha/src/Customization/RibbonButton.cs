@@ -26,6 +26,7 @@ namespace Teigha.Customization
         /// </summary>
         public string KeyTip
         {
+            get { return GetUIProperty<string>("KeyTip", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -38,6 +39,7 @@ namespace Teigha.Customization
 
         public string GroupName
         {
+            get { return GetUIProperty<string>("GroupName", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))

@@ -34,6 +34,7 @@ namespace Teigha.Customization
         /// </summary>
         public string KeyTip
         {
+            get { return GetUIProperty<string>("KeyTip", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -46,6 +47,7 @@ namespace Teigha.Customization
 
         public string GroupName
         {
+            get { return GetUIProperty<string>("GroupName", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -58,6 +60,7 @@ namespace Teigha.Customization
 
         public string TooltipTitle
         {
+            get { return GetUIProperty<string>("TooltipTitle", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))

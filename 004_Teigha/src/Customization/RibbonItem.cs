@@ -15,7 +15,7 @@ namespace Teigha.Customization
   /// Base for ribbon elements; the child notification hooks below do nothing unless a subclass
   /// overrides them.
   /// </summary>
-  public abstract class RibbonItem : CustomizationElement
+  public abstract partial class RibbonItem : CustomizationElement
   {
     // Constructs a RibbonItem.
     public RibbonItem( CustomizationElement parent ) : base( parent )

@@ -6,7 +6,7 @@ namespace Teigha.Customization
     /// Collection of ribbon items; every public change is reported to the owning element so it can
     /// track child items.
     /// </summary>
-    public class RibbonItemCollection : RibbonItemCollection2
+    public partial class RibbonItemCollection : RibbonItemCollection2
     {
         /// <summary>
         /// Adds without notifying the owner, for building the collection from existing data.
@@ -90,6 +90,23 @@ namespace Teigha.Customization
                 for (int i = 0; i < array.Length; i++)
                     Insert(i + index, (RibbonItem)array.GetValue(i));
             }
+        }
+
+        /// <summary>
+        /// Returns null and adds nothing when insertBefore is not in the list. The copy is placed
+        /// directly in the list, as in RibbonTabSourceCollection.Clone.
+        /// </summary>
+        public override RibbonItem Clone(RibbonItem source, RibbonItem insertBefore)
+        {
+            Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
+            int indexOf = this.List.IndexOf(insertBefore);
+            if (indexOf >= 0)
+            {
+                RibbonItem copy = (RibbonItem)source.Clone();
+                this.List.Insert(indexOf, copy);
+                return copy;
+            }
+            return null;
         }
     }
 }

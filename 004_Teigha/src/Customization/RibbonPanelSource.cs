@@ -43,6 +43,7 @@ namespace Teigha.Customization
         /// </summary>
         public string KeyTip
         {
+            get { return GetUIProperty<string>("KeyTip", null); }
             set
             {
                 if (NativeGlobals.IsLoggingEnabled(false, false))

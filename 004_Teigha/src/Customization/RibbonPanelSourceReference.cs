@@ -15,7 +15,7 @@ namespace Teigha.Customization
 
         public string PanelId { set { m_PanelId = value; } }
 
-        public RibbonPanelResizeStyle ResizeStyle { set { } }
+        public RibbonPanelResizeStyle ResizeStyle { get { return GetUIProperty("ResizeStyle", default(RibbonPanelResizeStyle)); } set { } }
 
         public override void FillPropertyBag(IPropertyBag bag)
         {

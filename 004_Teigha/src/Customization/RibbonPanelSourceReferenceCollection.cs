@@ -173,5 +173,22 @@ namespace Teigha.Customization
                     Insert(i + index, (RibbonPanelSourceReference)array.GetValue(i));
             }
         }
+
+        /// <summary>
+        /// Returns null and adds nothing when insertBefore is not in the list. The copy is placed
+        /// directly in the list, as in RibbonTabSourceCollection.Clone.
+        /// </summary>
+        public override RibbonPanelSourceReference Clone(RibbonPanelSourceReference source, RibbonPanelSourceReference insertBefore)
+        {
+            Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
+            int indexOf = this.List.IndexOf(insertBefore);
+            if (indexOf >= 0)
+            {
+                RibbonPanelSourceReference copy = (RibbonPanelSourceReference)source.Clone();
+                this.List.Insert(indexOf, copy);
+                return copy;
+            }
+            return null;
+        }
     }
 }

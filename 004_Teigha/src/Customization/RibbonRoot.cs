@@ -9,7 +9,7 @@ namespace Teigha.Customization
 	/// Ribbon root of a customization file. It owns the panel and tab selector lists and keeps a
 	/// table of panels keyed by id.
 	/// </summary>
-	public class RibbonRoot : CustomizationElement
+	public partial class RibbonRoot : CustomizationElement
 	{
 		internal unsafe CFxUIGroup* m_pUIGroupImpl;
 		internal RibbonTabSourceCollection m_RibbonTabSources;

@@ -33,6 +33,7 @@ namespace Teigha.Customization
 
         protected bool IsInSlideoutPanel
         {
+            get { return GetUIProperty("IsInSlideoutPanel", false); }
             set
             {
             }

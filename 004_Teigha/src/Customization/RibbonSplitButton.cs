@@ -33,6 +33,7 @@ namespace Teigha.Customization
         /// </summary>
         public RibbonSplitButtonListStyle ListStyle
         {
+            get { return GetUIProperty("ListStyle", default(RibbonSplitButtonListStyle)); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -45,6 +46,7 @@ namespace Teigha.Customization
 
         public string SmallImage
         {
+            get { return GetUIProperty<string>("SmallImage", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -57,6 +59,7 @@ namespace Teigha.Customization
 
         public string LargeImage
         {
+            get { return GetUIProperty<string>("LargeImage", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -69,6 +72,7 @@ namespace Teigha.Customization
 
         public string KeyTip
         {
+            get { return GetUIProperty<string>("KeyTip", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -81,6 +85,7 @@ namespace Teigha.Customization
 
         public bool Grouping
         {
+            get { return GetUIProperty("Grouping", false); }
             // The marshal attribute applies to the setter's value parameter, so the bool crosses
             // to native code as a single byte.
             [param: MarshalAs(UnmanagedType.U1)]
@@ -96,6 +101,7 @@ namespace Teigha.Customization
 
         public string TooltipTitle
         {
+            get { return GetUIProperty<string>("TooltipTitle", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))
@@ -108,6 +114,7 @@ namespace Teigha.Customization
 
         public virtual string Description
         {
+            get { return GetUIProperty<string>("Description", null); }
             set
             {
                 if (Logging.APILogger.PrepareLog(false, false))

@@ -15,7 +15,7 @@ namespace Teigha.Customization
 	/// A ribbon tab backed by a native tab object. It owns the tab's list of panel references and
 	/// its aliases, both created empty with the tab.
 	/// </summary>
-	public class RibbonTabSource : RibbonItem, ICustomizationContainer
+	public partial class RibbonTabSource : RibbonItem, ICustomizationContainer
 	{
     /// <summary>
     /// Native tab this wrapper reads and writes through. It is stored as given and is never freed
@@ -71,6 +71,7 @@ namespace Teigha.Customization
 /// Properties
     public string KeyTip
 		{
+			get { return GetUIProperty<string>("KeyTip", null); }
 			set
 			{
         if (Module1.rar(false, false))
@@ -88,6 +89,7 @@ namespace Teigha.Customization
     /// </summary>
     public TabWorkspaceBehavior WorkspaceBehavior
 		{
+			get { return GetUIProperty("WorkspaceBehavior", default(TabWorkspaceBehavior)); }
 			set
 			{
         if (Module1.rar(false, false))
@@ -105,6 +107,7 @@ namespace Teigha.Customization
     /// </summary>
     public ContextualTabDisplayType DisplayType
 		{
+			get { return GetUIProperty("DisplayType", default(ContextualTabDisplayType)); }
 			set
 			{
         if (Module1.rar(false, false))

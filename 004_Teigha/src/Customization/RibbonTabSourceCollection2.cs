@@ -65,7 +65,7 @@ namespace Teigha.Customization
     // \param insertBefore (teigha::customization::CustomizationElement*)
     // \param action (TDU.Customization.ContainerCloneAction&)
     //
-    public virtual Teigha.Customization.CustomizationElement Clone(Teigha.Customization.CustomizationElement source, Teigha.Customization.CustomizationElement insertBefore, ref Teigha.Customization.CustomizationCollection.ContainerCloneAction action)
+    public virtual Teigha.Customization.CustomizationElement Clone(Teigha.Customization.CustomizationElement source, Teigha.Customization.CustomizationElement insertBefore, ref Teigha.Customization.ContainerCloneAction action)
     {
       return null;
     }

@@ -1,6 +1,5 @@
 using RibbonButton  = Teigha.Customization.RibbonButton;
 using MenuMacro     = Teigha.Customization.MenuMacro;
-using MenuItem      = Teigha.Customization.MenuItem;
 
 namespace Teigha.Customization
 {

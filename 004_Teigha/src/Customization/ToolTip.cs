@@ -55,6 +55,7 @@ namespace Teigha.Customization
 
         public Macro Parent
         {
+            get { return (Macro)m_Parent; }
             // Only the stored parent changes. The ToolTip of the old or new macro is not updated
             // here.
             set
@@ -144,6 +145,7 @@ namespace Teigha.Customization
 
         public string CommandName
         {
+            get { return this.Parent.Name; }
             // Stored as the parent's Name. The tooltip keeps no copy, so a later change to the
             // parent's Name also changes what this tooltip carries.
             set
@@ -214,6 +216,7 @@ namespace Teigha.Customization
 
         public string BasicContent
         {
+            get { return this.Parent.HelpString; }
             // Stored as the parent's HelpString, so the tooltip text and the macro's help string
             // are one value.
             set

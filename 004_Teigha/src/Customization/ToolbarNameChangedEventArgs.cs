@@ -3,7 +3,6 @@ using System;
 using ErrorStatus                   = Teigha.Runtime.ErrorStatus;
 using UnmanagedType                 = System.Runtime.InteropServices.UnmanagedType;
 
-using UpdateItemArgs                = Teigha.Customization.CustomizationSection.UpdateItemArgs;
 
 namespace Teigha.Customization
 {

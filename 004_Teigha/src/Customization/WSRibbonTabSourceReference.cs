@@ -15,7 +15,7 @@ namespace Teigha.Customization
 	/// A workspace's reference to a ribbon tab. It owns the workspace's panel list for that tab,
 	/// which is created in every constructor.
 	/// </summary>
-	public class WSRibbonTabSourceReference : CustomizationElement
+	public partial class WSRibbonTabSourceReference : CustomizationElement
 	{
 /// Ctors
 		public WSRibbonTabSourceReference(WSRibbonRoot parent) :

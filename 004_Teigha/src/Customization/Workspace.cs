@@ -9,7 +9,7 @@ namespace Teigha.Customization
   /// Wraps one native workspace; its pop menus, toolbars and ribbon root are held in separate
   /// managed fields.
   /// </summary>
-  public class Workspace : CustomizationElement
+  public partial class Workspace : CustomizationElement
   {
     internal unsafe CFxUIWorkspace* m_pImpl;
     internal WSRibbonRoot m_ribbonRoot;

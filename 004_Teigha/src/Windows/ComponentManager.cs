@@ -187,6 +187,14 @@ namespace Teigha.Windows
         internal static ToolBars.QuickAccessToolBarSource m_pQuickAccessToolBarSource = null;
         internal static RibbonControl m_pRibbonControl;
 
+        /// <summary>
+        /// The ribbon, made with the other runtime UI parts when the class is first used.
+        /// </summary>
+        public static RibbonControl Ribbon
+        {
+            get { return m_pRibbonControl; }
+        }
+
     }
 
     public partial class RibbonButton : RibbonCommandItem, IRibbonTextProperties

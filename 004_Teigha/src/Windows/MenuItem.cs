@@ -52,6 +52,14 @@ namespace Teigha.Windows
     internal static uint m_menuID = 34000;
 
     /// <summary>
+    /// Each item takes the next menu id; the host reports a click on the item by that id.
+    /// </summary>
+    public MenuItem()
+    {
+      this.m_id = m_menuID++;
+    }
+
+    /// <summary>
     /// A submenu forwards the id to its children and never fires its own Click, even when ids
     /// match.
     /// </summary>

@@ -19,6 +19,11 @@ namespace Teigha.Windows
         /// The int argument is only passed on to the base constructor; every handler and command
         /// field starts null.
         /// </summary>
+        public RibbonCommandItem()
+            : this(0)
+        {
+        }
+
         internal unsafe RibbonCommandItem(int dummy)
             : base(dummy)
         {

@@ -128,6 +128,6 @@ public partial class RibbonRowPanel : RibbonItem, IRibbonItemSource
 	/// </summary>
 	internal override RibbonSupportedSubPanelStyle GetRibbonSupportPanelStyle()
 	{
-		return RibbonSupportedSubPanelStyle.Row;
+		return RibbonSupportedSubPanelStyle.RibbonRowPanel;
 	}
 }

@@ -55,6 +55,7 @@ public sealed partial class SaveFileDialog
 		m_title = title;
 		m_defaultName = defaultName;
 		m_ext = extension;
+		m_dlgName = dialogName;
 		m_flags = flags;
 		// Filter entries are separated by '&', with a trailing '&' after the last pattern.
 		m_filter = "All Files (*.*)&*.*&";

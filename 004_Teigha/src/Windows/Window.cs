@@ -65,7 +65,7 @@ namespace Teigha.Windows
     public static unsafe Vector GetDeviceIndependentScale(nint hWnd)
     {
       Vector vector = new Vector(1.0, 1.0);
-      HWND__* hWnd1 = (HWND__*)hWnd.ToPointer();
+      HWND__* hWnd1 = (HWND__*)hWnd;
       if (hWnd1 != null)
       {
         // The window DC is released after reading, and only when it was obtained.
@@ -107,8 +107,6 @@ namespace Teigha.Windows
         System.Drawing.Point point = new System.Drawing.Point(0, 0);
         Vector independentScale1 = this.GetDeviceIndependentScale();
         System.Drawing.Point independentScale2 = this.Location;
-        // Location has only a setter here, so this getter relies on a readable Location declared
-        // in another part of this partial class.
         point.X = (int)((double)independentScale2.X / independentScale1.X);
         independentScale2 = this.Location;
         point.Y = (int)((double)independentScale2.Y / independentScale1.Y);
@@ -167,10 +165,15 @@ namespace Teigha.Windows
     /// Sets the geometric position of the document window.
     /// </summary>
     /// 
-    public System.Drawing.Point Location
+    public unsafe System.Drawing.Point Location
     {
+      get
+      {
+        return Module1.GetWidgetLocation(this.GetWnd());
+      }
       set
       {
+        Module1.SetWidgetLocation(this.GetWnd(), value);
       }
     }
        
@@ -178,10 +181,15 @@ namespace Teigha.Windows
     /// Sets the geometric size of the document window.
     /// </summary>
     /// 
-    public System.Drawing.Size Size
+    public unsafe System.Drawing.Size Size
     {
+      get
+      {
+        return Module1.GetWidgetSize(this.GetWnd());
+      }
       set
       {
+        Module1.SetWidgetSize(this.GetWnd(), value);
       }
     }
 
