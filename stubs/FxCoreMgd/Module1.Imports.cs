@@ -542,9 +542,6 @@ internal partial class Module1
   [DllImport("user32.dll")]
   internal static unsafe extern long SendMessageW(HWND__* a0, uint a1, ulong a2, long a3);
 
-  [DllImport("FxCoreMgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void SetCommandInHandle(cxa* a0, System.Windows.Input.ICommand a1);
-
   [DllImport("oleaut32.dll")]
   internal static unsafe extern char* SysAllocStringByteLen(sbyte* a0, uint a1);
 

@@ -90,7 +90,7 @@ internal struct CFxInputPointTrackerRelay
 }
 internal struct CFxMainFrame
 {
-  internal enum _DockWidgetArea { Area_Bottom = 0, Area_Left = 1, Area_None = 2, Area_Right = 3, Area_Top = 4 }
+  internal enum _DockWidgetArea { Area_None = 0, Area_Left = 1, Area_Right = 2, Area_Top = 4, Area_Bottom = 8 }
 }
 internal struct CFxMgdUIContext { }
 internal struct CFxPalette { }

@@ -253,18 +253,16 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Inserts a workspace at index and hands it to the host's UI beside the other workspaces;
-        /// a negative index or one past the end appends.
+        /// Inserts a workspace before the one at index and hands it to the host's UI beside the
+        /// other workspaces; an index outside the list changes nothing.
         /// </summary>
         public unsafe void Insert(int index, Workspace workspace)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, index, workspace);
+            if (index < 0 || index >= List.Count)
+                return;
             CustomizationSection section = (CustomizationSection)((HeaderSection)m_Owner).m_Parent;
-            if (workspace.m_pImpl == null)
-                workspace.m_pImpl = (CFxUIWorkspace*)CFxUI.Create("Workspace");
-            CFxUI.Insert(CFxUI.GetParent(section.m_MenuGroup.m_pImpl), workspace.m_pImpl, index, "Workspace");
-            if (index < 0 || index > List.Count)
-                index = List.Count;
+            workspace.m_pImpl = (CFxUIWorkspace*)CFxUI.Adopt(CFxUI.GetParent(section.m_MenuGroup.m_pImpl), workspace.m_pImpl, index, "Workspace");
             List.Insert(index, workspace);
             m_Collection[workspace.Name] = workspace;
         }

@@ -57,7 +57,7 @@ namespace Teigha.Windows
                 CFxRibbonItemHandler* pItemHandler = m_pItemHandler;
                 if (pItemHandler != null)
                 {
-                    Module1.SetCommandInHandle((cxa*)pItemHandler, value);
+                    Module1.SetCommandInHandle((CommandHandle*)pItemHandler, value);
                 }
                 // Inside a property setter the method name is "set_CommandHandler", so skipping
                 // four characters yields "CommandHandler" for the change notification.
