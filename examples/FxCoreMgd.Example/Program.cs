@@ -30,6 +30,8 @@ namespace FxCoreMgd.Example
       new KeyValuePair<string, Action>("A7 Plotting", A7),
       new KeyValuePair<string, Action>("A8 Graphics kernels", A8),
       new KeyValuePair<string, Action>("A9 Utilities", A9),
+      new KeyValuePair<string, Action>("A10 Customization file model", CustomizationAndWindows.A10),
+      new KeyValuePair<string, Action>("A11 Windows and dialogs", CustomizationAndWindows.A11),
       new KeyValuePair<string, Action>("A2 Application quit", A2Quit),
     };
 

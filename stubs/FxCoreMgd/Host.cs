@@ -27,14 +27,19 @@ namespace FxCoreMgd.StandIn
     internal bool DatabaseReactor;
     internal ObjectId[] ImpliedSelection = new ObjectId[0];
     internal HostEditorReactor EditorReactor;
-    internal System.Drawing.Rectangle WindowBounds;
+    // The window is a widget of the host's main frame (UiWindows.cs).
+    internal System.Drawing.Rectangle WindowBounds
+    {
+      get => UiWidget.At(Window).Bounds;
+      set => UiWidget.At(Window).Bounds = value;
+    }
 
     internal HostDocument(string name)
     {
       Name = name;
       Database = TD_Mgd.StandIn.Host.NewDatabase();
       Address = (CFxDocument*)NativeHeap.Alloc(this, 64);
-      Window = (QWidget*)NativeHeap.Alloc(this, 8);
+      Window = (QWidget*)new UiWidget(name, (IntPtr)Address).Widget;
     }
 
     internal static HostDocument From(void* p) => NativeHeap.Get<HostDocument>(p);

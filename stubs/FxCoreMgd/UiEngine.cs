@@ -293,3 +293,44 @@ internal static unsafe class CFxUI
     node.Parent = null;
   }
 }
+
+namespace FxCoreMgd.StandIn
+{
+  /// <summary>
+  ///   The host's read-outs of the customization it has loaded, for callers.
+  /// </summary>
+  public static unsafe class UiGroups
+  {
+    /// <summary>
+    ///   The items of kind ("PopMenu", "Toolbar", "MenuMacro", "Workspace", ...) in the file of the
+    ///   loaded group, in order, each by its name, else its first property; null for a group the
+    ///   host has not loaded.
+    /// </summary>
+    public static string[] Items(string group, string kind)
+    {
+      CFxUIGroup* pGroup = CFxUI.GetGroup(group);
+      if (pGroup == null)
+        return null;
+      List<string> items = new List<string>();
+      Collect(CFxUI.NodeAt(pGroup).Parent, kind, items);
+      return items.ToArray();
+    }
+
+    private static void Collect(CFxUI.Node node, string kind, List<string> items)
+    {
+      if (node.Kind == kind)
+      {
+        string name;
+        if (!node.Properties.TryGetValue("Name", out name))
+          foreach (string value in node.Properties.Values)
+          {
+            name = value;
+            break;
+          }
+        items.Add(name);
+      }
+      foreach (CFxUI.Node child in node.Children)
+        Collect(child, kind, items);
+    }
+  }
+}

@@ -94,6 +94,23 @@ namespace FxCoreMgd.StandIn
   }
 
   /// <summary>
+  ///   The host's context menus.
+  /// </summary>
+  public static class UiMenus
+  {
+    /// <summary>
+    ///   The host pops up a context menu extension (its Popup event fires) and the user picks item:
+    ///   the host reports the click by the item's id to the menu's items.
+    /// </summary>
+    public static void PopUpAndChoose(Teigha.Windows.ContextMenuExtension menu, Teigha.Windows.MenuItem item)
+    {
+      menu.MenuExtensionPopup();
+      foreach (Teigha.Windows.MenuItem each in menu.MenuItems)
+        each.OnCommand(item.m_id);
+    }
+  }
+
+  /// <summary>
   ///   The user's side of the host's modal dialogs.
   /// </summary>
   public static class UiDialogs
@@ -163,7 +180,8 @@ internal partial class Module1
   }
 
   /// <summary>
-  ///   Activates a document window: it becomes the only active one and is shown.
+  ///   Activates a document window: it becomes the only active one and is shown, and the host
+  ///   makes its document the current one.
   /// </summary>
   internal static unsafe void rjt(QWidget* widget)
   {
@@ -172,6 +190,8 @@ internal partial class Module1
     FxCoreMgd.StandIn.UiWidget w = FxCoreMgd.StandIn.UiWidget.At(widget);
     w.Active = true;
     w.Visible = true;
+    if (w.Document != null)
+      ActivateDocument((CFxDocument*)w.Document);
   }
 
   internal static unsafe void rsg(QWidget* widget)
