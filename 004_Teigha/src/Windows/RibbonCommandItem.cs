@@ -19,6 +19,11 @@ namespace Teigha.Windows
         /// The int argument is only passed on to the base constructor; every handler and command
         /// field starts null.
         /// </summary>
+        public RibbonCommandItem()
+            : this(0)
+        {
+        }
+
         internal unsafe RibbonCommandItem(int dummy)
             : base(dummy)
         {
@@ -52,7 +57,7 @@ namespace Teigha.Windows
                 CFxRibbonItemHandler* pItemHandler = m_pItemHandler;
                 if (pItemHandler != null)
                 {
-                    Module1.SetCommandInHandle((cxa*)pItemHandler, value);
+                    Module1.SetCommandInHandle((CommandHandle*)pItemHandler, value);
                 }
                 // Inside a property setter the method name is "set_CommandHandler", so skipping
                 // four characters yields "CommandHandler" for the change notification.
