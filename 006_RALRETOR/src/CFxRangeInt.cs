@@ -49,7 +49,7 @@ public class CFxRangeInt : IDisposable {
   }
 
   /// <summary>
-  /// Reads and writes go straight to the native field with no caching. This wrapper does not
+  /// Writes go straight to the native field with no caching. This wrapper does not
   /// compare m_Min with m_Max, so m_Min = 5 with m_Max = 2 is passed through unchanged.
   /// </summary>
   public int m_Min {
@@ -57,22 +57,12 @@ public class CFxRangeInt : IDisposable {
       RALVENORGlobalsPINVOKE.CFxRangeInt_m_Min_set(swigCPtr, value);
       if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
     } 
-    get {
-      int ret = RALVENORGlobalsPINVOKE.CFxRangeInt_m_Min_get(swigCPtr);
-      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
-    } 
   }
 
   public int m_Max {
     set {
       RALVENORGlobalsPINVOKE.CFxRangeInt_m_Max_set(swigCPtr, value);
       if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-    } 
-    get {
-      int ret = RALVENORGlobalsPINVOKE.CFxRangeInt_m_Max_get(swigCPtr);
-      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-      return ret;
     } 
   }
 

@@ -4664,12 +4664,8 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern double CFxRangeDouble_m_Min_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxRangeDouble_m_Min_set")]
   public static extern void CFxRangeDouble_m_Min_set(HandleRef jarg1, double jarg2);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxRangeInt_m_Max_get")]
-  public static extern int CFxRangeInt_m_Max_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxRangeInt_m_Max_set")]
   public static extern void CFxRangeInt_m_Max_set(HandleRef jarg1, int jarg2);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxRangeInt_m_Min_get")]
-  public static extern int CFxRangeInt_m_Min_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxRangeInt_m_Min_set")]
   public static extern void CFxRangeInt_m_Min_set(HandleRef jarg1, int jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxSelectionSetReactor_OnClearEnded")]
@@ -7530,12 +7526,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void delete_CFxGripPointsPE(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryArg")]
   public static extern void delete_CFxHistoryArg(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryItem")]
-  public static extern void delete_CFxHistoryItem(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryObject")]
-  public static extern void delete_CFxHistoryObject(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryObjectArray")]
-  public static extern void delete_CFxHistoryObjectArray(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryStack")]
   public static extern void delete_CFxHistoryStack(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHitTestInfo")]
@@ -7660,16 +7650,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void delete_CFxRangeDouble(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRangeInt")]
   public static extern void delete_CFxRangeInt(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRecentFiles")]
-  public static extern void delete_CFxRecentFiles(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRecentlyErased")]
-  public static extern void delete_CFxRecentlyErased(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRibbonContextualState")]
-  public static extern void delete_CFxRibbonContextualState(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxScriptEngine")]
-  public static extern void delete_CFxScriptEngine(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxSelectionData")]
-  public static extern void delete_CFxSelectionData(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxSelectionSet")]
   public static extern void delete_CFxSelectionSet(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxSelectionSetReactor")]
@@ -7710,14 +7690,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void delete_CFxUIDockableWindowCollection(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIDoubleClickActionsCollection")]
   public static extern void delete_CFxUIDoubleClickActionsCollection(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIImageItem")]
-  public static extern void delete_CFxUIImageItem(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIImageItemCollection")]
-  public static extern void delete_CFxUIImageItemCollection(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIItemDefinition")]
-  public static extern void delete_CFxUIItemDefinition(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIItemDefinitionCollection")]
-  public static extern void delete_CFxUIItemDefinitionCollection(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIMenuItemCollection")]
   public static extern void delete_CFxUIMenuItemCollection(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIReactor")]
@@ -7764,14 +7736,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void delete_IHLData(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_IHLData_IHLOriginal")]
   public static extern void delete_IHLData_IHLOriginal(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_PRINT_EXT_INFO")]
-  public static extern void delete_PRINT_EXT_INFO(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_SIZE_T_VECTOR")]
-  public static extern void delete_SIZE_T_VECTOR(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_TRACKER_VECTOR")]
-  public static extern void delete_TRACKER_VECTOR(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_WORLDPOINT")]
-  public static extern void delete_WORLDPOINT(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_cursordef")]
   public static extern void delete_cursordef(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_dcl_binary")]
@@ -7796,8 +7760,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void delete_fdt_binaryW(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_fdt_resbufA")]
   public static extern void delete_fdt_resbufA(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_fdt_resbufW")]
-  public static extern void delete_fdt_resbufW(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_fdt_tablet_rec")]
   public static extern void delete_fdt_tablet_rec(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_fdt_tablet_recA")]
@@ -7934,20 +7896,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void fdt_resbufA_restype_set(HandleRef jarg1, short jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufA_resval_get")]
   public static extern IntPtr fdt_resbufA_resval_get(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufA_resval_set")]
-  public static extern void fdt_resbufA_resval_set(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_rbnext_get")]
-  public static extern IntPtr fdt_resbufW_rbnext_get(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_rbnext_set")]
-  public static extern void fdt_resbufW_rbnext_set(HandleRef jarg1, HandleRef jarg2);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_restype_get")]
-  public static extern short fdt_resbufW_restype_get(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_restype_set")]
-  public static extern void fdt_resbufW_restype_set(HandleRef jarg1, short jarg2);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_resval_get")]
-  public static extern IntPtr fdt_resbufW_resval_get(HandleRef jarg1);
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_resval_set")]
-  public static extern void fdt_resbufW_resval_set(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_tablet_recA_TabColumn_get")]
   public static extern short fdt_tablet_recA_TabColumn_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_tablet_recA_TabColumn_set")]
@@ -8196,8 +8144,6 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern IntPtr new_fdt_binaryW();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_resbufA")]
   public static extern IntPtr new_fdt_resbufA();
-  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_resbufW")]
-  public static extern IntPtr new_fdt_resbufW();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_tablet_rec")]
   public static extern IntPtr new_fdt_tablet_rec();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_tablet_recA")]

@@ -68,10 +68,6 @@ public class fdt_resbufA : IDisposable {
   }
 
   public fdt_u_valA resval {
-    set {
-      RALVENORGlobalsPINVOKE.fdt_resbufA_resval_set(swigCPtr, fdt_u_valA.getCPtr(value));
-      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-    }
     get {
       IntPtr cPtr = RALVENORGlobalsPINVOKE.fdt_resbufA_resval_get(swigCPtr);
       fdt_u_valA ret = (cPtr == IntPtr.Zero) ? null : new fdt_u_valA(cPtr, false);

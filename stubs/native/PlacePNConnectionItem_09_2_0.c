@@ -225,7 +225,6 @@ API void CSharp_fdt_resbufA_rbnext_set(Rb *r, Rb *n) { r->rbnext = n; }
 API short CSharp_fdt_resbufA_restype_get(Rb *r) { return r->restype; }
 API void CSharp_fdt_resbufA_restype_set(Rb *r, short t) { r->restype = t; }
 API UVal *CSharp_fdt_resbufA_resval_get(Rb *r) { return &r->resval; }
-API void CSharp_fdt_resbufA_resval_set(Rb *r, UVal *v) { r->resval = *v; }
 API double CSharp_fdt_u_valA_rreal_get(UVal *v) { return v->rreal; }
 API void CSharp_fdt_u_valA_rreal_set(UVal *v, double d) { v->rreal = d; }
 API double *CSharp_fdt_u_valA_rpoint_get(UVal *v) { return v->rpoint; }
@@ -484,9 +483,7 @@ typedef struct { int min, max; } RangeInt;
 API RangeInt *CSharp_new_CFxRangeInt(void) { return zalloc(sizeof(RangeInt)); }
 API void CSharp_delete_CFxRangeInt(RangeInt *r) { free(r); }
 API void CSharp_CFxRangeInt_m_Min_set(RangeInt *r, int v) { r->min = v; }
-API int CSharp_CFxRangeInt_m_Min_get(RangeInt *r) { return r->min; }
 API void CSharp_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->max = v; }
-API int CSharp_CFxRangeInt_m_Max_get(RangeInt *r) { return r->max; }
 
 /* ---- the C API (CFxAPI): system variables, geometry, entities, tables, selection sets -------------------- */
 static Doc *api_doc(void) { host(); return docmgr.active; }
