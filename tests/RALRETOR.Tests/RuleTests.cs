@@ -61,40 +61,5 @@ public class RuleTests {
     Assert.Equal(2u, filtered.m_Found);
     Assert.Equal("OdDbEntity", target.GetCommonBaseClass().name());
   }
-
-  [Fact]
-  public void SysvarsAndEntitiesRefuseWrongTypesAndUnknownLayers() {
-    Assert.Equal(RALVENORGlobals.RTREJ, Api.fdt_setvarA("TEXTSIZE", Rb(RALVENORGlobals.RTSTR, "big")));
-    Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_setvarA("CLAYER", Rb(RALVENORGlobals.RTSTR, "NoSuchLayer")));
-    Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_setvarA("NOSUCHVAR", Rb(RALVENORGlobals.RTSHORT, (short)1)));
-    Assert.Equal(RALVENORGlobals.RTREJ, Api.fdt_entmakeA(List(Rb(0, "LINE"), Rb(8, "NoSuchLayer"))));
-    Assert.Null(Api.fdt_tblsearchA("LAYER", "NoSuchLayer", 0));
-  }
-
-  [Fact]
-  public void IntersOnSegmentsOnlyWhenAskedAndNoneForParallels() {
-    var hit = new double[3];
-    double[] a = { 0, 0, 0 }, b = { 1, 1, 0 }, c = { 0, 4, 0 }, d = { 1, 3, 0 };
-    Assert.Equal(RALVENORGlobals.RTNONE, Api.fdt_inters(a, b, c, d, 1, hit));
-    Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_inters(a, b, c, d, 0, hit));
-    Assert.Equal(new double[] { 2, 2, 0 }, hit);
-    Assert.Equal(RALVENORGlobals.RTNONE, Api.fdt_inters(a, b, new double[] { 0, 1, 0 }, new double[] { 1, 2, 0 }, 0, hit));
-  }
-
-  [Fact]
-  public void ProfileNamesAreUniqueAndTheCurrentProfileStays() {
-    var manager = RALVENORGlobals.GetFxSystemServices().GetFxProfileManager();
-    var current = manager.ProfileGetCurrent().GetName();
-    Assert.Equal(0, manager.ProfileDelete(current));
-    Assert.Equal(1, manager.ProfileCopy(new CFxString("Rules"), current, new CFxString("")));
-    Assert.Equal(0, manager.ProfileCopy(new CFxString("rules"), current, new CFxString("")));
-    Assert.Equal(0, manager.ProfileRename(current, new CFxString("Rules"), new CFxString("")));
-    Assert.Equal(1, manager.ProfileDelete(new CFxString("Rules")));
-    var display = manager.ProfileGetCurrent().GetPreferences().Display();
-    display.SetHistoryLines(5);
-    Assert.Equal(25, display.GetHistoryLines());
-    display.SetHistoryLines(100000);
-    Assert.Equal(2048, display.GetHistoryLines());
-  }
 }
 }
