@@ -82,10 +82,6 @@ public partial class OdResBuf {
   public int restype() => System.Runtime.InteropServices.Marshal.ReadInt32(P);
   public string getString() => System.Runtime.InteropServices.Marshal.PtrToStringAnsi(System.Runtime.InteropServices.Marshal.ReadIntPtr(P, 24));
   public void setString(string value) => System.Runtime.InteropServices.Marshal.WriteIntPtr(P, 24, System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(value));
-  public int getInt32() => (int)System.Runtime.InteropServices.Marshal.ReadInt64(P, 8);
-  public void setInt32(int value) => System.Runtime.InteropServices.Marshal.WriteInt64(P, 8, value);
-  public double getDouble() => System.BitConverter.Int64BitsToDouble(System.Runtime.InteropServices.Marshal.ReadInt64(P, 16));
-  public void setDouble(double value) => System.Runtime.InteropServices.Marshal.WriteInt64(P, 16, System.BitConverter.DoubleToInt64Bits(value));
 }
 }
 

@@ -27,16 +27,11 @@ public class OdGePoint3d : OdDoubles {
 
 public class OdGeVector3d : OdDoubles {
   public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
-  public OdGeVector3d(double x, double y, double z) : base(x, y, z) {}
   public static HandleRef getCPtr(OdGeVector3d obj) => Ref(obj);
-  public double x { get => Get(0); set => Set(0, value); }
-  public double y { get => Get(1); set => Set(1, value); }
-  public double z { get => Get(2); set => Set(2, value); }
 }
 
 public class OdGePoint2d : OdDoubles {
   public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
-  public OdGePoint2d(double x, double y) : base(x, y) {}
   public static HandleRef getCPtr(OdGePoint2d obj) => Ref(obj);
   public double x { get => Get(0); set => Set(0, value); }
   public double y { get => Get(1); set => Set(1, value); }
@@ -45,27 +40,19 @@ public class OdGePoint2d : OdDoubles {
 /// <summary>A 4x4 matrix, row by row.</summary>
 public class OdGeMatrix3d : OdDoubles {
   public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
-  public OdGeMatrix3d() : base(1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1) {}
   public static HandleRef getCPtr(OdGeMatrix3d obj) => Ref(obj);
-  public double this[int row, int column] { get => Get(4 * row + column); set => Set(4 * row + column, value); }
 }
 
 /// <summary>Minimum and maximum point.</summary>
 public class OdGeExtents3d : OdDoubles {
   public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   public static HandleRef getCPtr(OdGeExtents3d obj) => Ref(obj);
-  public OdGePoint3d minPoint() => new OdGePoint3d(Get(0), Get(1), Get(2));
-  public OdGePoint3d maxPoint() => new OdGePoint3d(Get(3), Get(4), Get(5));
 }
 
 /// <summary>A device rectangle: min x, min y, max x, max y.</summary>
 public class OdGsDCRectDouble : OdDoubles {
   public OdGsDCRectDouble(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   public static HandleRef getCPtr(OdGsDCRectDouble obj) => Ref(obj);
-  public double xMin => Get(0);
-  public double yMin => Get(1);
-  public double xMax => Get(2);
-  public double yMax => Get(3);
 }
 
 /// <summary>A device point: two ints.</summary>
@@ -85,7 +72,6 @@ public class OdDbObjectId : Teigha.Core.OdWrapper {
   public OdDbObjectId(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   public OdDbObjectId() : base(Marshal.AllocHGlobal(8), true) { Marshal.WriteInt64(Ptr, 0); }
   public static HandleRef getCPtr(OdDbObjectId obj) => Ref(obj);
-  public bool isNull() => Marshal.ReadInt64(Ptr) == 0;
   /// <summary>The stub value the id holds; two ids of one object hold the same.</summary>
   public long stub => Marshal.ReadInt64(Ptr);
 }
