@@ -35,7 +35,7 @@ public class CFxUIImageItemCollection : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          RALVENORGlobalsPINVOKE.delete_CFxUIImageItemCollection(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

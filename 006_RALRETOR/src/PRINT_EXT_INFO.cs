@@ -35,7 +35,7 @@ public class PRINT_EXT_INFO : IDisposable {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          RALVENORGlobalsPINVOKE.delete_PRINT_EXT_INFO(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -8154,6 +8154,40 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern IntPtr new_fdt_u_valA();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_u_valW")]
   public static extern IntPtr new_fdt_u_valW();
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryItem")]
+  public static extern void delete_CFxHistoryItem(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryObject")]
+  public static extern void delete_CFxHistoryObject(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxHistoryObjectArray")]
+  public static extern void delete_CFxHistoryObjectArray(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRecentFiles")]
+  public static extern void delete_CFxRecentFiles(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRecentlyErased")]
+  public static extern void delete_CFxRecentlyErased(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxRibbonContextualState")]
+  public static extern void delete_CFxRibbonContextualState(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxScriptEngine")]
+  public static extern void delete_CFxScriptEngine(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxSelectionData")]
+  public static extern void delete_CFxSelectionData(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIImageItem")]
+  public static extern void delete_CFxUIImageItem(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIImageItemCollection")]
+  public static extern void delete_CFxUIImageItemCollection(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIItemDefinition")]
+  public static extern void delete_CFxUIItemDefinition(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_CFxUIItemDefinitionCollection")]
+  public static extern void delete_CFxUIItemDefinitionCollection(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_PRINT_EXT_INFO")]
+  public static extern void delete_PRINT_EXT_INFO(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_SIZE_T_VECTOR")]
+  public static extern void delete_SIZE_T_VECTOR(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_TRACKER_VECTOR")]
+  public static extern void delete_TRACKER_VECTOR(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_WORLDPOINT")]
+  public static extern void delete_WORLDPOINT(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_delete_fdt_resbufW")]
+  public static extern void delete_fdt_resbufW(HandleRef jarg1);
 }
 
 }
