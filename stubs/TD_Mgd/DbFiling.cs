@@ -67,13 +67,12 @@ namespace TD_Mgd.StandIn
     internal int FileSize;
 
     /// <summary>
-    ///   Looks the file up again (as given, then in the search directory): where it is found, its
-    ///   size and its time stamp (seconds since 1970); modified when any of them changed.
+    ///   Looks the file up again: where it is found, its size and its time stamp (seconds since
+    ///   1970); modified when any of them changed.
     /// </summary>
-    internal void Refresh(string searchDirectory)
+    internal void Refresh()
     {
-      string inSearch = searchDirectory == null ? null : Path.Combine(searchDirectory, Path.GetFileName(FullFileName));
-      string found = File.Exists(FullFileName) ? Path.GetFullPath(FullFileName) : inSearch != null && File.Exists(inSearch) ? inSearch : "";
+      string found = File.Exists(FullFileName) ? Path.GetFullPath(FullFileName) : "";
       int size = found.Length == 0 ? 0 : (int)new FileInfo(found).Length;
       int time = found.Length == 0 ? 0 : (int)(File.GetLastWriteTimeUtc(found) - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
       IsModified = found != FoundPath || size != FileSize || time != TimeStamp;
@@ -86,7 +85,6 @@ namespace TD_Mgd.StandIn
   internal sealed class StandInFileDependencyManager : StandInRxObject
   {
     internal readonly List<StandInFileDependency> Entries = new List<StandInFileDependency>();
-    internal string SearchDirectory;
     private static readonly Dictionary<IntPtr, StandInFileDependencyManager> s_managers = new Dictionary<IntPtr, StandInFileDependencyManager>();
 
     /// <summary>
@@ -127,7 +125,7 @@ namespace TD_Mgd.StandIn
       if (index == 0)
       {
         StandInFileDependency entry = new StandInFileDependency { Feature = feature, FullFileName = fullFileName, AffectsGraphics = affectsGraphics };
-        entry.Refresh(SearchDirectory);
+        entry.Refresh();
         entry.IsModified = false;
         Entries.Add(entry);
         index = Entries.Count;
@@ -187,7 +185,7 @@ internal partial class Module1
       return (int)ErrorStatus.InvalidIndex;
     TD_Mgd.StandIn.StandInFileDependency e = m.Entries[index - 1];
     if (!useCachedInfo)
-      e.Refresh(m.SearchDirectory);
+      e.Refresh();
     info.mpFeature = e.Feature;
     info.mpFullFileName = e.FullFileName;
     info.mpFileName = System.IO.Path.GetFileName(e.FullFileName);

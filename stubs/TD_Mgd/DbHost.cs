@@ -64,12 +64,6 @@ namespace TD_Mgd.StandIn
       return Append(db, new StandInLayer { IsHidden = hidden, IsReconciled = reconciled }, "AcDbLayerTableRecord", db.Tables["LayerTable"], name);
     }
 
-    public static ObjectId AddBlock(Database database, string name)
-    {
-      StandInDatabase db = Db(database);
-      return Append(db, new StandInDbObject(), "AcDbBlockTableRecord", db.Tables["BlockTable"], name);
-    }
-
     /// <summary>
     ///   Erases or unerases an object: its database's ObjectErased and its own Erased.
     /// </summary>
@@ -164,14 +158,6 @@ namespace TD_Mgd.StandIn
       return changed;
     }
 
-    public static object GetSystemVariable(string name)
-    {
-      StandInSysVar v = StandInSysVars.Find(name);
-      if (v == null)
-        throw new Teigha.Runtime.Exception(ErrorStatus.InvalidInput, name);
-      return v.Value;
-    }
-
     // T6 layouts.
 
     public static unsafe LayoutManager GetLayoutManager(Database database)
@@ -198,11 +184,7 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static string[] GetLayoutNames(Database database)
     {
-      List<string> names = new List<string>();
-      foreach (StandInDbObject layout in StandInLayouts.Dictionary(Db(database)).Records)
-        if (!layout.IsErased)
-          names.Add(layout.Name);
-      return names.ToArray();
+      return LayoutNames(Db(database));
     }
 
     // T9, T10 tables.
@@ -319,14 +301,6 @@ namespace TD_Mgd.StandIn
     }
 
     /// <summary>
-    ///   Where the drawing's dependencies are looked for when not found where they were.
-    /// </summary>
-    public static void SetFileSearchDirectory(Database database, string directory)
-    {
-      StandInFileDependencyManager.Of(Db(database).Address).SearchDirectory = directory;
-    }
-
-    /// <summary>
     ///   A memory filer, as the host hands custom objects to file themselves into.
     /// </summary>
     public static DwgFiler NewDwgFiler()
@@ -385,11 +359,18 @@ namespace TD_Mgd.StandIn
       NativeHeap.Get<StandInUnderlayLayer>(*(void**)layer.UnmanagedObject.ToPointer()).On = on;
     }
 
+    /// <summary>
+    ///   The database's section manager, made on first use.
+    /// </summary>
+    private static StandInDbObject SectionManager(StandInDatabase db)
+    {
+      return db.NamedObjects.Find("ACAD_SECTION_MANAGER") ?? db.Add("AcDbDictionary", db.NamedObjects, "ACAD_SECTION_MANAGER");
+    }
+
     public static ObjectId AppendSection(Database database, string name)
     {
       StandInDatabase db = Db(database);
-      StandInDbObject manager = db.NamedObjects.Find("ACAD_SECTION_MANAGER") ?? db.Add("AcDbDictionary", db.NamedObjects, "ACAD_SECTION_MANAGER");
-      return Append(db, new StandInDbObject(), "AcDbSection", manager, name);
+      return Append(db, new StandInDbObject(), "AcDbSection", SectionManager(db), name);
     }
 
     /// <summary>
@@ -397,9 +378,7 @@ namespace TD_Mgd.StandIn
     /// </summary>
     public static IEnumerator NewSectionIterator(Database database)
     {
-      StandInDatabase db = Db(database);
-      StandInDbObject manager = db.NamedObjects.Find("ACAD_SECTION_MANAGER") ?? db.Add("AcDbDictionary", db.NamedObjects, "ACAD_SECTION_MANAGER");
-      return new SectionManagerIterator(StandInIterator.New("AcDbSectionManagerIterator", manager, true, false, false).Address, true);
+      return new SectionManagerIterator(StandInIterator.New("AcDbSectionManagerIterator", SectionManager(Db(database)), true, false, false).Address, true);
     }
 
     public static PointCloudCrop NewPointCloudCrop(Point3d[] boundary, bool inside, bool inverted)
@@ -453,7 +432,7 @@ namespace TD_Mgd.StandIn
       if (db == IntPtr.Zero)
         throw new Teigha.Runtime.Exception(ErrorStatus.NoDatabase);
       return string.Format(CultureInfo.InvariantCulture, "PDF of {0}: vectors at {1} dpi, colour images at {2} dpi, black and white images at {3} dpi",
-        string.Join(", ", LayoutNames(db)), p[4], p[5], p[6]);
+        string.Join(", ", LayoutNames(StandInRxObject.From<StandInDatabase>(db.ToPointer()))), p[4], p[5], p[6]);
     }
 
     public static DWFPageData NewDwfPageData(string layout, string pageName)
@@ -476,7 +455,7 @@ namespace TD_Mgd.StandIn
       for (int i = 0; i < OdArrays.Length(array); i++)
       {
         StandInDwfPageData page = NativeHeap.Get<StandInDwfPageData>(((void**)*(byte**)array)[i]);
-        if (Array.IndexOf(LayoutNames(db), page.Layout) < 0)
+        if (Array.IndexOf(LayoutNames(StandInRxObject.From<StandInDatabase>(db.ToPointer())), page.Layout) < 0)
           throw new Teigha.Runtime.Exception(ErrorStatus.InvalidInput, page.Layout);
         names.Add(page.PageName + " (" + page.Layout + ")");
       }
@@ -484,10 +463,10 @@ namespace TD_Mgd.StandIn
       return "DWF of " + names.Count + " pages: " + string.Join(", ", names.ToArray());
     }
 
-    private static unsafe string[] LayoutNames(IntPtr db)
+    private static string[] LayoutNames(StandInDatabase db)
     {
       List<string> names = new List<string>();
-      foreach (StandInDbObject layout in StandInLayouts.Dictionary(StandInRxObject.From<StandInDatabase>(db.ToPointer())).Records)
+      foreach (StandInDbObject layout in StandInLayouts.Dictionary(db).Records)
         if (!layout.IsErased)
           names.Add(layout.Name);
       return names.ToArray();

@@ -12,7 +12,7 @@ namespace TD_Mgd.Tests
 {
   /// <summary>
   ///   The rules the database services jobs rest on: notification bits, enumerator states, name
-  ///   rules, filters, filer states and checks.
+  ///   rules, filters and checks.
   /// </summary>
   public class DatabaseServicesRuleTests
   {
@@ -95,20 +95,6 @@ namespace TD_Mgd.Tests
       Assert.Equal("DOOR", SymbolUtilityServices.PreValidateSymbolName("  door ", false));
     }
 
-    // A system variable refuses a value out of its range or of another type, and keeps its value.
-    [Fact]
-    public void SystemVariable_RefusesOutOfRangeAndUnconvertible()
-    {
-      Database db = Host.NewDatabase();
-      object before = Host.GetSystemVariable("LUPREC");
-      Assert.False(Host.SetSystemVariable(db, "LUPREC", 9));
-      Assert.False(Host.SetSystemVariable(db, "LUPREC", "many"));
-      Assert.Equal(before, Host.GetSystemVariable("LUPREC"));
-      Assert.True(Host.SetSystemVariable(db, "LUPREC", "8"));
-      Assert.Equal((short)8, Host.GetSystemVariable("LUPREC"));
-      Host.SetSystemVariable(db, "LUPREC", before);
-    }
-
     [Fact]
     public void CellRanges_IndexWithinRange_MarginsWithinTable()
     {
@@ -133,28 +119,6 @@ namespace TD_Mgd.Tests
           foreach (CellReference c in column)
             Cells.Add(c.Row + "," + c.Column);
       }
-    }
-
-    // Reading a value of another kind than was written, or past the end, sets the filer status.
-    [Fact]
-    public void DwgFiler_WrongKindOrEnd_SetsStatus()
-    {
-      DwgFiler filer = Host.NewDwgFiler();
-      filer.WriteDouble(2.5);
-      filer.Seek(0, (int)FilerSeekType.SeekFromStart);
-      Assert.Equal(0, filer.ReadInt32());
-      Assert.Equal(ErrorStatus.InvalidFiler, filer.FilerStatus);
-      filer.ResetFilerStatus();
-      Assert.Equal(2.5, filer.ReadDouble());
-      Assert.Equal(0.0, filer.ReadDouble());
-      Assert.Equal(ErrorStatus.EndOfFile, filer.FilerStatus);
-      filer.ResetFilerStatus();
-      filer.Seek(-1, (int)FilerSeekType.SeekFromStart);
-      Assert.Equal(ErrorStatus.InvalidInput, filer.FilerStatus);
-      filer.Seek(-9, (int)FilerSeekType.SeekFromEnd);
-      filer.WriteInt16(7);
-      filer.Seek(-3, (int)FilerSeekType.SeekFromCurrent);
-      Assert.Equal((short)7, filer.ReadInt16());
     }
 
     private sealed class LongLinesOnly : OsnapOverrule

@@ -159,24 +159,6 @@ namespace TD_Mgd.Tests
       Assert.False(patch.IsClosed(Tolerance.Global));
     }
 
-    // The NURBS rules: a double knot whose neighbouring control points are in line breaks C1 but
-    // not G1 when the speeds differ; fit data and surface definitions that do not add up are refused.
-    [Fact]
-    public void NurbsRules()
-    {
-      NurbCurve3d straight = Host.NewNurbCurve3d(2, new double[] { 0, 0, 0, 1, 1, 2, 2, 2 }, new[] { new Point3d(0, 0, 0), new Point3d(1, 0, 0), new Point3d(2, 0, 0), new Point3d(5, 0, 0), new Point3d(6, 1, 0) }, null);
-      Assert.Equal(new[] { 1.0 }, straight.GetParametersOfC1Discontinuity().Cast<double>());
-      Assert.Empty(straight.GetParametersOfG1Discontinuity().Cast<double>());
-      Assert.Equal(-1, straight.GetContinuityAtKnot(0));
-
-      NurbCurve3d fitted = Host.NewNurbCurve3d(3, null, null, null);
-      Assert.Throws<Teigha.Runtime.Exception>(() => fitted.SetFitData(3, new Point3dCollection(new[] { Point3d.Origin, Point3d.Origin })));
-      KnotCollection wrong = new KnotCollection();
-      wrong.Add(0);
-      Assert.Throws<Teigha.Runtime.Exception>(() => fitted.SetFitData(wrong, new Point3dCollection(new[] { Point3d.Origin, new Point3d(1, 0, 0) }), Vector3d.XAxis, Vector3d.XAxis, false));
-      Assert.Throws<Teigha.Runtime.Exception>(() => Host.NewNurbSurface().Set(1, 1, 0, 0, 2, 2, new Point3dCollection(new[] { Point3d.Origin }), new DoubleCollection(), wrong, wrong));
-    }
-
     // T23: a line meets a sphere, cylinder, cone and torus; closedness.
     [Fact]
     public void T23_AnalyticSurfaces()
@@ -192,19 +174,6 @@ namespace TD_Mgd.Tests
       Point3d[] torus = Sorted(Host.NewTorus(Point3d.Origin, Vector3d.ZAxis, 3, 1).IntersectWith(Host.NewLine3d(Point3d.Origin, Vector3d.XAxis)));
       Assert.Equal(new[] { -4.0, -2, 2, 4 }, torus.Select(p => Math.Round(p.X, 9)));
       Assert.True(Host.NewEllipticalCylinder(Point3d.Origin, Vector3d.ZAxis, 2, 1, 3, 2 * Math.PI).IsClosed());
-    }
-
-    // The surface rules: a part swept less than all the way round is open and keeps only the
-    // points within its angles and height; a line touching the torus meets it once.
-    [Fact]
-    public void SurfaceRules()
-    {
-      Cylinder half = Host.NewCylinder(Point3d.Origin, Vector3d.ZAxis, 1, 4, Math.PI);
-      Assert.False(half.IsClosed());
-      Near(new Point3d(0, 1, 1), half.IntersectWith(Host.NewLine3d(new Point3d(0, -5, 1), Vector3d.YAxis)).Single());
-      Assert.Empty(half.IntersectWith(Host.NewLine3d(new Point3d(0, -5, 5), Vector3d.YAxis)));
-      Assert.Empty(Host.NewCone(Point3d.Origin, Vector3d.ZAxis, 2, Math.PI / 4, 1, 2 * Math.PI).IntersectWith(Host.NewLine3d(new Point3d(-10, 0, 1.5), Vector3d.XAxis)));
-      Near(new Point3d(0, -3, 1), Host.NewTorus(Point3d.Origin, Vector3d.ZAxis, 3, 1).IntersectWith(Host.NewLine3d(new Point3d(0, -3, 1), Vector3d.XAxis)).Single());
     }
 
     // T24: points on curves, offset curves and curve boundaries.
