@@ -77,7 +77,7 @@ public sealed partial class DynamicDimensionDataCollection
 	{
 		get
 		{
-			int count = *(int*)(*(byte**)GetImpObj() - 4);
+			int count = NativeArrays.Length(UnmanagedObject);
 			GC.KeepAlive(this);
 			return count;
 		}

@@ -136,7 +136,7 @@ public sealed partial class GripDataCollection
 	{
 		get
 		{
-			int count = *(int*)(*(byte**)GetImpObj() - 4);
+			int count = NativeArrays.Length(UnmanagedObject);
 			GC.KeepAlive(this);
 			return count;
 		}
@@ -146,9 +146,7 @@ public sealed partial class GripDataCollection
 	{
 		get
 		{
-			if (index < 0 || index >= Count)
-				throw new ArgumentOutOfRangeException("index");
-			OdDbGripData* element = ((OdDbGripData**)(*(byte**)GetImpObj()))[index];
+			OdDbGripData* element = (OdDbGripData*)NativeArrays.At(UnmanagedObject, index).ToPointer();
 			GC.KeepAlive(this);
 			return (GripData)GCHandle.FromIntPtr(Module1.GripDataAppData(element)).Target;
 		}

@@ -203,7 +203,7 @@ namespace Teigha.DatabaseServices
     {
       get
       {
-        int count = *(int*)(*(byte**)GetImpObj() - 4);
+        int count = NativeArrays.Length(UnmanagedObject);
         GC.KeepAlive(this);
         return count;
       }

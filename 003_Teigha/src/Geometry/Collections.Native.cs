@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using Teigha.Runtime;
 
 namespace Teigha.Geometry
 {
@@ -65,15 +66,7 @@ namespace Teigha.Geometry
     {
     }
 
-    public int Count
-    {
-      get
-      {
-        int n = Language.CurveArrayLength(GetImpObj());
-        GC.KeepAlive(this);
-        return n;
-      }
-    }
+    public int Count { get { return CurveArrays.Count(this); } }
 
     /// <summary>
     ///   A wrapper over a copy of the curve at index (the array keeps its own).
@@ -86,12 +79,7 @@ namespace Teigha.Geometry
         GC.KeepAlive(this);
         return value;
       }
-      set
-      {
-        Language.CurveArraySetAt(GetImpObj(), (uint)index, value.GetImpObj());
-        GC.KeepAlive(this);
-        GC.KeepAlive(value);
-      }
+      set { CurveArrays.SetAt(this, index, value); }
     }
 
     /// <summary>
@@ -103,66 +91,27 @@ namespace Teigha.Geometry
       return Count - 1;
     }
 
-    public void Insert(int index, Curve2d value)
-    {
-      Language.CurveArrayInsertAt(GetImpObj(), (uint)index, value.GetImpObj());
-      GC.KeepAlive(this);
-      GC.KeepAlive(value);
-    }
+    public void Insert(int index, Curve2d value) { CurveArrays.Insert(this, index, value); }
 
     /// <summary>
     ///   The index of the first curve equal to value (same kind and same definition), or -1.
     /// </summary>
-    public int IndexOf(Curve2d value)
-    {
-      int index = Language.CurveArrayFind(GetImpObj(), value.GetImpObj());
-      GC.KeepAlive(this);
-      GC.KeepAlive(value);
-      return index;
-    }
+    public int IndexOf(Curve2d value) { return CurveArrays.IndexOf(this, value); }
 
-    public bool Contains(Curve2d value)
-    {
-      return IndexOf(value) >= 0;
-    }
+    public bool Contains(Curve2d value) { return IndexOf(value) >= 0; }
 
-    public void Remove(Curve2d value)
-    {
-      int index = IndexOf(value);
-      if (index >= 0)
-        RemoveAt(index);
-    }
+    public void Remove(Curve2d value) { CurveArrays.Remove(this, value); }
 
-    public void RemoveAt(int index)
-    {
-      Language.CurveArrayRemoveAt(GetImpObj(), (uint)index);
-      GC.KeepAlive(this);
-    }
+    public void RemoveAt(int index) { CurveArrays.RemoveAt(this, index); }
 
-    public void Clear()
-    {
-      while (Count > 0)
-        RemoveAt(Count - 1);
-    }
+    public void Clear() { CurveArrays.Clear(this); }
 
-    void ICollection.CopyTo(Array array, int index)
-    {
-      for (int i = 0; i < Count; i++)
-        array.SetValue(this[i], index + i);
-    }
+    void ICollection.CopyTo(Array array, int index) { CurveArrays.CopyTo(this, array, index); }
   }
 
   public sealed unsafe partial class Curve3dCollection
   {
-    public int Count
-    {
-      get
-      {
-        int n = Language.CurveArrayLength(GetImpObj());
-        GC.KeepAlive(this);
-        return n;
-      }
-    }
+    public int Count { get { return CurveArrays.Count(this); } }
 
     /// <summary>
     ///   A wrapper over a copy of the curve at index (the array keeps its own).
@@ -175,12 +124,7 @@ namespace Teigha.Geometry
         GC.KeepAlive(this);
         return value;
       }
-      set
-      {
-        Language.CurveArraySetAt(GetImpObj(), (uint)index, value.GetImpObj());
-        GC.KeepAlive(this);
-        GC.KeepAlive(value);
-      }
+      set { CurveArrays.SetAt(this, index, value); }
     }
 
     /// <summary>
@@ -192,52 +136,81 @@ namespace Teigha.Geometry
       return Count - 1;
     }
 
-    public void Insert(int index, Curve3d value)
-    {
-      Language.CurveArrayInsertAt(GetImpObj(), (uint)index, value.GetImpObj());
-      GC.KeepAlive(this);
-      GC.KeepAlive(value);
-    }
+    public void Insert(int index, Curve3d value) { CurveArrays.Insert(this, index, value); }
 
     /// <summary>
     ///   The index of the first curve equal to value (same kind and same definition), or -1.
     /// </summary>
-    public int IndexOf(Curve3d value)
+    public int IndexOf(Curve3d value) { return CurveArrays.IndexOf(this, value); }
+
+    public bool Contains(Curve3d value) { return IndexOf(value) >= 0; }
+
+    public void Remove(Curve3d value) { CurveArrays.Remove(this, value); }
+
+    public void RemoveAt(int index) { CurveArrays.RemoveAt(this, index); }
+
+    public void Clear() { CurveArrays.Clear(this); }
+
+    void ICollection.CopyTo(Array array, int index) { CurveArrays.CopyTo(this, array, index); }
+  }
+
+  /// <summary>
+  ///   What the 2d and 3d curve collections do alike on their native curve array.
+  /// </summary>
+  internal static unsafe class CurveArrays
+  {
+    internal static int Count(DisposableWrapper array)
     {
-      int index = Language.CurveArrayFind(GetImpObj(), value.GetImpObj());
-      GC.KeepAlive(this);
-      GC.KeepAlive(value);
+      int n = Language.CurveArrayLength(array.UnmanagedObject.ToPointer());
+      GC.KeepAlive(array);
+      return n;
+    }
+
+    internal static void SetAt(DisposableWrapper array, int index, DisposableWrapper curve)
+    {
+      Language.CurveArraySetAt(array.UnmanagedObject.ToPointer(), (uint)index, curve.UnmanagedObject.ToPointer());
+      GC.KeepAlive(array);
+      GC.KeepAlive(curve);
+    }
+
+    internal static void Insert(DisposableWrapper array, int index, DisposableWrapper curve)
+    {
+      Language.CurveArrayInsertAt(array.UnmanagedObject.ToPointer(), (uint)index, curve.UnmanagedObject.ToPointer());
+      GC.KeepAlive(array);
+      GC.KeepAlive(curve);
+    }
+
+    internal static int IndexOf(DisposableWrapper array, DisposableWrapper curve)
+    {
+      int index = Language.CurveArrayFind(array.UnmanagedObject.ToPointer(), curve.UnmanagedObject.ToPointer());
+      GC.KeepAlive(array);
+      GC.KeepAlive(curve);
       return index;
     }
 
-    public bool Contains(Curve3d value)
+    internal static void RemoveAt(DisposableWrapper array, int index)
     {
-      return IndexOf(value) >= 0;
+      Language.CurveArrayRemoveAt(array.UnmanagedObject.ToPointer(), (uint)index);
+      GC.KeepAlive(array);
     }
 
-    public void Remove(Curve3d value)
+    internal static void Remove(DisposableWrapper array, DisposableWrapper curve)
     {
-      int index = IndexOf(value);
+      int index = IndexOf(array, curve);
       if (index >= 0)
-        RemoveAt(index);
+        RemoveAt(array, index);
     }
 
-    public void RemoveAt(int index)
+    internal static void Clear(DisposableWrapper array)
     {
-      Language.CurveArrayRemoveAt(GetImpObj(), (uint)index);
-      GC.KeepAlive(this);
+      while (Count(array) > 0)
+        RemoveAt(array, Count(array) - 1);
     }
 
-    public void Clear()
+    internal static void CopyTo(IList list, Array array, int index)
     {
-      while (Count > 0)
-        RemoveAt(Count - 1);
-    }
-
-    void ICollection.CopyTo(Array array, int index)
-    {
-      for (int i = 0; i < Count; i++)
-        array.SetValue(this[i], index + i);
+      for (int i = 0; i < list.Count; i++)
+        array.SetValue(list[i], index + i);
     }
   }
 }

@@ -38,6 +38,33 @@ namespace Teigha.Geometry
     }
 
     internal static Point3d Lift(Point2d p) { return new Point3d(p.x, p.y, 0.0); }
+
+    /// <summary>
+    ///   The points where this native curve meets another (the arcs' IntersectWith overloads).
+    /// </summary>
+    internal Point2d[] GeIntersect(Entity2d other, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(other);
+      return Points(p, n);
+    }
+
+    internal bool GeIsInside(Point2d point, Tolerance tolerance)
+    {
+      Point3d p = Lift(point);
+      bool inside = Module1.GeIsInside(UnmanagedObject.ToPointer(), &p, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+
+    internal bool GeIsCircular(Tolerance tolerance)
+    {
+      bool circular = Module1.GeIsCircular(UnmanagedObject.ToPointer(), &tolerance);
+      GC.KeepAlive(this);
+      return circular;
+    }
   }
 
   public abstract unsafe partial class Curve3d
@@ -68,6 +95,50 @@ namespace Teigha.Geometry
         result[i] = p[i];
       return result;
     }
+
+    /// <summary>
+    ///   The points where this native curve meets another entity (the arcs' IntersectWith overloads).
+    /// </summary>
+    internal Point3d[] GeIntersect(Entity3d other, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(other);
+      return Points(p, n);
+    }
+
+    internal Point3d[] GeClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeClosestPointToPlane(UnmanagedObject.ToPointer(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(plane);
+      return Points(p, n);
+    }
+
+    internal Point3d[] GeProjectedIntersect(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+    {
+      Point3d* p = stackalloc Point3d[4];
+      int n = Module1.GeProjectedIntersect(UnmanagedObject.ToPointer(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
+      GC.KeepAlive(this);
+      GC.KeepAlive(line);
+      return Points(p, n);
+    }
+
+    internal bool GeIsInside(Point3d point, Tolerance tolerance)
+    {
+      bool inside = Module1.GeIsInside(UnmanagedObject.ToPointer(), &point, &tolerance);
+      GC.KeepAlive(this);
+      return inside;
+    }
+
+    internal bool GeIsCircular(Tolerance tolerance)
+    {
+      bool circular = Module1.GeIsCircular(UnmanagedObject.ToPointer(), &tolerance);
+      GC.KeepAlive(this);
+      return circular;
+    }
   }
 
   public sealed unsafe partial class CircularArc2d
@@ -80,70 +151,25 @@ namespace Teigha.Geometry
       return line;
     }
 
-    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(GetImpStoragePtr(), line.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(line);
-      return Points(p, n);
-    }
+    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance) { return GeIntersect(line, tolerance); }
 
-    public Point2d[] IntersectWith(CircularArc2d arc, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(GetImpStoragePtr(), arc.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(arc);
-      return Points(p, n);
-    }
+    public Point2d[] IntersectWith(CircularArc2d arc, Tolerance tolerance) { return GeIntersect(arc, tolerance); }
 
-    public bool IsInside(Point2d point, Tolerance tolerance)
-    {
-      Point3d p = Lift(point);
-      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &p, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
+    public bool IsInside(Point2d point, Tolerance tolerance) { return GeIsInside(point, tolerance); }
   }
 
   public sealed unsafe partial class EllipticalArc2d
   {
-    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(GetImpStoragePtr(), line.GetImpStoragePtr(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(line);
-      return Points(p, n);
-    }
+    public Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance) { return GeIntersect(line, tolerance); }
 
-    public bool IsCircular(Tolerance tolerance)
-    {
-      bool circular = Module1.GeIsCircular(GetImpStoragePtr(), &tolerance);
-      GC.KeepAlive(this);
-      return circular;
-    }
+    public bool IsCircular(Tolerance tolerance) { return GeIsCircular(tolerance); }
 
-    public bool IsInside(Point2d point, Tolerance tolerance)
-    {
-      Point3d p = Lift(point);
-      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &p, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
+    public bool IsInside(Point2d point, Tolerance tolerance) { return GeIsInside(point, tolerance); }
   }
 
   public sealed unsafe partial class CircularArc3d
   {
-    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeClosestPointToPlane(GetImpStoragePtr(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(plane);
-      return Points(p, n);
-    }
+    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance) { return GeClosestPointToPlane(plane, tolerance); }
 
     public Line3d GetTangent(Point3d pointValue, Tolerance tolerance)
     {
@@ -152,98 +178,35 @@ namespace Teigha.Geometry
       return new Line3d(line);
     }
 
-    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
-    {
-      return Intersect(plane, tolerance);
-    }
+    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance) { return GeIntersect(plane, tolerance); }
 
-    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
-    {
-      return Intersect(line, tolerance);
-    }
+    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance) { return GeIntersect(line, tolerance); }
 
-    public Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance)
-    {
-      return Intersect(arc, tolerance);
-    }
+    public Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance) { return GeIntersect(arc, tolerance); }
 
-    private Point3d[] Intersect(Entity3d other, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(GetImpStoragePtr(), other.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(other);
-      return Points(p, n);
-    }
-
-    public bool IsInside(Point3d pointValue, Tolerance tolerance)
-    {
-      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &pointValue, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
+    public bool IsInside(Point3d pointValue, Tolerance tolerance) { return GeIsInside(pointValue, tolerance); }
 
     public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeProjectedIntersect(GetImpStoragePtr(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(line);
-      return Points(p, n);
+      return GeProjectedIntersect(line, projectionDirection, tolerance);
     }
   }
 
   public sealed unsafe partial class EllipticalArc3d
   {
-    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeClosestPointToPlane(GetImpStoragePtr(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(plane);
-      return Points(p, n);
-    }
+    public Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance) { return GeClosestPointToPlane(plane, tolerance); }
 
-    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
-    {
-      return Intersect(plane, tolerance);
-    }
+    public Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance) { return GeIntersect(plane, tolerance); }
 
-    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
-    {
-      return Intersect(line, tolerance);
-    }
+    public Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance) { return GeIntersect(line, tolerance); }
 
-    private Point3d[] Intersect(Entity3d other, Tolerance tolerance)
-    {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(GetImpStoragePtr(), other.UnmanagedObject.ToPointer(), &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(other);
-      return Points(p, n);
-    }
+    public bool IsCircular(Tolerance tolerance) { return GeIsCircular(tolerance); }
 
-    public bool IsCircular(Tolerance tolerance)
-    {
-      bool circular = Module1.GeIsCircular(GetImpStoragePtr(), &tolerance);
-      GC.KeepAlive(this);
-      return circular;
-    }
-
-    public bool IsInside(Point3d pointValue, Tolerance tolerance)
-    {
-      bool inside = Module1.GeIsInside(GetImpStoragePtr(), &pointValue, &tolerance);
-      GC.KeepAlive(this);
-      return inside;
-    }
+    public bool IsInside(Point3d pointValue, Tolerance tolerance) { return GeIsInside(pointValue, tolerance); }
 
     public Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeProjectedIntersect(GetImpStoragePtr(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
-      GC.KeepAlive(this);
-      GC.KeepAlive(line);
-      return Points(p, n);
+      return GeProjectedIntersect(line, projectionDirection, tolerance);
     }
   }
 

@@ -50,7 +50,7 @@ namespace Teigha.LayerManager
     {
       get
       {
-        int count = *(int*)(*(byte**)m_coll - 4);
+        int count = NativeArrays.Length(new IntPtr(m_coll));
         GC.KeepAlive(m_pLyGroup);
         return count;
       }
@@ -84,7 +84,7 @@ namespace Teigha.LayerManager
     {
       get
       {
-        int count = *(int*)(*(byte**)m_coll - 4);
+        int count = NativeArrays.Length(new IntPtr(m_coll));
         GC.KeepAlive(m_pLayerFilter);
         return count;
       }
