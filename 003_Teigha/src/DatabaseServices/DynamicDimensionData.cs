@@ -33,10 +33,6 @@ public sealed class DynamicDimensionData : DisposableWrapper
 	}
 
 	/// <summary>
-	/// Public factory for native callers; passing autoDelete true hands ownership of the pointer to
-	/// the new wrapper.
-	/// </summary>
-	/// <summary>
 	/// Deletes the native dimension data this wrapper owns.
 	/// </summary>
 	protected override unsafe void DeleteUnmanagedObject()
@@ -44,6 +40,10 @@ public sealed class DynamicDimensionData : DisposableWrapper
 		Module1.DeleteDimData(GetImpObj());
 	}
 
+	/// <summary>
+	/// Public factory for native callers; passing autoDelete true hands ownership of the pointer to
+	/// the new wrapper.
+	/// </summary>
 	public static DynamicDimensionData Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
 	{
 		return new DynamicDimensionData(unmanagedPointer, autoDelete);

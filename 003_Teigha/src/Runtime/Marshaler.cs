@@ -255,9 +255,6 @@ namespace Teigha.Runtime
     }
 
     /// <summary>
-    /// Advance the ProgressMeter by one step.
-    /// </summary>
-    /// <summary>
     ///   Releases the native meter that forwards to this managed one.
     /// </summary>
     protected override unsafe void DeleteUnmanagedObject()
@@ -265,6 +262,9 @@ namespace Teigha.Runtime
       Module1.ReleaseHostAppProgressMeter(GetImpObj());
     }
 
+    /// <summary>
+    /// Advance the ProgressMeter by one step.
+    /// </summary>
     public virtual void MeterProgress()
     {}
     /// <summary>
