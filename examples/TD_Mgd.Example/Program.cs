@@ -9,7 +9,7 @@ namespace TD_Mgd.Example
 {
   /// <summary>
   ///   Plays the host: starts the native stand-in, hands the library a new database and calls the
-  ///   T1, T2 and T19 jobs on values of its own.
+  ///   T1, T2 and T19 jobs on values of its own, then T20 to T27 and T3 to T18.
   /// </summary>
   internal static class Program
   {
@@ -58,8 +58,10 @@ namespace TD_Mgd.Example
       Console.WriteLine("T19 (2,0,0) turned a quarter about (1,0,0): " + new Point3d(2, 0, 0).TransformBy(rot).ToString("F3", inv));
       CompositeParameter cp = new CompositeParameter(2, 0.5);
       Console.WriteLine("T19 composite parameter (2,0.5) == (2,0.5+1e-12): " + (cp == new CompositeParameter(2, 0.5 + 1e-12)) + ", == (3,0.5): " + (cp == new CompositeParameter(3, 0.5)));
+      Tolerance saved = Tolerance.Global;
       Tolerance.Global = new Tolerance(0.01, 0.01);
       Console.WriteLine("T19 with Tolerance.Global 0.01, (1,0) == (1.001,0): " + (new Vector2d(1, 0) == new Vector2d(1.001, 0)));
+      Tolerance.Global = saved;
       GeoDataLonLatAltInfo geo = new GeoDataLonLatAltInfo(13.4, 52.5, 34);
       Console.WriteLine("T19 geo: lon " + geo.Longitude.ToString(inv) + " lat " + geo.Latitude.ToString(inv) + " alt " + geo.Altitude.ToString(inv));
 

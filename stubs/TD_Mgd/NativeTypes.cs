@@ -1,12 +1,12 @@
+// Stand-in declarations of the native C++ types that the wrappers and Module1 handle only through
+// pointers (generated from the compiler's missing-type errors). Each is opaque; a size is given where
+// the code relies on one (holders and OdArrays are one pointer, SizedBlockN/CellN/BlockN are N bytes).
 global using OdResult = Teigha.Core.OdResult;
 global using OdStreamBuf = Teigha.Core.OdStreamBuf;
 global using OdRefCounter = Teigha.Core.OdRefCounter;
 global using Block16Long07 = std.Block16Long07;
 global using Block32Long03 = std.Block32Long03;
 
-// Stand-in declarations of the native C++ types that the wrappers and Module1 handle only through
-// pointers (generated from the compiler's missing-type errors). Each is opaque; a size is given where
-// the code relies on one (holders and OdArrays are one pointer, SizedBlockN/CellN/BlockN are N bytes).
 using System.Runtime.InteropServices;
 
 namespace ATL
