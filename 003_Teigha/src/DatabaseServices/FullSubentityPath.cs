@@ -42,8 +42,6 @@ namespace Teigha.DatabaseServices
 
     public ObjectId[] GetObjectIds() { return m_ids == null ? new ObjectId[0] : (ObjectId[])m_ids.Clone(); }
 
-    public SubentityId SubentId { get { return m_subentId; } }
-
     internal static unsafe FullSubentityPath CopyFromUnmanagedObject(IntPtr path)
     {
       byte* p = (byte*)path.ToPointer();

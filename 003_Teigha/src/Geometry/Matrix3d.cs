@@ -99,9 +99,6 @@ namespace Teigha.Geometry
         m.At(8) * v.x + m.At(9) * v.y + m.At(10) * v.z);
     }
 
-    public Matrix3d PostMultiplyBy(Matrix3d rightSide) { return this * rightSide; }
-    public Matrix3d PreMultiplyBy(Matrix3d leftSide) { return leftSide * this; }
-
     public double Determinant
     {
       get

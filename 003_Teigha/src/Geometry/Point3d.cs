@@ -49,11 +49,6 @@ namespace Teigha.Geometry
       return transform * this;
     }
 
-    public Point2d Convert2d()
-    {
-      return new Point2d(x, y);
-    }
-
     /// <summary>
     ///   Points are equal when their distance is within tolerance.EqualPoint.
     /// </summary>

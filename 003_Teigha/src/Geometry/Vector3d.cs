@@ -92,14 +92,6 @@ namespace Teigha.Geometry
       return Math.Abs(a.DotProduct(b)) <= tolerance.m_equalVector;
     }
 
-    /// <summary>
-    ///   The angle to another vector, in [0, pi].
-    /// </summary>
-    public double GetAngleTo(Vector3d vector)
-    {
-      return Math.Atan2(CrossProduct(vector).Length, DotProduct(vector));
-    }
-
     public static Vector3d operator +(Vector3d a, Vector3d b) { return new Vector3d(a.x + b.x, a.y + b.y, a.z + b.z); }
     public static Vector3d operator -(Vector3d a, Vector3d b) { return new Vector3d(a.x - b.x, a.y - b.y, a.z - b.z); }
     public static Vector3d operator -(Vector3d a) { return new Vector3d(-a.x, -a.y, -a.z); }
