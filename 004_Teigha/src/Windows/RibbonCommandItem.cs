@@ -15,15 +15,15 @@ namespace Teigha.Windows
         internal unsafe CFxRibbonItemHandler* m_pItemHandler;
         internal unsafe CFxRibbonEventHandler* m_pCommandItemHandler;
 
-        /// <summary>
-        /// The int argument is only passed on to the base constructor; every handler and command
-        /// field starts null.
-        /// </summary>
         public RibbonCommandItem()
             : this(0)
         {
         }
 
+        /// <summary>
+        /// The int argument is only passed on to the base constructor; every handler and command
+        /// field starts null.
+        /// </summary>
         internal unsafe RibbonCommandItem(int dummy)
             : base(dummy)
         {
