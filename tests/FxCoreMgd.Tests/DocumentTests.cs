@@ -4,7 +4,6 @@ using System.IO;
 using FxCoreMgd.StandIn;
 using Teigha.ApplicationServices;
 using Xunit;
-using AppCore = Teigha.ApplicationServices.Core.Application;
 
 // The host is one process-wide program: the tests take turns on it.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -148,11 +147,11 @@ namespace FxCoreMgd.Tests
       DocumentCollection.Get().CloseAll();
       Document a = Host.NewDocument("left.dwg");
       Document b = Host.NewDocument("right.dwg");
-      AppCore.m_DocWindowColl.TileVertically();
+      Host.DocumentWindows.TileVertically();
       Assert.Equal(new System.Drawing.Rectangle(600, 0, 600, 800), Host.GetWindowBounds(b));
-      AppCore.m_DocWindowColl.TileHorizontally();
+      Host.DocumentWindows.TileHorizontally();
       Assert.Equal(new System.Drawing.Rectangle(0, 0, 1200, 400), Host.GetWindowBounds(a));
-      Assert.Equal(2, AppCore.m_DocWindowColl.Count);
+      Assert.Equal(2, Host.DocumentWindows.Count);
       DocumentCollection.Get().CloseAll();
     }
   }
