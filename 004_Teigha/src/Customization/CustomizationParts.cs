@@ -17,6 +17,21 @@ namespace Teigha.Customization
         }
 
         /// <summary>
+        /// The ribbon collections' Clone: a copy of source goes into list before insertBefore and is
+        /// returned; null, and nothing added, when insertBefore is not in the list. The copy is placed
+        /// directly in the list, so the owner is not notified.
+        /// </summary>
+        internal static T CloneBefore<T>(System.Collections.IList list, T source, T insertBefore) where T : RibbonItem
+        {
+            int indexOf = list.IndexOf(insertBefore);
+            if (indexOf < 0)
+                return null;
+            T copy = (T)source.Clone();
+            list.Insert(indexOf, copy);
+            return copy;
+        }
+
+        /// <summary>
         /// A property of the item's host item, or defaultValue for an item with none.
         /// </summary>
         internal unsafe T GetUIProperty<T>(string name, T defaultValue)

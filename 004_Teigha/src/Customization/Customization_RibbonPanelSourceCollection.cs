@@ -271,20 +271,12 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Returns null and adds nothing when insertBefore is not in the list. The copy is placed
-        /// directly in the list, as in RibbonTabSourceCollection.Clone.
+        /// As RibbonTabSourceCollection.Clone (RibbonItem.CloneBefore).
         /// </summary>
         public override RibbonPanelSource Clone(RibbonPanelSource source, RibbonPanelSource insertBefore)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
-            int indexOf = this.List.IndexOf(insertBefore);
-            if (indexOf >= 0)
-            {
-                RibbonPanelSource copy = (RibbonPanelSource)source.Clone();
-                this.List.Insert(indexOf, copy);
-                return copy;
-            }
-            return null;
+            return RibbonItem.CloneBefore(this.List, source, insertBefore);
         }
     }
 }
