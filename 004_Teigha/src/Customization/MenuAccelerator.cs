@@ -82,8 +82,6 @@ namespace Teigha.Customization
             GC.KeepAlive(this);
         }
 
-        // Summary:
-        //     Sets the MenuGroup object that contains this MenuAccelerator object.
         internal MenuAccelerator(CFxUIAccelerator* pAccelerator, MenuGroup parent) : base(parent)
         {
             m_pImpl = pAccelerator;
@@ -107,6 +105,8 @@ namespace Teigha.Customization
             return CFxUI.Get(m_pImpl, "KeySequence");
         }
 
+        // Summary:
+        //     Sets the MenuGroup object that contains this MenuAccelerator object.
         public MenuGroup Parent
         {
             set
