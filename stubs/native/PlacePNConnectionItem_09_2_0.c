@@ -176,6 +176,45 @@ API void CSharp_CFxKeywordArray_sortit__SWIG_1(Keywords *k) {
     }
 }
 
+/* ---- the typed value store ------------------------------------------------------------------------------ */
+/* Every family of typed Get/Set pairs (header variables, preferences, the plain fields of other objects) keeps
+   its values by name in a bag, which the object the wrapper holds starts with. A pair is one line of a table: a
+   PAIR_* macro writes its two entry points, and a value not set yet reads as the line's default. A bag may be
+   told of each change, before and after it (the header variables tell the editor reactors). */
+typedef struct { char name[64]; char kind; long long i; double r, p[3]; char *s; } Var;  /* 'i'nteger, 'r'eal, 's'tring, 'p'oint */
+typedef struct Bag { Vec vars; void (*changing)(struct Bag *, Var *, int done); } Bag;
+static Var *bag_find(Bag *b, const char *name) { for (int i = 0; i < b->vars.n; i++) if (ieq(((Var *)b->vars.a[i])->name, name)) return b->vars.a[i]; return NULL; }
+static Var *slot(Bag *b, const char *name, char kind, double num, const char *str) {
+  Var *v = bag_find(b, name);
+  if (v) return v;
+  v = zalloc(sizeof(Var)); snprintf(v->name, sizeof v->name, "%s", name); v->kind = kind;
+  v->i = (long long)num; v->r = num; if (kind == 's') v->s = dup(str);
+  vec_add(&b->vars, v); return v;
+}
+static void bag_copy(Bag *to, Bag *from) {
+  for (int i = 0; i < from->vars.n; i++) { Var *v = zalloc(sizeof(Var)); *v = *(Var *)from->vars.a[i]; if (v->s) v->s = dup(v->s); vec_add(&to->vars, v); }
+}
+static void change(Bag *b, Var *v, int done) { if (b->changing) b->changing(b, v, done); }
+static BOOL set_num(Bag *b, Var *v, long long i, double r) { change(b, v, 0); v->i = i; v->r = r; change(b, v, 1); return 1; }
+static BOOL set_str(Bag *b, Var *v, const char *s) { change(b, v, 0); char *n = dup(s); free(v->s); v->s = n; change(b, v, 1); return 1; }
+static BOOL set_pt(Bag *b, Var *v, const double *p, int n) { change(b, v, 0); memcpy(v->p, p, n * sizeof(double)); change(b, v, 1); return 1; }
+/* numbers: integers and bools keep every bit, reals their double */
+#define KIND(T) _Generic((T)0, double: 'r', default: 'i')
+#define PAIR_NUM(T, GET, SET, key, def) \
+  API T CSharp_##GET(Bag *b) { Var *v = slot(b, key, KIND(T), def, NULL); return _Generic((T)0, double: v->r, default: (T)v->i); } \
+  API BOOL CSharp_##SET(Bag *b, T x) { return set_num(b, slot(b, key, KIND(T), def, NULL), (long long)x, (double)x); }
+/* strings as CFxString objects (the getter's copy is the caller's) or as plain strings */
+#define PAIR_STR(GET, SET, key, def) \
+  API Str *CSharp_##GET(Bag *b) { return str_new(slot(b, key, 's', 0, def)->s); } \
+  API BOOL CSharp_##SET(Bag *b, Str *x) { return set_str(b, slot(b, key, 's', 0, def), S(x)); }
+#define PAIR_CSTR(GET, SET, key, def) \
+  API char *CSharp_##GET(Bag *b) { return ret_str(slot(b, key, 's', 0, def)->s); } \
+  API BOOL CSharp_##SET(Bag *b, const char *x) { return set_str(b, slot(b, key, 's', 0, def), x); }
+/* points of N doubles: the getter hands out memory that the caller's wrapper owns */
+#define PAIR_PT(N, GET, SET, key) \
+  API double *CSharp_##GET(Bag *b) { double *r = malloc(N * sizeof(double)); memcpy(r, slot(b, key, 'p', 0, NULL)->p, N * sizeof(double)); return r; } \
+  API BOOL CSharp_##SET(Bag *b, const double *x) { return set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
+
 /* ---- runtime classes ------------------------------------------------------------------------------------ */
 /* A class description starts with its name, which is how the SDK layer's stand-in reads it. */
 typedef struct { const char *name; } RxClass;
@@ -241,14 +280,12 @@ API intptr_t *CSharp_fdt_u_valA_rlname_get(UVal *v) { return v->rlname; }
 typedef struct { char name[64]; int flags, color; } Layer;  /* flags: 1 frozen, 4 locked; color < 0: off */
 typedef struct Db Db;
 typedef struct { char type[32]; char layer[64]; Rb *data; Db *db; } Ent;
-typedef struct { char name[32]; char kind; double r; int i; char *s; } Var;
 typedef struct { Str *name; int type; } FileData;
 typedef struct { Db *db; } Units;
 typedef struct Doc Doc;
-struct Db { Vec vars, ents, layers; FileData *fd; Doc *doc; Str *undo_label; int undo_marks; Units units; };
+struct Db { Bag hdr; Vec ents, layers; FileData *fd; Doc *doc; Str *undo_label; int undo_marks; Units units; };
 
-static Var *var_get(Db *db, const char *name) { for (int i = 0; i < db->vars.n; i++) if (ieq(((Var *)db->vars.a[i])->name, name)) return db->vars.a[i]; return NULL; }
-static Var *var_def(Db *db, const char *name, char kind) { Var *v = zalloc(sizeof(Var)); snprintf(v->name, sizeof v->name, "%s", name); v->kind = kind; vec_add(&db->vars, v); return v; }
+static Var *var_get(Db *db, const char *name) { return bag_find(&db->hdr, name); }
 static Layer *layer_get(Db *db, const char *name) { for (int i = 0; i < db->layers.n; i++) if (ieq(((Layer *)db->layers.a[i])->name, name)) return db->layers.a[i]; return NULL; }
 static Layer *layer_add(Db *db, const char *name, int flags, int color) {
   Layer *l = layer_get(db, name); if (!l) { l = zalloc(sizeof(Layer)); vec_add(&db->layers, l); }
@@ -256,11 +293,19 @@ static Layer *layer_add(Db *db, const char *name, int flags, int color) {
 }
 static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ieq(e->type, "CIRCLE") ? &cls_circle : ieq(e->type, "TEXT") ? &cls_text : &cls_entity; }
 
+/* The header variables, one line each: type, name, default. CLAYER and CTAB are set through the C API only. */
+#define HEADER_VARS(X) \
+  X(R, TEXTSIZE, 2.5) X(R, CIRCLERAD, 1.0) X(I16, UNDOCTL, 5) X(S, LSPALOAD, "") X(S, CLAYER, "0") X(S, CTAB, "Model")
+#define INIT_R(N, d) slot(b, #N, 'r', d, NULL)
+#define INIT_I16(N, d) slot(b, #N, 'i', d, NULL)
+#define INIT_S(N, d) slot(b, #N, 's', 0, d)
+#define HDR_INIT(T, N, d) INIT_##T(N, d);
+static void header_defaults(Bag *b) { HEADER_VARS(HDR_INIT) }
+static void header_changing(Bag *b, Var *v, int done);
 static Db *db_new(void) {
   Db *db = zalloc(sizeof(Db));
   layer_add(db, "0", 0, 7);
-  var_def(db, "TEXTSIZE", 'r')->r = 2.5; var_def(db, "CIRCLERAD", 'r')->r = 1.0; var_def(db, "UNDOCTL", 'i')->i = 5;
-  var_def(db, "CLAYER", 's')->s = dup("0"); var_def(db, "CTAB", 's')->s = dup("Model"); var_def(db, "LSPALOAD", 's')->s = dup("");
+  header_defaults(&db->hdr); db->hdr.changing = header_changing;
   db->fd = zalloc(sizeof(FileData)); db->fd->name = str_new(""); db->units.db = db;
   return db;
 }
@@ -494,7 +539,7 @@ static void switch_layout(Db *db, Var *ctab, const char *to) {
   int from = ieq(ctab->s, "Model") ? 0 : 1, dest = ieq(to, "Model") ? 0 : 1;
   fire_wp(&layout_reactors, LM_TOBEDEACTIVATED, LAYOUTS[from], layout_ids[from]);
   fire_wp(&layout_reactors, LM_TOBEACTIVATED, LAYOUTS[dest], layout_ids[dest]);
-  str_set((Str *)&ctab->s, LAYOUTS[dest]);
+  char *n = dup(LAYOUTS[dest]); free(ctab->s); ctab->s = n;
   fire_wp(&layout_reactors, LM_SWITCHED, LAYOUTS[dest], layout_ids[dest]);
   fire_w(&editor_reactors, ED_LAYOUTSWITCHED, LAYOUTS[dest]);
 }
@@ -515,12 +560,9 @@ API int CSharp_CFxAPI_fdt_setvarA(void *a, const char *name, Rb *rb) {
   if ((v->kind == 's') != (k == 's') || (k != 's' && k != 'r' && k != 'i')) return RTREJ;
   if (ieq(name, "CLAYER") && !layer_get(db, rb->resval.rstring)) return RTERROR;
   if (ieq(name, "CTAB") && !ieq(rb->resval.rstring, "Model") && !ieq(rb->resval.rstring, "Layout1")) return RTERROR;
-  fire_pw(&editor_reactors, ED_SYSVARWILLCHANGE, db, v->name);
-  if (ieq(name, "CTAB")) switch_layout(db, v, rb->resval.rstring);
-  else if (v->kind == 's') str_set((Str *)&v->s, rb->resval.rstring);
-  else if (v->kind == 'r') v->r = k == 'r' ? rb->resval.rreal : rb->resval.rint;
-  else v->i = k == 'i' ? rb->resval.rint : (int)rb->resval.rreal;
-  fire_pw(&editor_reactors, ED_SYSVARCHANGED, db, v->name);
+  if (ieq(name, "CTAB")) { change(&db->hdr, v, 0); switch_layout(db, v, rb->resval.rstring); change(&db->hdr, v, 1); }
+  else if (v->kind == 's') set_str(&db->hdr, v, rb->resval.rstring);
+  else { double x = k == 'r' ? rb->resval.rreal : rb->resval.rint; set_num(&db->hdr, v, (long long)x, x); }
   return RTNORM;
 }
 API double CSharp_CFxAPI_fdt_angle(void *a, double *p1, double *p2) { return fmod(atan2(p2[1] - p1[1], p2[0] - p1[0]) + 2 * M_PI, 2 * M_PI); }
@@ -599,22 +641,13 @@ API int CSharp_CFxAPI_GetObjectId(intptr_t *name, intptr_t *id) { id[0] = name[0
 API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]; name[1] = 0; return id[0] ? RTNORM : RTERROR; }
 
 /* ---- databases: header variables, file data, save and load, undo ---------------------------------------- */
-#define HDR_R(N) API double CSharp_CFxDatabase_get##N(Db *db) { return var_get(db, #N)->r; } \
-  API void CSharp_CFxDatabase_set##N(Db *db, double v) { set_header(db, #N, v, NULL); }
-#define HDR_I(N, T) API T CSharp_CFxDatabase_get##N(Db *db) { return (T)var_get(db, #N)->i; } \
-  API void CSharp_CFxDatabase_set##N(Db *db, T v) { set_header(db, #N, v, NULL); }
-#define HDR_S(N) API char *CSharp_CFxDatabase_get##N(Db *db) { return ret_str(var_get(db, #N)->s); } \
-  API void CSharp_CFxDatabase_set##N(Db *db, const char *v) { set_header(db, #N, 0, v); }
-static void set_header(Db *db, const char *name, double v, const char *s) {
-  Var *var = var_get(db, name);
-  fire_pw(&editor_reactors, ED_SYSVARWILLCHANGE, db, var->name);
-  if (var->kind == 's') str_set((Str *)&var->s, s); else if (var->kind == 'r') var->r = v; else var->i = (int)v;
-  fire_pw(&editor_reactors, ED_SYSVARCHANGED, db, var->name);
-}
-HDR_R(TEXTSIZE)
-HDR_R(CIRCLERAD)
-HDR_I(UNDOCTL, short)
-HDR_S(LSPALOAD)
+/* a header variable's change is told to the editor reactors, before and after */
+static void header_changing(Bag *b, Var *v, int done) { fire_pw(&editor_reactors, done ? ED_SYSVARCHANGED : ED_SYSVARWILLCHANGE, b, v->name); }
+#define HDR_R(N, d) PAIR_NUM(double, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_I16(N, d) PAIR_NUM(short, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_S(N, d) PAIR_CSTR(CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_PAIR(T, N, d) HDR_##T(N, d)
+HEADER_VARS(HDR_PAIR)
 API void CSharp_delete_CFxDatabase(Db *db) { /* databases of documents stay with them */ if (!db->doc) free(db); }
 
 API FileData *CSharp_CFxFileData_Create__SWIG_0(void *name) { FileData *f = zalloc(sizeof(FileData)); f->name = str_new(S(name)); return f; }
@@ -628,10 +661,11 @@ static int db_write(Db *db, const char *path) {
   FILE *f = fopen(path, "w");
   if (!f) return 0;
   for (int i = 0; i < db->layers.n; i++) { Layer *l = db->layers.a[i]; fprintf(f, "LAYER %d %d %s\n", l->flags, l->color, l->name); }
-  for (int i = 0; i < db->vars.n; i++) {
-    Var *v = db->vars.a[i];
+  for (int i = 0; i < db->hdr.vars.n; i++) {
+    Var *v = db->hdr.vars.a[i];
     if (v->kind == 'r') fprintf(f, "VAR %s r %.17g\n", v->name, v->r);
-    else if (v->kind == 'i') fprintf(f, "VAR %s i %d\n", v->name, v->i);
+    else if (v->kind == 'i') fprintf(f, "VAR %s i %lld\n", v->name, v->i);
+    else if (v->kind == 'p') fprintf(f, "VAR %s p %.17g %.17g %.17g\n", v->name, v->p[0], v->p[1], v->p[2]);
     else fprintf(f, "VAR %s s %s\n", v->name, v->s);
   }
   return fclose(f) == 0;
@@ -644,8 +678,10 @@ static int db_read(Db *db, const char *path) {
     line[strcspn(line, "\n")] = 0;
     if (sscanf(line, "LAYER %d %d %n", &flags, &color, &n) == 2) layer_add(db, line + n, flags, color);
     else if (sscanf(line, "VAR %63s %c %n", name, &kind, &n) == 2) {
-      Var *v = var_get(db, name); if (!v) v = var_def(db, name, kind);
-      if (kind == 'r') v->r = atof(line + n); else if (kind == 'i') v->i = atoi(line + n); else str_set((Str *)&v->s, line + n);
+      Var *v = slot(&db->hdr, name, kind, 0, "");
+      if (kind == 'r') v->r = atof(line + n); else if (kind == 'i') v->i = atoll(line + n);
+      else if (kind == 'p') sscanf(line + n, "%lf %lf %lf", &v->p[0], &v->p[1], &v->p[2]);
+      else { free(v->s); v->s = dup(line + n); }
     }
   }
   fclose(f); return 1;
@@ -774,14 +810,16 @@ API MergeResult *CSharp_CFxSelectionSet_Merge__SWIG_0(SelSet *s, SelSet *other, 
 /* ---- profiles, preferences, settings, support paths ---------------------------------------------------- */
 typedef struct { char key[96]; int type; long long i; double r; char *s; } Setting;  /* key: group\name */
 typedef struct { Vec items; } Settings;
-typedef struct { int history_lines, scroll_bars; unsigned model_background; } PrefDisplay;
-typedef struct { PrefDisplay display; } Prefs;
+/* the preference groups, each a bag of its own, by the accessor of CFxPreferences that hands it out */
+#define PREF_GROUPS(X) X(Display)
+#define PREF_GROUP_ID(G) PG_##G,
+enum { PREF_GROUPS(PREF_GROUP_ID) N_PREF_GROUPS };
+typedef struct { Bag group[N_PREF_GROUPS]; } Prefs;
 typedef struct { StrArr support; Str *template_path; } SysFiles;
 typedef struct { Str *name, *desc; Settings settings; Prefs prefs; SysFiles files; } Profile;
 static Vec profiles; static Profile *current_profile;
 static Profile *profile_new(const char *name, const char *desc) {
   Profile *p = zalloc(sizeof(Profile)); p->name = str_new(name); p->desc = str_new(desc);
-  p->prefs.display = (PrefDisplay){400, 1, 0x212830};
   sa_add(&p->files.support, "support"); p->files.template_path = str_new("template");
   vec_add(&profiles, p); return p;
 }
@@ -798,7 +836,8 @@ API int CSharp_CFxProfileManager_ProfileCopy(void *m, void *newName, void *oldNa
   Profile *old = profile_get(S(oldName));
   if (!old || profile_get(S(newName)) || !*S(newName)) return 0;
   Profile *p = profile_new(S(newName), S(desc));
-  p->prefs = old->prefs; sa_copy(&p->files.support, &old->files.support); str_set(p->files.template_path, old->files.template_path->s);
+  for (int g = 0; g < N_PREF_GROUPS; g++) bag_copy(&p->prefs.group[g], &old->prefs.group[g]);
+  sa_copy(&p->files.support, &old->files.support); str_set(p->files.template_path, old->files.template_path->s);
   for (int i = 0; i < old->settings.items.n; i++) {
     Setting *s = zalloc(sizeof(Setting)); *s = *(Setting *)old->settings.items.a[i]; if (s->s) s->s = dup(s->s); vec_add(&p->settings.items, s);
   }
@@ -820,14 +859,14 @@ API void *CSharp_CFxProfile_GetDescription(Profile *p) { return str_new(p->desc-
 API void *CSharp_CFxProfile_GetPreferences(Profile *p) { return &p->prefs; }
 API void *CSharp_CFxProfile_GetSettings(Profile *p) { return &p->settings; }
 API void *CSharp_CFxProfile_GetSystemFiles(Profile *p) { return &p->files; }
-API void *CSharp_CFxPreferences_Display(Prefs *p) { return &p->display; }
-API int CSharp_CFxPreferencesDisplay_GetHistoryLines(PrefDisplay *d) { return d->history_lines; }
-/* the command window keeps between 25 and 2048 lines of history */
-API void CSharp_CFxPreferencesDisplay_SetHistoryLines(PrefDisplay *d, int v) { d->history_lines = v < 25 ? 25 : v > 2048 ? 2048 : v; }
-API BOOL CSharp_CFxPreferencesDisplay_GetDisplayScrollBars(PrefDisplay *d) { return d->scroll_bars; }
-API void CSharp_CFxPreferencesDisplay_SetDisplayScrollBars(PrefDisplay *d, BOOL v) { d->scroll_bars = v != 0; }
-API unsigned CSharp_CFxPreferencesDisplay_GetGraphicsWinModelBackgrndColor(PrefDisplay *d) { return d->model_background; }
-API void CSharp_CFxPreferencesDisplay_SetGraphicsWinModelBackgrndColor(PrefDisplay *d, unsigned v) { d->model_background = v & 0xFFFFFF; }
+#define PREF_GROUP_ACCESSOR(G) API Bag *CSharp_CFxPreferences_##G(Prefs *p) { return &p->group[PG_##G]; }
+PREF_GROUPS(PREF_GROUP_ACCESSOR)
+/* the preferences, one line a Get/Set pair: group class, name, type, default */
+#define PREF(C, N, T, d) PAIR_NUM(T, CFxPreferences##C##_Get##N, CFxPreferences##C##_Set##N, #N, d)
+#define PREF_STR(C, N, d) PAIR_STR(CFxPreferences##C##_Get##N, CFxPreferences##C##_Set##N, #N, d)
+PREF(Display, HistoryLines, int, 400)
+PREF(Display, DisplayScrollBars, BOOL, 1)
+PREF(Display, GraphicsWinModelBackgrndColor, unsigned, 0x212830)
 
 API void *CSharp_CFxSystemFiles_GetSupportPath(SysFiles *f) { StrArr *a = sa_new(); sa_copy(a, &f->support); return a; }
 API void CSharp_CFxSystemFiles_SetSupportPath(SysFiles *f, StrArr *a) { sa_copy(&f->support, a); }
