@@ -46,14 +46,14 @@ internal partial class Module1
 
   private static unsafe int Out(List<Point3d> points, Point3d* result)
   {
-    int n = Math.Min(points.Count, 4);
-    for (int i = 0; i < n; i++)
+    for (int i = 0; result != null && i < points.Count; i++)
       result[i] = points[i];
-    return n;
+    return points.Count;
   }
 
   /// <summary>
-  ///   The points where two entities meet (curve and curve, curve and plane, surface and line), at most four.
+  ///   The points where two entities meet (curve and curve, curve and plane, surface and line):
+  ///   their count, and the points where result is not null.
   /// </summary>
   internal static unsafe int GeIntersect(void* entity, void* other, Tolerance* tol, Point3d* result)
   {

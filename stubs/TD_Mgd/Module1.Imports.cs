@@ -8,9 +8,6 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
-  internal static unsafe extern void RxObjectCopyFrom(OdRxObject* a0, OdRxObject* a1);
-
-  [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]
   internal static unsafe extern void __ExceptionPtrCopy(void* a0, void* a1);
 
   [DllImport("TD_Mgd_23.1_16.dll"/*NOXLATE*/, CallingConvention = CallingConvention.Cdecl)]

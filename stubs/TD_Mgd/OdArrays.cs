@@ -40,17 +40,6 @@ namespace TD_Mgd.StandIn
     }
 
     /// <summary>
-    ///   A second array object over the same buffer (the copy constructor): the reference count rises.
-    /// </summary>
-    internal static void* Share(void* array)
-    {
-      byte** copy = (byte**)NativeHeap.Alloc(null, 8);
-      *copy = *(byte**)array;
-      Header(array)[0]++;
-      return copy;
-    }
-
-    /// <summary>
     ///   Drops one reference to the buffer whose header starts at header; the last one frees it.
     /// </summary>
     internal static void ReleaseBuffer(int* header)

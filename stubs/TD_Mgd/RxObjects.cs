@@ -129,7 +129,8 @@ namespace TD_Mgd.StandIn
   }
 
   /// <summary>
-  ///   A dictionary of named objects in insertion order; it holds a reference to each entry.
+  ///   A dictionary of named objects in insertion order, found by name in any case (system variable
+  ///   names are case-blind); it holds a reference to each entry.
   /// </summary>
   internal sealed class StandInRxDictionary : StandInRxObject
   {
@@ -224,7 +225,7 @@ internal partial class Module1
   {
     string name = new string(key);
     foreach (var entry in TD_Mgd.StandIn.StandInRxObject.From<TD_Mgd.StandIn.StandInRxDictionary>(dict).Entries)
-      if (entry.Key == name)
+      if (string.Equals(entry.Key, name, StringComparison.OrdinalIgnoreCase))
         return (OdRxObject*)entry.Value.Address;
     return null;
   }

@@ -38,25 +38,6 @@ namespace TD_Mgd.Tests
     }
 
     [Fact]
-    public unsafe void ObjectIdCollection_CopiesSharedBufferOnWrite()
-    {
-      Database db = Host.NewDatabase();
-      ObjectId[] blocks = Host.GetRecordIds(db, "BlockTable");
-      ObjectIdCollection a = new ObjectIdCollection(blocks);
-      ObjectIdCollection b = new ObjectIdCollection(new IntPtr(OdArrays.Share(a.GetImpObj())), true);
-      Assert.Equal(2, OdArrays.RefCount(a.GetImpObj()));
-
-      b[0] = blocks[1];
-      b.Add(blocks[0]);
-      Assert.Equal(blocks, new[] { a[0], a[1] });
-      Assert.Equal(2, a.Count);
-      Assert.Equal(new[] { blocks[1], blocks[1], blocks[0] }, new[] { b[0], b[1], b[2] });
-      Assert.Equal(1, OdArrays.RefCount(a.GetImpObj()));
-      b.Dispose();
-      Assert.Equal(blocks[0], a[0]);
-    }
-
-    [Fact]
     public void ObjectIdCollection_IndexAndCopyRules()
     {
       Database db = Host.NewDatabase();

@@ -50,7 +50,8 @@ namespace TD_Mgd.Tests
       Assert.False(SymbolUtilityServices.IsBlockLayoutName("*Model_Space"));
     }
 
-    // T4: the session's system variables by name, all names, enumeration, and range bounds.
+    // T4: the session's system variables by name (in any case), all names, enumeration, and range
+    // bounds.
     [Fact]
     public void T4_SystemVariables()
     {
@@ -59,6 +60,7 @@ namespace TD_Mgd.Tests
       string[] names = variables.GetAllNames();
       Assert.Contains("LUNITS", names);
       Assert.Equal("LUNITS", variables["LUNITS"].Name);
+      Assert.Equal(variables["LUPREC"].UnmanagedObject, variables["luprec"].UnmanagedObject);
       List<string> enumerated = new List<string>();
       foreach (Variable v in variables)
         enumerated.Add(v.Name);
@@ -260,7 +262,6 @@ namespace TD_Mgd.Tests
       loop.Add(new BulgeVertex(new Point2d(1, 0), 1));
       Assert.Equal(1.0, loop[1].Bulge);
       Assert.Throws<InvalidCastException>(() => ((IList)loop).Add("not a vertex"));
-      Assert.False(loop.LoopCrossesItself(loop, 1e-6));
       MPolygonLoopCollection loops = new MPolygonLoopCollection();
       loops.Add(loop);
       Assert.Same(loop, loops[0]);

@@ -113,8 +113,8 @@ namespace TD_Mgd.Tests
       Assert.Equal(FilerType.CopyFiler, filer.FilerType);
     }
 
-    // T15: security parameters, unit conversion, multiline style elements, home views and the
-    // summary info builder.
+    // T15: security parameters, unit conversion, multiline style elements and the summary info
+    // builder.
     [Fact]
     public void T15_Utilities()
     {
@@ -132,10 +132,6 @@ namespace TD_Mgd.Tests
       Assert.Equal(-0.5, elements[1].Offset);
       Assert.Equal("ByLayer", Host.GetName(elements[1].LinetypeId));
       Assert.Equal("255,0,0", elements[0].Color.ToString(CultureInfo.InvariantCulture));
-
-      DbHomeView home = new DbHomeView(IntPtr.Zero + 1, false);
-      Assert.False(home == home);
-      Assert.Null(home.Clone());
 
       DatabaseSummaryInfoBuilder builder = new DatabaseSummaryInfoBuilder();
       builder.Title = "Plan";

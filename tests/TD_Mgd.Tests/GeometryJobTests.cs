@@ -134,7 +134,8 @@ namespace TD_Mgd.Tests
       }
     }
 
-    // T22: continuity of a NURBS curve at its knots, fitting through points, a NURBS surface.
+    // T22: continuity of a NURBS curve at its knots, fitting through points, a NURBS surface and a
+    // zigzag one that a line meets seven times.
     [Fact]
     public void T22_SplinesAndNurbs()
     {
@@ -157,6 +158,11 @@ namespace TD_Mgd.Tests
       patch.Set(1, 1, 0, 0, 2, 2, new Point3dCollection(new[] { new Point3d(0, 0, 0), new Point3d(0, 2, 0), new Point3d(2, 0, 1), new Point3d(2, 2, 1) }), new DoubleCollection(), u, v);
       Near(new Point3d(1, 1, 0.5), patch.IntersectWith(Host.NewLine3d(new Point3d(1, 1, -5), Vector3d.ZAxis), Tolerance.Global).Single());
       Assert.False(patch.IsClosed(Tolerance.Global));
+      KnotCollection columns = new KnotCollection();
+      foreach (double k in new double[] { 0, 0, 1, 2, 3, 4, 5, 6, 7, 7 }) columns.Add(k);
+      patch.Set(1, 1, 0, 0, 8, 2, new Point3dCollection(Enumerable.Range(0, 16).Select(i => new Point3d(i / 2, i % 2, i / 2 % 2 * 2 - 1)).ToArray()), new DoubleCollection(), columns, v);
+      Point3d[] zigzag = Sorted(patch.IntersectWith(Host.NewLine3d(new Point3d(0, 0.5, 0), Vector3d.XAxis), Tolerance.Global));
+      Assert.Equal(new[] { 0.5, 1.5, 2.5, 3.5, 4.5, 5.5, 6.5 }, zigzag.Select(p => Math.Round(p.X, 9)));
     }
 
     // T23: a line meets a sphere, cylinder, cone and torus; closedness.

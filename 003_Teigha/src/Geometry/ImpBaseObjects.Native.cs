@@ -4,8 +4,8 @@ using Teigha.Runtime;
 namespace Teigha.Geometry
 {
   // The tolerance overloads that the convenience forms of the curves forward to. Each calls the
-  // native curve with the tolerance (OdGeTol layout) by pointer; points come back in a buffer of
-  // up to four 3d points (2d curves lie in z = 0) and a count.
+  // native curve with the tolerance (OdGeTol layout) by pointer, first with a null buffer for the
+  // number of points, then with a buffer of that many 3d points (2d curves lie in z = 0).
 
   public abstract unsafe partial class Curve2d
   {
@@ -44,8 +44,9 @@ namespace Teigha.Geometry
     /// </summary>
     internal Point2d[] GeIntersect(Entity2d other, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, null);
+      Point3d* p = stackalloc Point3d[n];
+      Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
       GC.KeepAlive(this);
       GC.KeepAlive(other);
       return Points(p, n);
@@ -101,8 +102,9 @@ namespace Teigha.Geometry
     /// </summary>
     internal Point3d[] GeIntersect(Entity3d other, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
+      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, null);
+      Point3d* p = stackalloc Point3d[n];
+      Module1.GeIntersect(UnmanagedObject.ToPointer(), other.UnmanagedObject.ToPointer(), &tolerance, p);
       GC.KeepAlive(this);
       GC.KeepAlive(other);
       return Points(p, n);
@@ -110,8 +112,9 @@ namespace Teigha.Geometry
 
     internal Point3d[] GeClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeClosestPointToPlane(UnmanagedObject.ToPointer(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
+      int n = Module1.GeClosestPointToPlane(UnmanagedObject.ToPointer(), plane.UnmanagedObject.ToPointer(), &tolerance, null);
+      Point3d* p = stackalloc Point3d[n];
+      Module1.GeClosestPointToPlane(UnmanagedObject.ToPointer(), plane.UnmanagedObject.ToPointer(), &tolerance, p);
       GC.KeepAlive(this);
       GC.KeepAlive(plane);
       return Points(p, n);
@@ -119,8 +122,9 @@ namespace Teigha.Geometry
 
     internal Point3d[] GeProjectedIntersect(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeProjectedIntersect(UnmanagedObject.ToPointer(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
+      int n = Module1.GeProjectedIntersect(UnmanagedObject.ToPointer(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, null);
+      Point3d* p = stackalloc Point3d[n];
+      Module1.GeProjectedIntersect(UnmanagedObject.ToPointer(), line.UnmanagedObject.ToPointer(), &projectionDirection, &tolerance, p);
       GC.KeepAlive(this);
       GC.KeepAlive(line);
       return Points(p, n);

@@ -16,8 +16,9 @@ namespace Teigha.Geometry
 
     public Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
     {
-      Point3d* p = stackalloc Point3d[4];
-      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), linearEntity.UnmanagedObject.ToPointer(), &tolerance, p);
+      int n = Module1.GeIntersect(UnmanagedObject.ToPointer(), linearEntity.UnmanagedObject.ToPointer(), &tolerance, null);
+      Point3d* p = stackalloc Point3d[n];
+      Module1.GeIntersect(UnmanagedObject.ToPointer(), linearEntity.UnmanagedObject.ToPointer(), &tolerance, p);
       GC.KeepAlive(this);
       GC.KeepAlive(linearEntity);
       return Curve3d.Points(p, n);

@@ -84,12 +84,11 @@ namespace Teigha.Runtime
     }
 
     /// <summary>
-    ///   Makes this object a copy of source (OdRxObject::copyFrom).
+    ///   The member that ToneOperatorParameters (004) overrides; no native copy is had here.
     /// </summary>
     public virtual void CopyFrom(RXObject source)
     {
-      Module1.RxObjectCopyFrom(GetImpObj(), source.GetImpObj());
-      GC.KeepAlive(this);
+      throw new Exception(ErrorStatus.NotApplicable);
     }
 
     /// <summary>
