@@ -303,6 +303,10 @@ namespace Teigha.Ribbon
             return m_MacroId;
         }
 
+        internal override void SetId(string id) {
+            m_MacroId = id;
+        }
+
         public event EventHandler CanExecuteChange {
             add
             {
