@@ -292,6 +292,11 @@ static Layer *layer_add(Db *db, const char *name, int flags, int color) {
   snprintf(l->name, sizeof l->name, "%s", name); l->flags = flags; l->color = color; return l;
 }
 static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ieq(e->type, "CIRCLE") ? &cls_circle : ieq(e->type, "TEXT") ? &cls_text : &cls_entity; }
+/* an entity's point (group 10, 11, ...) or real (40, ...) from its data; a group it lacks reads as 0 */
+static void ent_pt(const Ent *e, int code, double *p) {
+  const Rb *r = rb_find(e->data, code); for (int k = 0; k < 3; k++) p[k] = r ? r->resval.rpoint[k] : 0;
+}
+static double ent_real(const Ent *e, int code) { const Rb *r = rb_find(e->data, code); return r ? r->resval.rreal : 0; }
 
 /* The header variables, one line each: type, name, default. CLAYER and CTAB are set through the C API only. */
 #define HEADER_VARS(X) \
@@ -357,7 +362,11 @@ API void CSharp_CFxModule_director_connect(Director *d, P8(a), Fn b0) { Fn cbs[9
 enum { MOD_INITAPP = 4, MOD_UNINITAPP = 5, MOD_MODULENAME = 6 };
 
 /* ---- documents, selection sets, views ------------------------------------------------------------------- */
-typedef struct { Vec ids; Doc *doc; } SelSet;  /* ids: Ent* */
+typedef struct SelSet { Vec ids; Doc *doc; Vec handed, iters; } SelSet;  /* Ent*, EntData*, SsIter* */
+/* what a set tells of a member (its entity data), kept with the set: the id names the entity, the layer id its
+   layer */
+typedef struct { intptr_t id, layer_id; SelSet *set; } EntData;
+typedef struct { SelSet *s; int pos; } SsIter;
 typedef struct { Doc *doc; } UserIO;
 typedef struct { Doc *doc; double cx, cy, height, elevation; int width_px, height_px; } View;
 typedef struct { View *view; } Device;
@@ -372,6 +381,17 @@ static Str *input_line;  /* the command window's input field */
 static void cmdline_write(const char *s) { fputs(s, stdout); fflush(stdout); }
 
 static SelSet *ss_new(Doc *doc) { SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; vec_add(&doc->sets, s); return s; }
+/* a set goes with the ids, entity data and iterators it handed out */
+static void ss_free(SelSet *s) {
+  vec_remove(&s->doc->sets, s);
+  for (int i = 0; i < s->handed.n; i++) free(s->handed.a[i]);
+  for (int i = 0; i < s->iters.n; i++) free(s->iters.a[i]);
+  free(s->ids.a); free(s->handed.a); free(s->iters.a); free(s);
+}
+static BOOL ss_remove(SelSet *s, void *e) {
+  int i = vec_find(&s->ids, e); if (i < 0) return 0;
+  vec_del(&s->ids, i); return 1;
+}
 static Doc *doc_new(const char *name) {
   Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
   d->view = (View){d, 0, 0, 100.0, 0, 800, 600}; d->vdev.view = d->ddev.view = &d->view;
@@ -427,6 +447,88 @@ API void *CSharp_CFxCommandContext_SWIGUpcast(void *p) { return p; }
 API void *CSharp_CFxUnitsFormatter_SWIGUpcast(void *p) { return p; }
 API void *CSharp_CFxDatabase_GetUnitsFormatter(Db *db) { return &db->units; }
 API void *CSharp_CFxDisplayDevice_SWIGUpcast(void *p) { return p; }
+
+/* ---- selecting entities: all, last, by filter, window and crossing on their points ---------------------- */
+/* An entity's shape is what its data holds: a line its ends (10, 11), a circle its centre (10) and radius (40),
+   anything else its point (10). A window takes the entities wholly inside its rectangle (XY), a crossing also
+   those whose shape touches it. */
+typedef struct { double lo[2], hi[2]; } Box;
+static Box box_of(const double *a, const double *b) {
+  return (Box){{fmin(a[0], b[0]), fmin(a[1], b[1])}, {fmax(a[0], b[0]), fmax(a[1], b[1])}};
+}
+static int in_box(const Box *b, const double *p) {
+  return p[0] >= b->lo[0] && p[0] <= b->hi[0] && p[1] >= b->lo[1] && p[1] <= b->hi[1];
+}
+/* segment a-e meets the box when some part of it is left after clipping it to the box, axis by axis */
+static int seg_meets(const Box *b, const double *a, const double *e) {
+  double t0 = 0, t1 = 1;
+  for (int k = 0; k < 2; k++) {
+    double d = e[k] - a[k];
+    if (d == 0) { if (a[k] < b->lo[k] || a[k] > b->hi[k]) return 0; continue; }
+    double u = (b->lo[k] - a[k]) / d, v = (b->hi[k] - a[k]) / d;
+    t0 = fmax(t0, fmin(u, v)); t1 = fmin(t1, fmax(u, v));
+    if (t0 > t1) return 0;
+  }
+  return 1;
+}
+static int ent_in(const Ent *e, const Box *b, int crossing) {
+  double p[3], q[3]; ent_pt(e, 10, p);
+  if (ieq(e->type, "LINE")) { ent_pt(e, 11, q); return crossing ? seg_meets(b, p, q) : in_box(b, p) && in_box(b, q); }
+  if (ieq(e->type, "CIRCLE")) {
+    double r = fabs(ent_real(e, 40));
+    double lo[2] = {p[0] - r, p[1] - r}, hi[2] = {p[0] + r, p[1] + r};
+    if (!crossing) return in_box(b, lo) && in_box(b, hi);
+    /* the circle touches the box when the box's nearest point is within r of the centre and its farthest is not */
+    double nx = fmax(fmax(b->lo[0] - p[0], 0), p[0] - b->hi[0]), ny = fmax(fmax(b->lo[1] - p[1], 0), p[1] - b->hi[1]);
+    double fx = fmax(fabs(p[0] - b->lo[0]), fabs(p[0] - b->hi[0])), fy = fmax(fabs(p[1] - b->lo[1]), fabs(p[1] - b->hi[1]));
+    return hypot(nx, ny) <= r && r <= hypot(fx, fy);
+  }
+  return in_box(b, p);
+}
+/* wildcards: * any run, ? any one character, ignoring case */
+static int wild(const char *p, const char *s) {
+  if (!*p) return !*s;
+  if (*p == '*') return wild(p + 1, s) || (*s && wild(p, s + 1));
+  return *s && (*p == '?' || tolower((unsigned char)*p) == tolower((unsigned char)*s)) && wild(p + 1, s + 1);
+}
+/* A filter list: each group must match the entity's group of its code (0 its type, 8 its layer). A string holds
+   wildcard patterns split by commas, any of which may match; numbers and points match when equal. A wide (W)
+   list holds UTF-16 strings. */
+static int group_matches(const Ent *e, const Rb *f, int wide) {
+  const Rb *own = rb_find(e->data, f->restype);
+  switch (rb_kind(f->restype)) {
+    case 's': {
+      const char *have = f->restype == 0 ? e->type : f->restype == 8 ? e->layer : own ? own->resval.rstring : NULL;
+      char *pats = wide ? from16((const uint16_t *)f->resval.rstring) : dup(f->resval.rstring), *save = NULL;
+      int hit = 0;
+      for (char *p = strtok_r(pats, ",", &save); p && have && !hit; p = strtok_r(NULL, ",", &save)) hit = wild(p, have);
+      free(pats); return hit;
+    }
+    case 'r': return own && own->resval.rreal == f->resval.rreal;
+    case 'i': return own && own->resval.rint == f->resval.rint;
+    case 'l': return own && own->resval.rlong == f->resval.rlong;
+    case 'p': return own && !memcmp(own->resval.rpoint, f->resval.rpoint, sizeof f->resval.rpoint);
+    default: return 0;
+  }
+}
+enum { PICK_ALL, PICK_LAST, PICK_WINDOW, PICK_CROSSING, PICK_POINT };
+typedef struct { int how; Box box; const Rb *filter; int wide; } Pick;
+static int picked(const Ent *e, const Pick *p) {
+  if (p->how >= PICK_WINDOW && !ent_in(e, &p->box, p->how != PICK_WINDOW)) return 0;
+  for (const Rb *f = p->filter; f; f = f->rbnext) if (!group_matches(e, f, p->wide)) return 0;
+  return 1;
+}
+/* a new set of the document's entities that the pick takes, in drawing order; "last" looks at the last entity
+   made only, a point pick takes the topmost (last made) entity it touches */
+static SelSet *select_ents(Doc *d, const Pick *p) {
+  SelSet *s = ss_new(d); Vec *all = &d->db->ents;
+  if (p->how == PICK_LAST) { if (all->n && picked(all->a[all->n - 1], p)) vec_add(&s->ids, all->a[all->n - 1]); }
+  else if (p->how == PICK_POINT) {
+    for (int i = all->n - 1; i >= 0; i--) if (picked(all->a[i], p)) { vec_add(&s->ids, all->a[i]); break; }
+  }
+  else for (int i = 0; i < all->n; i++) if (picked(all->a[i], p)) vec_add(&s->ids, all->a[i]);
+  return s;
+}
 
 /* ---- scripted user input and commands ------------------------------------------------------------------- */
 /* Each prompt is written to the command line and answered by the next token of the input queue; an empty
@@ -635,7 +737,32 @@ API int CSharp_CFxAPI_fdt_ssname(void *a, intptr_t *ss, int i, intptr_t *ename) 
   ename[0] = (intptr_t)s->ids.a[i]; ename[1] = 0; return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_ssmemb(void *a, intptr_t *ss, intptr_t *ename) { return vec_find(&((SelSet *)ss[0])->ids, (void *)ename[0]) >= 0 ? RTNORM : RTERROR; }
-API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { SelSet *s = (SelSet *)ss[0]; vec_remove(&s->doc->sets, s); free(s->ids.a); free(s); return RTNORM; }
+API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { ss_free((SelSet *)ss[0]); return RTNORM; }
+/* ssget: "X" and "A" take all entities, "L" the last one made, "W" and "C" a window or crossing between the two
+   points; the filter list applies to each. A mode the stand-in cannot serve (a prompt, picks, previous, fence,
+   polygons) and a selection that finds nothing give RTERROR and no set. */
+static int ssget(const char *mode, const double *p1, const double *p2, const Rb *filter, int wide, intptr_t *ss) {
+  Pick p = {-1, {{0}}, filter, wide};
+  if (mode && *mode == '_') mode++;
+  if (ieq(mode, "X") || ieq(mode, "A")) p.how = PICK_ALL;
+  else if (ieq(mode, "L")) p.how = PICK_LAST;
+  else if ((ieq(mode, "W") || ieq(mode, "C")) && p1 && p2) p.how = ieq(mode, "W") ? PICK_WINDOW : PICK_CROSSING;
+  else return RTERROR;
+  if (p.how >= PICK_WINDOW) p.box = box_of(p1, p2);
+  SelSet *s = select_ents(api_doc(), &p);
+  if (!s->ids.n) { ss_free(s); return RTERROR; }
+  ss[0] = (intptr_t)s; ss[1] = 0; return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_ssgetA(void *a, const char *mode, double *p1, double *p2, Rb *filter, intptr_t *ss) {
+  return ssget(mode, p1, p2, filter, 0, ss);
+}
+API int CSharp_CFxAPI_fdt_ssgetW(void *a, const uint16_t *mode, double *p1, double *p2, Rb *filter, intptr_t *ss) {
+  char *m = from16(mode); int r = ssget(m, p1, p2, filter, 1, ss); free(m); return r;
+}
+/* ssdel: the entity leaves the set; RTERROR when it was no member */
+API int CSharp_CFxAPI_fdt_ssdel(void *a, intptr_t *ename, intptr_t *ss) {
+  return ss_remove((SelSet *)ss[0], (void *)ename[0]) ? RTNORM : RTERROR;
+}
 /* an object id holds the entity it names */
 API int CSharp_CFxAPI_GetObjectId(intptr_t *name, intptr_t *id) { id[0] = name[0]; return name[0] ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]; name[1] = 0; return id[0] ? RTNORM : RTERROR; }
@@ -738,6 +865,20 @@ API void CSharp_CFxDocumentManager_CloseDocument(DocMgr *m, Doc *d) {
   vec_remove(&m->docs, d);
   if (m->active == d) { m->active = NULL; if (m->docs.n) doc_activate(m->docs.a[m->docs.n - 1]); }
 }
+/* a document iterator walks the open documents in the order they were opened; seeking one not open ends it */
+typedef struct { DocMgr *m; int pos; } DocIter;
+API DocIter *CSharp_CFxDocumentManager_CreateDocumentIterator(DocMgr *m) {
+  DocIter *it = zalloc(sizeof(DocIter)); it->m = m; return it;
+}
+API void CSharp_delete_CFxDocumentIterator(DocIter *it) { free(it); }
+API void *CSharp_CFxDocumentIterator_SWIGUpcast(void *p) { return p; }
+API void CSharp_CFxDocumentIterator_Start(DocIter *it) { it->pos = 0; }
+API void CSharp_CFxDocumentIterator_Step(DocIter *it) { if (it->pos < it->m->docs.n) it->pos++; }
+API BOOL CSharp_CFxDocumentIterator_Done(DocIter *it) { return it->pos >= it->m->docs.n; }
+API void *CSharp_CFxDocumentIterator_Document(DocIter *it) { return it->pos < it->m->docs.n ? it->m->docs.a[it->pos] : NULL; }
+API void CSharp_CFxDocumentIterator_Seek(DocIter *it, Doc *d) {
+  int i = vec_find(&it->m->docs, d); it->pos = i < 0 ? it->m->docs.n : i;
+}
 API void CSharp_CFxDocumentManager_AddReactor(DocMgr *m, Director *r) { if (vec_find(&docmgr_reactors, r) < 0) vec_add(&docmgr_reactors, r); }
 API void CSharp_CFxDocumentManager_RemoveReactor(DocMgr *m, Director *r) { vec_remove(&docmgr_reactors, r); }
 
@@ -751,18 +892,44 @@ API BOOL CSharp_CFxSelectionSet_Add(SelSet *s, intptr_t *id) {
   if (!e || vec_find(&e->db->ents, e) < 0 || vec_find(&s->ids, e) >= 0) return 0;
   vec_add(&s->ids, e); return 1;
 }
-API BOOL CSharp_CFxSelectionSet_Remove(SelSet *s, intptr_t *id) { int i = vec_find(&s->ids, id_ent(id)); if (i < 0) return 0; vec_del(&s->ids, i); return 1; }
+API BOOL CSharp_CFxSelectionSet_Remove(SelSet *s, intptr_t *id) { return ss_remove(s, id_ent(id)); }
 API BOOL CSharp_CFxSelectionSet_IsMember__SWIG_0(SelSet *s, intptr_t *id) { return vec_find(&s->ids, id_ent(id)) >= 0; }
-/* the id is handed out as memory the caller's wrapper borrows: one slot per member */
-API intptr_t *CSharp_CFxSelectionSet_GetId(SelSet *s, unsigned i) {
-  static intptr_t slots[256][1];
-  if (i >= (unsigned)s->ids.n) { fail(E_INDEX, "selection index out of range"); return NULL; }
-  slots[i % 256][0] = (intptr_t)s->ids.a[i]; return slots[i % 256];
+/* a member's entity data, made when first asked for and kept with the set */
+static EntData *ss_data(SelSet *s, Ent *e) {
+  for (int i = 0; i < s->handed.n; i++) if (((EntData *)s->handed.a[i])->id == (intptr_t)e) return s->handed.a[i];
+  EntData *d = zalloc(sizeof(EntData)); d->id = (intptr_t)e; d->set = s; vec_add(&s->handed, d); return d;
 }
-API void *CSharp_CFxSelectionSet_SelectAll(Doc *d) {
-  SelSet *s = ss_new(d);
-  for (int i = 0; i < d->db->ents.n; i++) vec_add(&s->ids, d->db->ents.a[i]);
-  return s;
+/* the id is memory the caller's wrapper borrows: the member's own, which names it as long as the set lives */
+API intptr_t *CSharp_CFxSelectionSet_GetId(SelSet *s, unsigned i) {
+  if (i >= (unsigned)s->ids.n) { fail(E_INDEX, "selection index out of range"); return NULL; }
+  return &ss_data(s, s->ids.a[i])->id;
+}
+/* the static selections: a new set in the document (or the one the view shows; no view: the active one) */
+static SelSet *select_doc(Doc *d, int how) { Pick p = {how}; return select_ents(d, &p); }
+static SelSet *select_box(int how, const double *a, const double *b, View *v) {
+  Pick p = {how, box_of(a, b)}; return select_ents(v ? v->doc : api_doc(), &p);
+}
+API void *CSharp_CFxSelectionSet_SelectAll(Doc *d) { return select_doc(d, PICK_ALL); }
+API void *CSharp_CFxSelectionSet_SelectLast(Doc *d) { return select_doc(d, PICK_LAST); }
+API void *CSharp_CFxSelectionSet_SelectByWindow(double *a, double *b, View *v) { return select_box(PICK_WINDOW, a, b, v); }
+API void *CSharp_CFxSelectionSet_SelectByCrossingWindow(double *a, double *b, View *v) {
+  return select_box(PICK_CROSSING, a, b, v);
+}
+/* a box dragged to the right is a window, to the left a crossing */
+API void *CSharp_CFxSelectionSet_SelectByBox(double *a, double *b, View *v) {
+  return select_box(a[0] <= b[0] ? PICK_WINDOW : PICK_CROSSING, a, b, v);
+}
+/* a pick: the pick box reaches pickbox drawing units each way from the point (the views look straight down) */
+API void *CSharp_CFxSelectionSet_SelectByPoint(double *pt, double pickbox, View *v) {
+  double a[2] = {pt[0] - pickbox, pt[1] - pickbox}, b[2] = {pt[0] + pickbox, pt[1] + pickbox};
+  return select_box(PICK_POINT, a, b, v);
+}
+/* what a view shows: a crossing of its visible rectangle */
+API void *CSharp_CFxSelectionSet_SelectByView(View *v) {
+  if (!v) { raise_arg(E_ARGNULL, "no view", "pView"); return NULL; }
+  double w = v->height * v->width_px / v->height_px / 2, h = v->height / 2;
+  double a[2] = {v->cx - w, v->cy - h}, b[2] = {v->cx + w, v->cy + h};
+  return select_box(PICK_CROSSING, a, b, v);
 }
 /* the class all members share: their own when all are of one kind, else the entity class */
 API void *CSharp_CFxSelectionSet_GetCommonBaseClass(SelSet *s) {
@@ -805,6 +972,56 @@ API MergeResult *CSharp_CFxSelectionSet_Merge__SWIG_0(SelSet *s, SelSet *other, 
     vec_add(&s->ids, e);
   }
   return r;
+}
+/* A set's iterator walks its members' entity data. The wrapper names it twice: CFxIteratorSelectionData (what
+   CreateIterator gives) and CFxIteratorEntityData; one iterator serves both. It is kept with the set. */
+API SsIter *CSharp_CFxSelectionSet_CreateIterator(SelSet *s) {
+  SsIter *it = zalloc(sizeof(SsIter)); it->s = s; vec_add(&s->iters, it); return it;
+}
+static EntData *iter_object(SsIter *it) {
+  if (it->pos >= it->s->ids.n) { fail(E_INVALIDOP, "the iterator is done"); return NULL; }
+  return ss_data(it->s, it->s->ids.a[it->pos]);
+}
+/* seek: to the member given; false (staying put) when it is none */
+static BOOL iter_seek(SsIter *it, void *e) {
+  int i = vec_find(&it->s->ids, e); if (i < 0) return 0;
+  it->pos = i; return 1;
+}
+#define SS_ITERATOR(C, T, ENT) \
+  API void CSharp_##C##_start(SsIter *it) { it->pos = 0; } \
+  API void CSharp_##C##_step(SsIter *it) { if (it->pos < it->s->ids.n) it->pos++; } \
+  API BOOL CSharp_##C##_done(SsIter *it) { return it->pos >= it->s->ids.n; } \
+  API EntData *CSharp_##C##_getObject(SsIter *it) { return iter_object(it); } \
+  API BOOL CSharp_##C##_seek(SsIter *it, T x) { return iter_seek(it, ENT); }
+SS_ITERATOR(CFxIteratorSelectionData, EntData *, x ? (void *)x->id : NULL)
+SS_ITERATOR(CFxIteratorEntityData, intptr_t *, id_ent(x))
+
+static Ent *data_ent(EntData *d) { return (Ent *)d->id; }
+API intptr_t *CSharp_CFxEntityData_GetId(EntData *d) { return &d->id; }
+API intptr_t *CSharp_CFxEntityData_GetLayerId(EntData *d) {
+  Ent *e = data_ent(d); d->layer_id = (intptr_t)layer_get(e->db, e->layer); return &d->layer_id;
+}
+API void *CSharp_CFxEntityData_GetClass(EntData *d) { return ent_class(data_ent(d)); }
+/* the member's index in its set (-1 once it left the set) and the entity's place in its drawing's order */
+API int CSharp_CFxEntityData_GetIndex(EntData *d) { return vec_find(&d->set->ids, data_ent(d)); }
+API unsigned CSharp_CFxEntityData_GetDrawOrder(EntData *d) { Ent *e = data_ent(d); return (unsigned)vec_find(&e->db->ents, e); }
+/* the stand-in selects whole entities, never through a group, hatch or viewport: no flags, no subentities */
+API int CSharp_CFxEntityData_GetFlags(EntData *d) { return 0; }
+API BOOL CSharp_CFxEntityData_IsWholeEntitySelected(EntData *d) { return 1; }
+API unsigned CSharp_CFxEntityData_SubentGetLength(EntData *d) { return 0; }
+
+/* ---- the curve protocol (CFxCurvePE) on lines and circles ----------------------------------------------- */
+/* The host's one protocol object; createObject hands out a smart pointer to it (a word that holds it). A curve
+   is passed as the entity its id names. */
+static Singleton curve_pe;
+API void **CSharp_CFxCurvePE_createObject(void) { void **sp = malloc(sizeof(void *)); *sp = &curve_pe; return sp; }
+API void *CSharp_CFxCurvePE_SWIGUpcast(void *p) { return p; }
+/* the area a curve encloses: a circle's pi r^2; a line encloses none */
+API int CSharp_CFxCurvePE_getArea(void *pe, Ent *c, double *area) {
+  if (!c) { raise_arg(E_ARGNULL, "no curve", "pCurve"); return 0; }
+  if (!ieq(c->type, "LINE") && !ieq(c->type, "CIRCLE")) { raise_arg(E_ARG, "not a line or circle", "pCurve"); return 0; }
+  double r = ieq(c->type, "CIRCLE") ? ent_real(c, 40) : 0;
+  *area = M_PI * r * r; return 0;
 }
 
 /* ---- profiles, preferences, settings, support paths ---------------------------------------------------- */

@@ -206,6 +206,9 @@ public class JobTests {
     Assert.Equal(7.5, opened.GetFxDatabase().getTEXTSIZE());
     Assert.Equal(opened.GetFxNumber(), manager.GetDocumentByFileName(new CFxString(path)).GetFxNumber());
     Assert.Equal(opened.GetFxNumber(), manager.GetActiveDocument().GetFxNumber());
+    var docs = manager.CreateDocumentIterator(); int seen = 0;
+    for (docs.Start(); !docs.Done(); docs.Step()) seen++;
+    Assert.Equal(manager.GetDocumentCount(), seen);
     manager.CloseDocument(opened);
     manager.RemoveReactor(events);
     Assert.Equal(count, manager.GetDocumentCount());
@@ -225,6 +228,9 @@ public class JobTests {
     Assert.Equal(2.25, loaded.getCIRCLERAD());
     Assert.Equal("startup.lsp", loaded.getLSPALOAD());
     Assert.Throws<IOException>(() => CFxDatabase.LoadFile(new CFxString(path + ".missing"), OdCodePageId.CP_UNDEFINED));
+    MakeEntity("CIRCLE", "0"); // the entity data that a set's iterator leads to
+    var entities = new CFxIteratorEntityData(CFxIteratorSelectionData.getCPtr(CFxSelectionSet.SelectLast(RALVENORGlobals.ACTIVE_DOCUMENT()).CreateIterator()).Handle, false);
+    Assert.Equal("OdDbCircle", entities.getObject().GetClass().name());
   }
 
   [Fact] // R10
@@ -254,6 +260,8 @@ public class JobTests {
     Assert.Equal(2u, set.GetLength());
     Assert.True(set.Remove(a));
     Assert.Equal(b.stub, set.GetId(0).stub);
+    Assert.Equal(b.stub, CFxSelectionSet.SelectLast(doc).GetId(0).stub);
+    Assert.True(CFxSelectionSet.SelectByWindow(new OdGePoint3d(-1, -1, 0), new OdGePoint3d(1, 1, 0), doc.GetActiveFxView()).IsMember(b));
   }
 
   [Fact] // R12

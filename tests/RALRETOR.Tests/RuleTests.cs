@@ -61,5 +61,19 @@ public class RuleTests {
     Assert.Equal(2u, filtered.m_Found);
     Assert.Equal("OdDbEntity", target.GetCommonBaseClass().name());
   }
+
+  [Fact]
+  public void AnIdKeptFromOneSetStillNamesItsEntityAfterAnotherSetsGetId() {
+    var doc = RALVENORGlobals.ACTIVE_DOCUMENT();
+    var lines = doc.CreateSelectionSet(false);
+    lines.Add(Id(MakeEntity("LINE", "0")));
+    var texts = doc.CreateSelectionSet(false);
+    texts.Add(Id(MakeEntity("TEXT", "0")));
+    var kept = lines.GetId(0);
+    long line = kept.stub;
+    Assert.NotEqual(line, texts.GetId(0).stub);
+    Assert.Equal(line, kept.stub);
+    Assert.True(lines.IsMember(kept));
+  }
 }
 }
