@@ -27,7 +27,11 @@ public class OdGePoint3d : OdDoubles {
 
 public class OdGeVector3d : OdDoubles {
   public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGeVector3d(double x, double y, double z) : base(x, y, z) {}
   public static HandleRef getCPtr(OdGeVector3d obj) => Ref(obj);
+  public double x { get => Get(0); set => Set(0, value); }
+  public double y { get => Get(1); set => Set(1, value); }
+  public double z { get => Get(2); set => Set(2, value); }
 }
 
 public class OdGePoint2d : OdDoubles {
@@ -37,22 +41,29 @@ public class OdGePoint2d : OdDoubles {
   public double y { get => Get(1); set => Set(1, value); }
 }
 
-/// <summary>A 4x4 matrix, row by row.</summary>
+/// <summary>A 4x4 matrix, row by row, acting on columns (x, y, z, 1).</summary>
 public class OdGeMatrix3d : OdDoubles {
   public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   public static HandleRef getCPtr(OdGeMatrix3d obj) => Ref(obj);
+  public double this[int row, int column] => Get(4 * row + column);
 }
 
 /// <summary>Minimum and maximum point.</summary>
 public class OdGeExtents3d : OdDoubles {
   public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGeExtents3d(OdGePoint3d min, OdGePoint3d max) : base(min.x, min.y, min.z, max.x, max.y, max.z) {}
   public static HandleRef getCPtr(OdGeExtents3d obj) => Ref(obj);
+  public OdGePoint3d minPoint() => new OdGePoint3d(Get(0), Get(1), Get(2));
+  public OdGePoint3d maxPoint() => new OdGePoint3d(Get(3), Get(4), Get(5));
 }
 
 /// <summary>A device rectangle: min x, min y, max x, max y.</summary>
 public class OdGsDCRectDouble : OdDoubles {
   public OdGsDCRectDouble(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
   public static HandleRef getCPtr(OdGsDCRectDouble obj) => Ref(obj);
+  /// <summary>The corners, as views of the rectangle's own memory.</summary>
+  public OdGePoint2d m_min => new OdGePoint2d(Ptr, false);
+  public OdGePoint2d m_max => new OdGePoint2d(Ptr + 16, false);
 }
 
 /// <summary>A device point: two ints.</summary>

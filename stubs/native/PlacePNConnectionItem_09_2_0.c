@@ -84,20 +84,34 @@ typedef struct { char *s; } Str;
 static Str *str_new(const char *s) { Str *r = zalloc(sizeof(Str)); r->s = dup(s); return r; }
 static void str_set(Str *t, const char *s) { char *n = dup(s); free(t->s); t->s = n; }
 static const char *S(void *p) { return p ? ((Str *)p)->s : ""; }
+/* positions and lengths count characters, not the UTF-8 bytes that hold them: the characters in the first bytes
+   of s, and the bytes that its first chars characters take */
+static int u8_chars(const char *s, size_t bytes) {
+  int n = 0;
+  for (size_t i = 0; i < bytes && s[i]; i++) n += ((unsigned char)s[i] & 0xC0) != 0x80;
+  return n;
+}
+static size_t u8_bytes(const char *s, int chars) {
+  size_t i = 0;
+  for (; s[i] && chars > 0; chars--) do i++; while (((unsigned char)s[i] & 0xC0) == 0x80);
+  return i;
+}
 
 API void *CSharp_new_CFxString__SWIG_0(void) { return str_new(""); }
 API void *CSharp_new_CFxString__SWIG_1(void *src) { return str_new(S(src)); }
 API void *CSharp_new_CFxString__SWIG_5(const char *s) { return str_new(s); }
 API void CSharp_delete_CFxString(Str *p) { free(p->s); free(p); }
 API char *CSharp_CFxString_AsString(Str *p) { return ret_str(p->s); }
-API int CSharp_CFxString_getLength(Str *p) { return (int)strlen(p->s); }
+API int CSharp_CFxString_getLength(Str *p) { return u8_chars(p->s, strlen(p->s)); }
 API BOOL CSharp_CFxString_isEmpty(Str *p) { return !*p->s; }
 API int CSharp_CFxString_compare__SWIG_1(Str *p, const char *s) { int c = strcmp(p->s, s); return (c > 0) - (c < 0); }
 API int CSharp_CFxString_compareNoCase__SWIG_1(Str *p, const char *s) { int c = strcasecmp(p->s, s); return (c > 0) - (c < 0); }
-API int CSharp_CFxString_find__SWIG_2(Str *p, const char *sub) { char *f = strstr(p->s, sub); return f ? (int)(f - p->s) : -1; }
+API int CSharp_CFxString_find__SWIG_2(Str *p, const char *sub) {
+  char *f = strstr(p->s, sub); return f ? u8_chars(p->s, f - p->s) : -1;
+}
 API int CSharp_CFxString_find__SWIG_4(Str *p, const char *sub, int start) {
-  if (start < 0 || start > (int)strlen(p->s)) return -1;
-  char *f = strstr(p->s + start, sub); return f ? (int)(f - p->s) : -1;
+  if (start < 0 || start > CSharp_CFxString_getLength(p)) return -1;
+  char *f = strstr(p->s + u8_bytes(p->s, start), sub); return f ? u8_chars(p->s, f - p->s) : -1;
 }
 /* replace: every occurrence, in place; returns the string itself */
 API void *CSharp_CFxString_replace__SWIG_1(Str *p, const char *from, const char *to) {
@@ -112,9 +126,10 @@ API void *CSharp_CFxString_trimLeft__SWIG_0(Str *p) { char *s = p->s; while (iss
 API void *CSharp_CFxString_trimRight__SWIG_0(Str *p) { size_t n = strlen(p->s); while (n && isspace((unsigned char)p->s[n - 1])) p->s[--n] = 0; return p; }
 API void *CSharp_CFxString_makeUpper(Str *p) { for (char *s = p->s; *s; s++) *s = (char)toupper((unsigned char)*s); return p; }
 API void *CSharp_CFxString_mid__SWIG_0(Str *p, int first, int count) {
-  int n = (int)strlen(p->s);
+  int n = CSharp_CFxString_getLength(p);
   if (first < 0) first = 0; if (first > n) first = n; if (count < 0 || first + count > n) count = n - first;
-  Str *r = str_new(""); free(r->s); r->s = malloc(count + 1); memcpy(r->s, p->s + first, count); r->s[count] = 0; return r;
+  size_t from = u8_bytes(p->s, first), to = u8_bytes(p->s, first + count);
+  Str *r = str_new(""); free(r->s); r->s = strndup(p->s + from, to - from); return r;
 }
 /* format(fmt, str): the printf-style format with one string argument, into this string */
 API void *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
@@ -194,6 +209,10 @@ static Var *slot(Bag *b, const char *name, char kind, double num, const char *st
 static void bag_copy(Bag *to, Bag *from) {
   for (int i = 0; i < from->vars.n; i++) { Var *v = zalloc(sizeof(Var)); *v = *(Var *)from->vars.a[i]; if (v->s) v->s = dup(v->s); vec_add(&to->vars, v); }
 }
+static void bag_free(Bag *b) {
+  for (int i = 0; i < b->vars.n; i++) { Var *v = b->vars.a[i]; free(v->s); free(v); }
+  free(b->vars.a);
+}
 static void change(Bag *b, Var *v, int done) { if (b->changing) b->changing(b, v, done); }
 static BOOL set_num(Bag *b, Var *v, long long i, double r) { change(b, v, 0); v->i = i; v->r = r; change(b, v, 1); return 1; }
 static BOOL set_str(Bag *b, Var *v, const char *s) { change(b, v, 0); char *n = dup(s); free(v->s); v->s = n; change(b, v, 1); return 1; }
@@ -210,6 +229,12 @@ static BOOL set_pt(Bag *b, Var *v, const double *p, int n) { change(b, v, 0); me
 #define PAIR_CSTR(GET, SET, key, def) \
   API char *CSharp_##GET(Bag *b) { return ret_str(slot(b, key, 's', 0, def)->s); } \
   API BOOL CSharp_##SET(Bag *b, const char *x) { return set_str(b, slot(b, key, 's', 0, def), x); }
+/* strings that the getter lends (the wrapper does not own them): the object's own string, valid while the object
+   lives; a value's text pointer is laid out as a CFxString */
+#define PAIR_STRREF(GET, SET, key, def) \
+  API Str *CSharp_##GET(Bag *b) { return (Str *)&slot(b, key, 's', 0, def)->s; } \
+  API BOOL CSharp_##SET(Bag *b, Str *x) { return set_str(b, slot(b, key, 's', 0, def), S(x)); }
+_Static_assert(sizeof(Str) == sizeof(char *), "a CFxString is its text pointer");
 /* points of N doubles: the getter hands out memory that the caller's wrapper owns */
 #define PAIR_PT(N, GET, SET, key) \
   API double *CSharp_##GET(Bag *b) { double *r = malloc(N * sizeof(double)); memcpy(r, slot(b, key, 'p', 0, NULL)->p, N * sizeof(double)); return r; } \
@@ -320,6 +345,7 @@ typedef void (*V_WP)(const uint16_t *, void *);
 /* Editor and layout reactors, commands and modules register with the host when they are made (the wrapper has
    no call that adds them); document manager reactors are added through AddReactor. */
 static Vec editor_reactors, layout_reactors, docmgr_reactors, docmgr_reactors_made, commands, modules;
+static void apps_drop_module(Director *m);
 #define EACH(list, slot, T, ...) for (int _i = 0; _i < (list).n; _i++) { Director *_d = (list).a[_i]; if (_d->cb[slot]) ((T)_d->cb[slot])(__VA_ARGS__); }
 static void fire_w(Vec *list, int slot, const char *s) { uint16_t *w = to16(s); EACH(*list, slot, V_W, w); free(w); }
 static void fire_pw(Vec *list, int slot, void *p, const char *s) { uint16_t *w = to16(s); EACH(*list, slot, V_PW, p, w); free(w); }
@@ -327,7 +353,9 @@ static void fire_wp(Vec *list, int slot, const char *s, void *p) { uint16_t *w =
 
 #define DIRECTOR_NEW(cls, list) \
   API Director *CSharp_new_##cls(void) { Director *d = zalloc(sizeof(Director)); vec_add(&list, d); return d; } \
-  API void CSharp_delete_##cls(Director *d) { vec_remove(&list, d); vec_remove(&docmgr_reactors, d); free(d); } \
+  API void CSharp_delete_##cls(Director *d) { \
+    vec_remove(&list, d); vec_remove(&docmgr_reactors, d); apps_drop_module(d); free(d); \
+  } \
   API void *CSharp_##cls##_SWIGUpcast(void *p) { return p; }
 #define P8(n) Fn n##0, Fn n##1, Fn n##2, Fn n##3, Fn n##4, Fn n##5, Fn n##6, Fn n##7
 #define A8(n) n##0, n##1, n##2, n##3, n##4, n##5, n##6, n##7
@@ -385,10 +413,11 @@ static void doc_activate(Doc *d) { if (docmgr.active != d) { docmgr.active = d; 
 /* the host's singletons; the start-up drawing is made on first use */
 typedef struct { int dummy; } Singleton;
 static Singleton api, services, mainframe, apps, licinfo, licmgr, profmgr, ui;
-static Str *statusbar_text;
+typedef struct { Str *left, *right; } StatusBar;  /* the two labels, as SetText's useLeftLabel picks them */
+static StatusBar statusbar;
 static void host(void) {
   if (docmgr.active) return;
-  input_line = str_new(""); statusbar_text = str_new("");
+  input_line = str_new(""); statusbar.left = str_new(""); statusbar.right = str_new("");
   doc_activate(doc_new("Drawing1.dwg"));
 }
 API void *CSharp_FXAPI(void) { host(); return &api; }
@@ -521,9 +550,9 @@ API void *CSharp_CFxCommandContext_GetActiveCommandName(Doc *ctx) { return str_n
 API BOOL CSharp_CFxCommandContext_IsCommandActive(Doc *ctx) { return active_command != NULL; }
 API void *CSharp_CFxMainFrame_GetInput(void *m) { return str_new(input_line->s); }
 API void CSharp_CFxMainFrame_SetInput(void *m, void *s) { str_set(input_line, S(s)); }
-API void *CSharp_CFxMainFrame_GetStatusBar(void *m) { return &statusbar_text; }
-API void CSharp_CFxStatusBar_SetText(void *sb, void *text, BOOL left) { str_set(statusbar_text, S(text)); }
-API void *CSharp_CFxStatusBar_GetText(void *sb, BOOL left) { return str_new(statusbar_text->s); }
+API void *CSharp_CFxMainFrame_GetStatusBar(void *m) { return &statusbar; }
+API void CSharp_CFxStatusBar_SetText(StatusBar *sb, void *text, BOOL left) { str_set(left ? sb->left : sb->right, S(text)); }
+API void *CSharp_CFxStatusBar_GetText(StatusBar *sb, BOOL left) { return str_new((left ? sb->left : sb->right)->s); }
 typedef struct { int min, max; } RangeInt;
 API RangeInt *CSharp_new_CFxRangeInt(void) { return zalloc(sizeof(RangeInt)); }
 API void CSharp_delete_CFxRangeInt(RangeInt *r) { free(r); }
@@ -935,10 +964,14 @@ API void *CSharp_CFxApplications_LoadApplication(void *apps, Doc *doc, void *nam
   }
   return NULL;
 }
+/* a module that goes is dropped by its applications: they stay loaded, with no module left to call */
+static void apps_drop_module(Director *m) {
+  for (int i = 0; i < apps_loaded.n; i++) { AppInfo *a = apps_loaded.a[i]; if (a->module == m) a->module = NULL; }
+}
 API BOOL CSharp_CFxApplications_UnloadApplication(void *apps, Doc *doc, void *name) {
   AppInfo *a = app_find(S(name));
   if (!a) return 0;
-  if (a->module->cb[MOD_UNINITAPP]) a->module->cb[MOD_UNINITAPP]();
+  if (a->module && a->module->cb[MOD_UNINITAPP]) a->module->cb[MOD_UNINITAPP]();
   a->status = APP_UNLOADED; vec_remove(&apps_loaded, a); return 1;
 }
 API void *CSharp_CFxApplications_FindApplication(void *apps, void *name) { return app_find(S(name)); }
@@ -977,7 +1010,12 @@ API BOOL CSharp_CFxUI_AddGroup(void *ui, UIGroup *g) {
   vec_add(&ui_groups, g); return 1;
 }
 API void *CSharp_CFxUI_GetGroup(void *ui, void *name) { for (int i = 0; i < ui_groups.n; i++) if (ieq(((UIGroup *)ui_groups.a[i])->name->s, S(name))) return ui_groups.a[i]; return NULL; }
-API BOOL CSharp_CFxUI_RemoveGroup(void *ui, UIGroup *g) { int i = vec_find(&ui_groups, g); if (i < 0) return 0; vec_del(&ui_groups, i); return 1; }
+/* a group is removed by its name, ignoring case, as GetGroup finds it */
+API BOOL CSharp_CFxUI_RemoveGroup(void *ui, void *name) {
+  UIGroup *g = CSharp_CFxUI_GetGroup(ui, name);
+  if (!g) return 0;
+  vec_remove(&ui_groups, g); return 1;
+}
 API void *CSharp_CFxUIGroup_GetName(UIGroup *g) { return g->name; }
 API void *CSharp_CFxUIGroup_GetFileName(UIGroup *g) { return g->file; }
 API void *CSharp_CFxUI_CreateWorkspace(void *ui, void *name, void *file) { UIWorkspace *w = zalloc(sizeof(UIWorkspace)); w->name = str_new(S(name)); w->file = str_new(S(file)); return w; }
@@ -997,6 +1035,135 @@ API void *CSharp_CFxUIMenuItem_GetUID(MenuItem *m) { return m->uid; }
 API int CSharp_CFxUIMenuItem_GetType(MenuItem *m) { return m->type; }
 API void CSharp_CFxUIMenuItem_SetDefinition(MenuItem *m, ItemDef *d) { m->def = d; }
 API void *CSharp_CFxUIMenuItem_GetDefinition(MenuItem *m) { return m->def; }
+
+/* An OdArray as the SDK lays it out: the array is a pointer to its elements, which a 16-byte header precedes
+   (reference count, grow-by, allocated and used length); a new array has room for four. */
+typedef struct { int refs, grow, alloc, len; } OdArrHdr;
+typedef struct { void *data; } OdArr;
+static int odarr_len(OdArr *a) { return a->data ? ((OdArrHdr *)a->data - 1)->len : 0; }
+static void odarr_room(OdArr *a, size_t size) {  /* room for one more element */
+  OdArrHdr *h = a->data ? (OdArrHdr *)a->data - 1 : NULL;
+  if (h && h->len < h->alloc) return;
+  int cap = h ? 2 * h->alloc : 4; OdArrHdr *n = realloc(h, sizeof(OdArrHdr) + cap * size);
+  if (!h) *n = (OdArrHdr){1, -100, 0, 0};
+  n->alloc = cap; a->data = n + 1;
+}
+static void *odarr_add(OdArr *a, size_t size) {
+  odarr_room(a, size); return (char *)a->data + size * ((OdArrHdr *)a->data - 1)->len++;
+}
+static void odarr_clear(OdArr *a) { if (a->data) ((OdArrHdr *)a->data - 1)->len = 0; }
+/* an array of strings keeps CFxStrings in place: each element is a string the caller may wrap */
+static void odarr_strs_clear(OdArr *a) { for (int i = 0; i < odarr_len(a); i++) free(((Str *)a->data)[i].s); odarr_clear(a); }
+static void odarr_free(OdArr *a) { if (a->data) free((OdArrHdr *)a->data - 1); a->data = NULL; }
+
+/* Toolbar items, accelerators and ribbon tabs: each starts with a bag that holds its plain fields (one table
+   line a pair below); a string field's getter lends the item's own string. An item made without a UID gets a
+   new one. Items that CreateToolbarItem and CreateAccelerator make are not runtime items. */
+typedef struct TbItem TbItem;
+typedef struct { Vec items; TbItem *owner; } TbItems;  /* an item's children */
+struct TbItem { Bag bag; int type, separator, runtime; TbItem *parent; TbItems children; OdArr aliases; ItemDef *def; };
+typedef struct { Bag bag; ItemDef *def; int runtime; } Accel;
+typedef struct { Bag bag; } RibbonTab;
+enum { TB_ACTION, TB_CONTROL, TB_FLYOUT };
+static void *ui_item_new(size_t size, const char *prefix, void *uid) {
+  static unsigned made; char id[32]; Bag *b = zalloc(size);
+  snprintf(id, sizeof id, "%s%u", prefix, ++made);
+  set_str(b, slot(b, "UID", 's', 0, ""), *S(uid) ? S(uid) : id); return b;
+}
+static TbItem *tb_new(int type, void *uid) {
+  TbItem *t = ui_item_new(sizeof(TbItem), "ID_TBITEM_", uid); t->type = type; t->children.owner = t;
+  odarr_room(&t->aliases, sizeof(Str)); return t;
+}
+/* destroying an item takes it out of its parent's children and destroys its own children */
+static void tb_free(TbItem *t) {
+  if (t->parent) vec_remove(&t->parent->children.items, t);
+  for (int i = 0; i < t->children.items.n; i++) { TbItem *c = t->children.items.a[i]; c->parent = NULL; tb_free(c); }
+  free(t->children.items.a); odarr_strs_clear(&t->aliases); odarr_free(&t->aliases); bag_free(&t->bag); free(t);
+}
+API void *CSharp_CFxUI_CreateToolbarItem__SWIG_0(void *ui, int type, void *uid) { return tb_new(type, uid); }
+API void *CSharp_CFxUI_CreateToolbarItem__SWIG_1(void *ui, int type) { return tb_new(type, NULL); }
+API void *CSharp_CFxUI_CreateToolbarItem__SWIG_2(void *ui) { return tb_new(TB_ACTION, NULL); }
+API void CSharp_CFxUI_DestroyToolbarItem(void *ui, TbItem *t) { if (t) tb_free(t); }
+#define TBI(T, IS, N, d) PAIR_NUM(T, CFxUIToolbarItem_##IS##N, CFxUIToolbarItem_Set##N, #N, d)
+PAIR_STRREF(CFxUIToolbarItem_GetUID, CFxUIToolbarItem_SetUID, "UID", "")
+PAIR_STRREF(CFxUIToolbarItem_GetName, CFxUIToolbarItem_SetName, "Name", "")
+PAIR_STRREF(CFxUIToolbarItem_GetFlyoutID, CFxUIToolbarItem_SetFlyoutID, "FlyoutID", "")
+TBI(BOOL, Get, OnByDefault, 1)
+TBI(int, Get, Orientation, 4 /* eTop */)
+TBI(BOOL, Get, Movable, 1)
+TBI(int, Get, DefXLocation, 0)
+TBI(int, Get, DefYLocation, 0)
+TBI(BOOL, Is, InMatrixToolbar, 0)
+TBI(int, Get, MatrixToolbarIndex, 0)
+TBI(BOOL, Is, Expanded, 0)
+TBI(int, Get, Rows, 1)
+TBI(BOOL, Is, Obsolete, 0)
+TBI(int, Get, DockRow, 0)
+TBI(int, Get, DockColumn, 0)
+API int CSharp_CFxUIToolbarItem_GetType(TbItem *t) { return t->type; }
+API BOOL CSharp_CFxUIToolbarItem_IsRuntime(TbItem *t) { return t->runtime; }
+API void *CSharp_CFxUIToolbarItem_GetParent(TbItem *t) { return t->parent; }
+API void *CSharp_CFxUIToolbarItem_GetChildren(TbItem *t) { return &t->children; }
+/* a separator runs nothing: it is no action and has no definition; a definition makes the item an action again */
+API BOOL CSharp_CFxUIToolbarItem_IsSeparator(TbItem *t) { return t->separator; }
+API BOOL CSharp_CFxUIToolbarItem_IsAction(TbItem *t) { return t->type == TB_ACTION && !t->separator; }
+API void CSharp_CFxUIToolbarItem_SetToSeparator(TbItem *t) { t->separator = 1; t->def = NULL; }
+API void CSharp_CFxUIToolbarItem_SetDefinition(TbItem *t, ItemDef *d) { t->def = d; if (d) t->separator = 0; }
+API void *CSharp_CFxUIToolbarItem_GetDefinition(TbItem *t) { return t->def; }
+/* aliases: an OdArray of CFxStrings, each alias kept once (ignoring case) */
+API void *CSharp_CFxUIToolbarItem_GetAliases(TbItem *t) { return &t->aliases; }
+API void CSharp_CFxUIToolbarItem_AddAlias(TbItem *t, void *alias) {
+  for (int i = 0; i < odarr_len(&t->aliases); i++) if (ieq(((Str *)t->aliases.data)[i].s, S(alias))) return;
+  ((Str *)odarr_add(&t->aliases, sizeof(Str)))->s = dup(S(alias));
+}
+/* An item's children: an item has one parent at a time, and no item is put among its own descendants. */
+static BOOL tb_insert(TbItems *c, TbItem *t, int at) {
+  if (!t || t->parent) return 0;
+  for (TbItem *p = c->owner; p; p = p->parent) if (p == t) return 0;
+  vec_add(&c->items, t); memmove(c->items.a + at + 1, c->items.a + at, (c->items.n - 1 - at) * sizeof(void *));
+  c->items.a[at] = t; t->parent = c->owner; return 1;
+}
+API BOOL CSharp_CFxUIToolbarItemCollection_Add(TbItems *c, TbItem *t) { return tb_insert(c, t, c->items.n); }
+/* after a member; a null position puts the item first */
+API BOOL CSharp_CFxUIToolbarItemCollection_InsertAfter(TbItems *c, TbItem *pos, TbItem *t) {
+  int i = pos ? vec_find(&c->items, pos) : -1;
+  return pos && i < 0 ? 0 : tb_insert(c, t, i + 1);
+}
+API BOOL CSharp_CFxUIToolbarItemCollection_Remove(TbItems *c, TbItem *t) {
+  int i = vec_find(&c->items, t);
+  if (i < 0) return 0;
+  vec_del(&c->items, i); t->parent = NULL; return 1;
+}
+API unsigned CSharp_CFxUIToolbarItemCollection_GetCount(TbItems *c) { return (unsigned)c->items.n; }
+API void *CSharp_CFxUIToolbarItemCollection_GetItem(TbItems *c, unsigned i) {
+  return i < (unsigned)c->items.n ? c->items.a[i] : NULL;
+}
+API BOOL CSharp_CFxUIToolbarItemCollection_Has(TbItems *c, TbItem *t) { return vec_find(&c->items, t) >= 0; }
+/* clearing lets the items go; with bDeleteItems they are destroyed */
+API void CSharp_CFxUIToolbarItemCollection_Clear(TbItems *c, BOOL del) {
+  while (c->items.n) { TbItem *t = c->items.a[c->items.n - 1]; c->items.n--; t->parent = NULL; if (del) tb_free(t); }
+}
+
+static Accel *accel_new(ItemDef *d, void *uid) {
+  Accel *a = ui_item_new(sizeof(Accel), "ID_ACCEL_", uid); a->def = d; return a;
+}
+API void *CSharp_CFxUI_CreateAccelerator__SWIG_0(void *ui, ItemDef *d, void *uid) { return accel_new(d, uid); }
+API void *CSharp_CFxUI_CreateAccelerator__SWIG_1(void *ui, ItemDef *d) { return accel_new(d, NULL); }
+API void CSharp_CFxUI_DestroyAccelerator(void *ui, Accel *a) { if (a) { bag_free(&a->bag); free(a); } }
+PAIR_STRREF(CFxUIAccelerator_GetUID, CFxUIAccelerator_SetUID, "UID", "")
+PAIR_STRREF(CFxUIAccelerator_GetName, CFxUIAccelerator_SetName, "Name", "")
+PAIR_STRREF(CFxUIAccelerator_GetKeySequence, CFxUIAccelerator_SetKeySequence, "KeySequence", "")
+PAIR_NUM(BOOL, CFxUIAccelerator_IsObsolete, CFxUIAccelerator_SetObsolete, "Obsolete", 0)
+API BOOL CSharp_CFxUIAccelerator_IsRuntime(Accel *a) { return a->runtime; }
+API void CSharp_CFxUIAccelerator_SetDefinition(Accel *a, ItemDef *d) { a->def = d; }
+API void *CSharp_CFxUIAccelerator_GetDefinition(Accel *a) { return a->def; }
+
+/* a ribbon tab is opaque to the wrapper: it holds its UID until it is destroyed */
+API void *CSharp_CFxUI_CreateRibbonTabItem__SWIG_0(void *ui, void *uid) {
+  return ui_item_new(sizeof(RibbonTab), "ID_RIBBONTAB_", uid);
+}
+API void *CSharp_CFxUI_CreateRibbonTabItem__SWIG_1(void *ui) { return CSharp_CFxUI_CreateRibbonTabItem__SWIG_0(ui, NULL); }
+API void CSharp_CFxUI_DestroyRibbonTabItem(void *ui, RibbonTab *r) { if (r) { bag_free(&r->bag); free(r); } }
 
 /* ---- views and devices: model space shown on an 800 x 600 pixel device ------------------------------------ */
 /* screen y grows downwards; the view's height (in drawing units) fills the device's height */
@@ -1030,5 +1197,360 @@ API void CSharp_CFxVectorizeDevice_Update(Device *d, double w, double h, BOOL at
 API Raster *CSharp_CFxDisplayDevice_GetSlideImage(Device *d, View *v) {
   if (!v) { fail(E_NULLREF, "no view"); return NULL; }
   Raster *r = zalloc(sizeof(Raster)); r->width = v->width_px; r->height = v->height_px; r->view = v; return r;
+}
+
+/* ---- view draw info: what one drawing of a view is made with -------------------------------------------- */
+/* A draw info holds a camera (target, position, up), the field it shows (drawing units), the output (pixels),
+   the drawing drawn, and the plain fields of the table below. Initialize* fill it from a CFxView, a viewport
+   entity or the caller's camera. View (eye) coordinates have the target at the origin, x to the right, y up and
+   z towards the camera; screen y grows downwards. Points, rectangles and matrices it lends are its own memory;
+   the static matrix getters hand out copies the caller owns. */
+typedef struct {
+  Bag bag;
+  View *view; Db *db; Ent *viewport; void *clip;
+  int perspective, plot, front_clipped, back_clipped, area_set, eye_set, palette_set, frozen_set;
+  double position[3], target[3], up[3], dir[3], field_w, field_h, out_w, out_h;
+  double area[6], eye_to_output[16], screen[4], visible[4], visible_view[4];
+  unsigned palette[256]; OdArr frozen, frozen_names;
+} DrawInfo;
+/* setting a clip distance turns that clip on */
+static void di_changing(Bag *b, Var *v, int done) {
+  DrawInfo *d = (DrawInfo *)b;
+  if (done && ieq(v->name, "FrontClip")) d->front_clipped = 1;
+  if (done && ieq(v->name, "BackClip")) d->back_clipped = 1;
+}
+API DrawInfo *CSharp_new_CFxViewDrawInfo(void) {
+  DrawInfo *d = zalloc(sizeof(DrawInfo)); d->bag.changing = di_changing; d->position[2] = d->up[1] = 1; return d;
+}
+API void CSharp_delete_CFxViewDrawInfo(DrawInfo *d) {
+  bag_free(&d->bag); odarr_free(&d->frozen); odarr_strs_clear(&d->frozen_names); odarr_free(&d->frozen_names); free(d);
+}
+#define DRAW_PAIR(T, GET, SET, key, d) PAIR_NUM(T, CFxViewDrawInfo_##GET, CFxViewDrawInfo_##SET, key, d)
+DRAW_PAIR(BOOL, GetDrawImages, SetDrawImages, "DrawImages", 1)
+DRAW_PAIR(int, GetIMAGEFRAME, SetIMAGEFRAME, "IMAGEFRAME", 1)
+DRAW_PAIR(BOOL, UseGsModel, SetUseGsModel, "UseGsModel", 1)
+DRAW_PAIR(BOOL, UseTransparency, SetUseTransparency, "UseTransparency", 0)
+DRAW_PAIR(BOOL, IsDrawSkipped, SetDrawSkipped, "DrawSkipped", 0)
+DRAW_PAIR(BOOL, IsInsideSelect, SetInsideSelect, "InsideSelect", 0)
+DRAW_PAIR(double, GetFrontClip, SetFrontClip, "FrontClip", 0)
+DRAW_PAIR(double, GetBackClip, SetBackClip, "BackClip", 0)
+DRAW_PAIR(int, GetRenderMode, SetRenderMode, "RenderMode", 0 /* k2DOptimized */)
+DRAW_PAIR(BOOL, IsDragging, SetIsDragging, "Dragging", 0)
+DRAW_PAIR(BOOL, IsFadeMode, SetFadeMode, "FadeMode", 0)
+DRAW_PAIR(int, GetDrawDecoration, SetDrawDecoration, "DrawDecoration", 0)
+DRAW_PAIR(BOOL, IsExtentsCalculationActive, SetExtentsCalculationActive, "ExtentsCalculation", 0)
+DRAW_PAIR(BOOL, UseLinetyper, SetUseLinetyper, "UseLinetyper", 1)
+DRAW_PAIR(BOOL, UseLineWeights, SetUseLineWeights, "UseLineWeights", 0)
+DRAW_PAIR(double, GetLineweightToDcScaleOverride, SetLineweightToDCScaleOverride__SWIG_0, "LineweightToDCScale", 0)
+DRAW_PAIR(BOOL, IsOrbitMode, SetOrbitMode, "OrbitMode", 0)
+DRAW_PAIR(double, GetLensLength, SetLensLength, "LensLength", 50)
+DRAW_PAIR(BOOL, HardwareTransformationsAllowed, AllowHardwareTransformations, "HardwareTransformations", 1)
+/* the override without a scale clears it; lineweights are scaled while one is set */
+API void CSharp_CFxViewDrawInfo_SetLineweightToDCScaleOverride__SWIG_1(DrawInfo *d) {
+  CSharp_CFxViewDrawInfo_SetLineweightToDCScaleOverride__SWIG_0(&d->bag, 0);
+}
+API BOOL CSharp_CFxViewDrawInfo_IsScalingLineweights(DrawInfo *d) {
+  return CSharp_CFxViewDrawInfo_GetLineweightToDcScaleOverride(&d->bag) != 0;
+}
+API BOOL CSharp_CFxViewDrawInfo_IsFrontClipped(DrawInfo *d) { return d->front_clipped; }
+API BOOL CSharp_CFxViewDrawInfo_IsBackClipped(DrawInfo *d) { return d->back_clipped; }
+/* the drawing's settings, from its header (the default where it has none, or with no drawing) */
+static double hdr_num(Db *db, const char *name, double def) {
+  Var *v = db ? var_get(db, name) : NULL;
+  return !v ? def : v->kind == 'r' ? v->r : v->kind == 'i' ? v->i : def;
+}
+#define DRAWINFO_HEADER(X) X(BOOL, FILLMODE, 1) X(BOOL, QTEXTMODE, 0) X(BOOL, XCLIPFRAME, 2) X(BOOL, TEXTFILL, 1) \
+  X(int, PDFFRAME, 1) X(unsigned short, VIEWRES, 1000)
+#define DI_HDR(T, N, d) API T CSharp_CFxViewDrawInfo_Get##N(DrawInfo *di) { return (T)hdr_num(di->db, #N, d); }
+DRAWINFO_HEADER(DI_HDR)
+
+/* a plan view of the point c, the camera one unit above it (as VIEWDIR 0,0,1 puts it), showing fw x fh */
+static void di_plan(DrawInfo *d, const double *c, double fw, double fh) {
+  memcpy(d->target, c, sizeof d->target); memcpy(d->position, c, sizeof d->position); d->position[2] += 1;
+  d->up[0] = d->up[2] = 0; d->up[1] = 1; d->field_w = fw; d->field_h = fh;
+  d->perspective = 0; d->area_set = d->eye_set = 0;
+}
+API void CSharp_CFxViewDrawInfo_InitializeView__SWIG_0(DrawInfo *d, double *pos, double *target, double *up, double fw,
+    double fh, int proj) {
+  if (!pos || !target || !up) { fail(E_NULLREF, "no camera position, target or up vector"); return; }
+  memcpy(d->position, pos, sizeof d->position); memcpy(d->target, target, sizeof d->target);
+  memcpy(d->up, up, sizeof d->up);
+  d->field_w = fw; d->field_h = fh; d->perspective = proj == 1 /* kPerspective */; d->area_set = d->eye_set = 0;
+}
+API void CSharp_CFxViewDrawInfo_InitializeView__SWIG_1(DrawInfo *d, double *pos, double *target, double *up, double fw,
+    double fh) {
+  CSharp_CFxViewDrawInfo_InitializeView__SWIG_0(d, pos, target, up, fw, fh, 0);
+}
+/* extents (min, max): a plan view of their centre, showing their width and depth */
+API void CSharp_CFxViewDrawInfo_InitializeViewByExtents(DrawInfo *d, double *e) {
+  if (!e) { fail(E_NULLREF, "no extents"); return; }
+  double c[3] = {(e[0] + e[3]) / 2, (e[1] + e[4]) / 2, (e[2] + e[5]) / 2};
+  di_plan(d, c, e[3] - e[0], e[4] - e[1]);
+}
+API void CSharp_CFxViewDrawInfo_InitializeOutputSize(DrawInfo *d, double w, double h) { d->out_w = w; d->out_h = h; }
+API void CSharp_CFxViewDrawInfo_InitializeDatabase(DrawInfo *d, Db *db) { d->db = db; }
+/* a view: its centre and the height it shows, its device's pixels, its document's drawing */
+API BOOL CSharp_CFxViewDrawInfo_InitializeFromFxView(DrawInfo *d, View *v) {
+  if (!v) return 0;
+  double c[3] = {v->cx, v->cy, 0};
+  di_plan(d, c, CSharp_CFxView_visibleWidth(v), v->height);
+  d->out_w = v->width_px; d->out_h = v->height_px; d->view = v; d->db = v->doc->db; d->viewport = NULL; d->plot = 0;
+  return 1;
+}
+/* a viewport entity (made with entmake): its view centre (12), view direction (16), the height it shows (45) and
+   its shape (width 40 by height 41); the output size is the caller's */
+static Ent *viewport_ent(intptr_t *id) {
+  Ent *e = id ? (Ent *)id[0] : NULL;
+  return e && vec_find(&e->db->ents, e) >= 0 && ieq(e->type, "VIEWPORT") ? e : NULL;
+}
+API BOOL CSharp_CFxViewDrawInfo_InitializeFromDbViewport(DrawInfo *d, intptr_t *id, int w, int h, BOOL plot) {
+  Ent *e = viewport_ent(id);
+  if (!e) return 0;
+  const Rb *c = rb_find(e->data, 12), *dir = rb_find(e->data, 16), *vh = rb_find(e->data, 45);
+  const Rb *pw = rb_find(e->data, 40), *ph = rb_find(e->data, 41);
+  double fh = vh ? vh->resval.rreal : 1;
+  double aspect = pw && ph && ph->resval.rreal > 0 ? pw->resval.rreal / ph->resval.rreal : h > 0 ? (double)w / h : 1;
+  double at[3] = {c ? c->resval.rpoint[0] : 0, c ? c->resval.rpoint[1] : 0, 0};
+  di_plan(d, at, fh * aspect, fh);
+  for (int i = 0; dir && i < 3; i++) d->position[i] = d->target[i] + dir->resval.rpoint[i];
+  d->out_w = w; d->out_h = h; d->plot = plot; d->viewport = e; d->view = NULL; d->db = e->db; return 1;
+}
+API BOOL CSharp_CFxViewDrawInfo_IsPlotGeneration(DrawInfo *d) { return d->plot; }
+API void *CSharp_CFxViewDrawInfo_GetFxView(DrawInfo *d) { return d->view; }
+API void *CSharp_CFxViewDrawInfo_GetFxDatabase(DrawInfo *d) { return d->db; }
+/* the viewport's id (a copy the caller owns; the null id when not from a viewport) and number (69, else 0) */
+API intptr_t *CSharp_CFxViewDrawInfo_GetViewportId(DrawInfo *d) {
+  intptr_t *r = malloc(sizeof(intptr_t)); r[0] = (intptr_t)d->viewport; return r;
+}
+API unsigned CSharp_CFxViewDrawInfo_GetVpNum(DrawInfo *d) {
+  const Rb *n = d->viewport ? rb_find(d->viewport->data, 69) : NULL; return n ? (unsigned)n->resval.rint : 0;
+}
+/* a viewport lies in the paper space layout; else the drawing's current layout (CTAB) is drawn */
+API intptr_t *CSharp_CFxViewDrawInfo_GetLayoutId(DrawInfo *d, BOOL *isModel) {
+  Var *ctab = d->db ? var_get(d->db, "CTAB") : NULL;
+  *isModel = !d->viewport && (!ctab || ieq(ctab->s, "Model"));
+  return layout_ids[*isModel ? 0 : 1];
+}
+/* a document's view is its window: the window id is the document's number (-1 for a drawing of no document) */
+static short doc_window(Db *db) { return db && db->doc ? (short)db->doc->number : -1; }
+API short CSharp_CFxViewDrawInfo_GetFxCadWindowId(DrawInfo *d) { return doc_window(d->db); }
+API int CSharp_CFxViewDrawInfo_GetCadWindowId(intptr_t *id) { Ent *e = viewport_ent(id); return e ? doc_window(e->db) : -1; }
+
+/* the camera: the lent points, the direction from the target to the camera (VIEWDIR) and their distance */
+API double *CSharp_CFxViewDrawInfo_GetPosition(DrawInfo *d) { return d->position; }
+API double *CSharp_CFxViewDrawInfo_GetTarget(DrawInfo *d) { return d->target; }
+API double *CSharp_CFxViewDrawInfo_GetUpVector(DrawInfo *d) { return d->up; }
+API double *CSharp_CFxViewDrawInfo_GetViewDir(DrawInfo *d) {
+  for (int i = 0; i < 3; i++) d->dir[i] = d->position[i] - d->target[i];
+  return d->dir;
+}
+API double CSharp_CFxViewDrawInfo_GetFocalLength(DrawInfo *d) {
+  double *v = CSharp_CFxViewDrawInfo_GetViewDir(d); return sqrt(v[0] * v[0] + v[1] * v[1] + v[2] * v[2]);
+}
+API BOOL CSharp_CFxViewDrawInfo_IsPerspective(DrawInfo *d) { return d->perspective; }
+/* the field shown: the field asked for, grown in one direction to the output's shape */
+static void di_field(DrawInfo *d, double *fw, double *fh) {
+  *fw = d->field_w; *fh = d->field_h;
+  if (d->out_w <= 0 || d->out_h <= 0 || *fw <= 0 || *fh <= 0) return;
+  double aspect = d->out_w / d->out_h;
+  if (*fw / *fh < aspect) *fw = *fh * aspect; else *fh = *fw / aspect;
+}
+API double CSharp_CFxViewDrawInfo_GetFieldWidth(DrawInfo *d) { double w, h; di_field(d, &w, &h); return w; }
+API double CSharp_CFxViewDrawInfo_GetFieldHeight(DrawInfo *d) { double w, h; di_field(d, &w, &h); return h; }
+API double CSharp_CFxViewDrawInfo_GetPixelWidth(DrawInfo *d) { return d->out_w; }
+API double CSharp_CFxViewDrawInfo_GetPixelHeight(DrawInfo *d) { return d->out_h; }
+API double *CSharp_CFxViewDrawInfo_GetScreenRect(DrawInfo *d) {
+  d->screen[0] = d->screen[1] = 0; d->screen[2] = d->out_w; d->screen[3] = d->out_h; return d->screen;
+}
+/* The visible part: the initial active area within the field (the whole field when no area is set), in view
+   coordinates and on the screen, where the field fills the output. Rectangles are min x, min y, max x, max y. */
+static void di_visible(DrawInfo *d) {
+  double fw, fh, *v = d->visible_view, *a = d->area; di_field(d, &fw, &fh);
+  v[0] = -fw / 2; v[1] = -fh / 2; v[2] = fw / 2; v[3] = fh / 2;
+  if (d->area_set) {
+    v[0] = fmax(v[0], a[0]); v[1] = fmax(v[1], a[1]);
+    v[2] = fmax(v[0], fmin(v[2], a[3])); v[3] = fmax(v[1], fmin(v[3], a[4]));
+  }
+  double sx = fw > 0 ? d->out_w / fw : 0, sy = fh > 0 ? d->out_h / fh : 0;
+  d->visible[0] = (v[0] + fw / 2) * sx; d->visible[1] = (fh / 2 - v[3]) * sy;
+  d->visible[2] = (v[2] + fw / 2) * sx; d->visible[3] = (fh / 2 - v[1]) * sy;
+}
+API double *CSharp_CFxViewDrawInfo_GetVisibleScreenRect(DrawInfo *d) { di_visible(d); return d->visible; }
+API double *CSharp_CFxViewDrawInfo_GetVisibleScreenRectInViewCoordinates(DrawInfo *d) {
+  di_visible(d); return d->visible_view;
+}
+API double CSharp_CFxViewDrawInfo_GetVisiblePixelWidth(DrawInfo *d) { di_visible(d); return d->visible[2] - d->visible[0]; }
+API double CSharp_CFxViewDrawInfo_GetVisiblePixelHeight(DrawInfo *d) { di_visible(d); return d->visible[3] - d->visible[1]; }
+
+/* 4x4 matrices, row by row, acting on columns (x, y, z, 1) */
+static void m4_apply(const double *m, const double *p, double *r) {
+  double w = m[12] * p[0] + m[13] * p[1] + m[14] * p[2] + m[15];
+  for (int i = 0; i < 3; i++) r[i] = (m[4 * i] * p[0] + m[4 * i + 1] * p[1] + m[4 * i + 2] * p[2] + m[4 * i + 3]) / w;
+}
+static double *m4_copy(const double *m) { double *r = malloc(16 * sizeof(double)); return memcpy(r, m, 16 * sizeof(double)); }
+static void v3_cross(const double *a, const double *b, double *r) {
+  r[0] = a[1] * b[2] - a[2] * b[1]; r[1] = a[2] * b[0] - a[0] * b[2]; r[2] = a[0] * b[1] - a[1] * b[0];
+}
+static int v3_unit(double *v) {
+  double n = sqrt(v[0] * v[0] + v[1] * v[1] + v[2] * v[2]);
+  if (n < 1e-12) return 0;
+  for (int i = 0; i < 3; i++) v[i] /= n;
+  return 1;
+}
+/* world to eye: the target to the origin; the camera's right, up and back directions to x, y and z (an up vector
+   along the view direction is replaced by the world's y, or z when the view runs along y) */
+static void di_world_to_eye(DrawInfo *d, double *m) {
+  double x[3], y[3], z[3];
+  memcpy(z, CSharp_CFxViewDrawInfo_GetViewDir(d), sizeof z);
+  if (!v3_unit(z)) { z[0] = z[1] = 0; z[2] = 1; }
+  v3_cross(d->up, z, x);
+  if (!v3_unit(x)) { double alt[3] = {0, fabs(z[1]) < 0.9, fabs(z[1]) >= 0.9}; v3_cross(alt, z, x); v3_unit(x); }
+  v3_cross(z, x, y);
+  const double *rows[3] = {x, y, z};
+  for (int i = 0; i < 3; i++) {
+    memcpy(m + 4 * i, rows[i], 3 * sizeof(double));
+    m[4 * i + 3] = -(rows[i][0] * d->target[0] + rows[i][1] * d->target[1] + rows[i][2] * d->target[2]);
+  }
+  m[12] = m[13] = m[14] = 0; m[15] = 1;
+}
+/* eye to normalized device coordinates (-1..1 across the visible part; depth -1 at the far plane, 1 at the near
+   one); a perspective camera divides by the distance to the camera over the focal length */
+static void di_projection(DrawInfo *d, double nearz, double farz, double *m) {
+  di_visible(d); const double *v = d->visible_view;
+  double sx = v[2] > v[0] ? 2 / (v[2] - v[0]) : 0, sy = v[3] > v[1] ? 2 / (v[3] - v[1]) : 0;
+  double sz = nearz != farz ? 2 / (nearz - farz) : 0, f = CSharp_CFxViewDrawInfo_GetFocalLength(d);
+  memset(m, 0, 16 * sizeof(double));
+  m[0] = sx; m[3] = -sx * (v[0] + v[2]) / 2; m[5] = sy; m[7] = -sy * (v[1] + v[3]) / 2;
+  m[10] = sz; m[11] = -sz * (nearz + farz) / 2; m[15] = 1;
+  if (d->perspective && f > 0) m[14] = -1 / f;
+}
+/* normalized device coordinates to a screen rectangle */
+static void ndc_to_rect(const double *r, double *m) {
+  memset(m, 0, 16 * sizeof(double));
+  m[0] = (r[2] - r[0]) / 2; m[3] = (r[0] + r[2]) / 2; m[5] = -(r[3] - r[1]) / 2; m[7] = (r[1] + r[3]) / 2;
+  m[10] = m[15] = 1;
+}
+/* the static getters: a copy the caller owns, of the matrix kind k (by the enum below) */
+enum { MX_WORLD_TO_EYE, MX_PROJECTION, MX_VIEWPORT, MX_ADJUSTED_VIEWPORT };
+static double *di_matrix(DrawInfo *d, int k, double nearz, double farz) {
+  double m[16];
+  if (!d) { fail(E_NULLREF, "no view draw info"); return NULL; }
+  if (k == MX_WORLD_TO_EYE) di_world_to_eye(d, m);
+  else if (k == MX_PROJECTION) di_projection(d, nearz, farz, m);
+  else if (k == MX_VIEWPORT) ndc_to_rect(CSharp_CFxViewDrawInfo_GetScreenRect(d), m);
+  else ndc_to_rect(CSharp_CFxViewDrawInfo_GetVisibleScreenRect(d), m);
+  return m4_copy(m);
+}
+API double *CSharp_CFxViewDrawInfo_GetWorldToEyeMatrix(DrawInfo *d) { return di_matrix(d, MX_WORLD_TO_EYE, 0, 0); }
+API double *CSharp_CFxViewDrawInfo_GetAdjustedProjectionMatrix(DrawInfo *d, double nearz, double farz) {
+  return di_matrix(d, MX_PROJECTION, nearz, farz);
+}
+/* the viewport matrix maps to the whole screen; the adjusted one to the visible part, which the adjusted
+   projection fills */
+API double *CSharp_CFxViewDrawInfo_GetViewportMatrix(DrawInfo *d) { return di_matrix(d, MX_VIEWPORT, 0, 0); }
+API double *CSharp_CFxViewDrawInfo_GetAdjustedViewportMatrix(DrawInfo *d) { return di_matrix(d, MX_ADJUSTED_VIEWPORT, 0, 0); }
+/* eye to output pixels: the field fills the output (the caller's matrix, once set, instead) */
+API double *CSharp_CFxViewDrawInfo_GetEyeToOutput(DrawInfo *d) {
+  double fw, fh, *m = d->eye_to_output; di_field(d, &fw, &fh);
+  if (d->eye_set) return m;
+  memset(m, 0, 16 * sizeof(double));
+  m[0] = fw > 0 ? d->out_w / fw : 0; m[3] = d->out_w / 2; m[5] = fh > 0 ? -d->out_h / fh : 0; m[7] = d->out_h / 2;
+  m[10] = m[15] = 1;
+  return m;
+}
+API void CSharp_CFxViewDrawInfo_SetEyeToOutput(DrawInfo *d, double *m) {
+  d->eye_set = m != NULL; if (m) memcpy(d->eye_to_output, m, sizeof d->eye_to_output);
+}
+
+/* the initial active area, in view coordinates (min and max point); none set reads as the whole field */
+API double *CSharp_CFxViewDrawInfo_GetInitialActiveAreaInViewCoordinates(DrawInfo *d) {
+  double fw, fh, *a = d->area;
+  if (d->area_set) return a;
+  di_field(d, &fw, &fh); a[0] = -fw / 2; a[1] = -fh / 2; a[3] = fw / 2; a[4] = fh / 2; a[2] = a[5] = 0;
+  return a;
+}
+API void CSharp_CFxViewDrawInfo_SetInitialActiveAreaInViewCoordinates(DrawInfo *d, double *e) {
+  d->area_set = e != NULL; if (e) memcpy(d->area, e, sizeof d->area);
+}
+/* the area around n points of dim coordinates, mapped by m into view coordinates (m null: they are already) */
+static void di_area_around(DrawInfo *d, const double *pts, int n, int dim, const double *m) {
+  d->area_set = pts && n > 0;
+  for (int i = 0; d->area_set && i < n; i++) {
+    double p[3] = {pts[dim * i], pts[dim * i + 1], dim == 3 ? pts[dim * i + 2] : 0}, e[3];
+    if (m) m4_apply(m, p, e); else memcpy(e, p, sizeof e);
+    for (int k = 0; k < 3; k++) {
+      if (!i || e[k] < d->area[k]) d->area[k] = e[k];
+      if (!i || e[k] > d->area[3 + k]) d->area[3 + k] = e[k];
+    }
+  }
+}
+/* the part of the drawing that a view shows */
+API void CSharp_CFxViewDrawInfo_SetInitialActiveAreaByViewport(DrawInfo *d, View *v) {
+  if (!v) { d->area_set = 0; return; }
+  double hw = CSharp_CFxView_visibleWidth(v) / 2, hh = v->height / 2, m[16];
+  double corners[12] = {v->cx - hw, v->cy - hh, 0, v->cx + hw, v->cy - hh, 0,
+                        v->cx + hw, v->cy + hh, 0, v->cx - hw, v->cy + hh, 0};
+  di_world_to_eye(d, m); di_area_around(d, corners, 4, 3, m);
+}
+/* a contour picked in a view: world points go through this draw info's own world-to-eye transform, eye points
+   are taken as they are */
+API void CSharp_CFxViewDrawInfo_SetInitialActiveAreaByWCSContour(DrawInfo *d, View *v, double *pts, int n) {
+  double m[16]; di_world_to_eye(d, m); di_area_around(d, pts, n, 3, m);
+}
+API void CSharp_CFxViewDrawInfo_SetInitialActiveAreaByEYEContour(DrawInfo *d, View *v, double *pts, int n) {
+  di_area_around(d, pts, n, 2, NULL);
+}
+
+/* colours: the background is the current profile's model space background; the foreground white on a dark
+   background and black on a light one; the palette (256 COLORREFs, red lowest) is the caller's */
+API unsigned CSharp_CFxViewDrawInfo_GetBackground(DrawInfo *d) {
+  Prefs *prefs = CSharp_CFxProfile_GetPreferences(CSharp_CFxProfileManager_ProfileGetCurrent(NULL));
+  return CSharp_CFxPreferencesDisplay_GetGraphicsWinModelBackgrndColor(CSharp_CFxPreferences_Display(prefs));
+}
+API unsigned CSharp_CFxViewDrawInfo_GetForeground(DrawInfo *d) {
+  unsigned c = CSharp_CFxViewDrawInfo_GetBackground(d);
+  return 299 * (c & 0xFF) + 587 * ((c >> 8) & 0xFF) + 114 * ((c >> 16) & 0xFF) < 128000 ? 0xFFFFFF : 0;
+}
+API void CSharp_CFxViewDrawInfo_InitializePalette(DrawInfo *d, const unsigned *p) {
+  if (!p) { fail(E_NULLREF, "no palette"); return; }
+  memcpy(d->palette, p, sizeof d->palette); d->palette_set = 1;
+}
+API unsigned *CSharp_CFxViewDrawInfo_GetPalette(DrawInfo *d) { return d->palette_set ? d->palette : NULL; }
+API unsigned CSharp_CFxViewDrawInfo_GetColor(DrawInfo *d, unsigned short i) {
+  if (!d->palette_set) { fail(E_INVALIDOP, "no palette: InitializePalette gives one"); return 0; }
+  if (i > 255) { raise_arg(E_ARGRANGE, "colour index out of range", "colorIndex"); return 0; }
+  return d->palette[i];
+}
+/* the clip boundary is the caller's object, kept by pointer */
+API void CSharp_CFxViewDrawInfo_SetClipBoundary(DrawInfo *d, void *b) { d->clip = b; }
+API void *CSharp_CFxViewDrawInfo_GetClipBoundary(DrawInfo *d) { return d->clip; }
+
+/* Frozen layers: those set with SetFrozenLayerList (ids whose stubs are the drawing's layers), else the
+   drawing's frozen layers; as an OdArray of ids, of stubs (the same pointers) and of names. */
+static OdArr *di_frozen(DrawInfo *d) {
+  odarr_room(&d->frozen, sizeof(void *));
+  if (d->frozen_set || !d->db) return &d->frozen;
+  odarr_clear(&d->frozen);
+  for (int i = 0; i < d->db->layers.n; i++)
+    if (((Layer *)d->db->layers.a[i])->flags & 1) *(void **)odarr_add(&d->frozen, sizeof(void *)) = d->db->layers.a[i];
+  return &d->frozen;
+}
+API void *CSharp_CFxViewDrawInfo_GetFrozenLayerList(DrawInfo *d) { return di_frozen(d); }
+API void *CSharp_CFxViewDrawInfo_GetFrozenLayerStubs(DrawInfo *d) { return di_frozen(d); }
+API void *CSharp_CFxViewDrawInfo_GetFrozenLayerListNames(DrawInfo *d) {
+  OdArr *ids = di_frozen(d);
+  odarr_strs_clear(&d->frozen_names); odarr_room(&d->frozen_names, sizeof(Str));
+  for (int i = 0; i < odarr_len(ids); i++)
+    ((Str *)odarr_add(&d->frozen_names, sizeof(Str)))->s = dup(((Layer **)ids->data)[i]->name);
+  return &d->frozen_names;
+}
+/* a null list goes back to the drawing's own frozen layers; ids of no layer of the drawing are left out */
+API void CSharp_CFxViewDrawInfo_SetFrozenLayerList(DrawInfo *d, OdArr *ids) {
+  if (ids == &d->frozen) { d->frozen_set = 1; return; }
+  d->frozen_set = ids != NULL; odarr_clear(&d->frozen);
+  for (int i = 0; ids && d->db && i < odarr_len(ids); i++) {
+    void *l = ((void **)ids->data)[i];
+    if (vec_find(&d->db->layers, l) >= 0) *(void **)odarr_add(&d->frozen, sizeof(void *)) = l;
+  }
 }
 API void *CSharp_CFxDocument_CreateSelectionSet__SWIG_1(Doc *d, BOOL regenAbortAllowed) { return ss_new(d); }

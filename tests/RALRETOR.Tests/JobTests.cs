@@ -272,6 +272,11 @@ public class JobTests {
     item.SetDefinition(def);
     Assert.Equal("Place", item.GetName().AsString());
     Assert.Equal(CFxUIItemDefinition.getCPtr(def).Handle, CFxUIItemDefinition.getCPtr(item.GetDefinition()).Handle);
+    var bar = ui.CreateToolbarItem(CFxUI.ToolbarType.eControl, new CFxString("TB_R12"));
+    bar.SetRows(3);
+    Assert.True(bar.GetChildren().Add(ui.CreateToolbarItem()));
+    Assert.Equal(3, bar.GetRows());
+    Assert.Equal("TB_R12", bar.GetChildren().GetItem(0).GetParent().GetUID().AsString());
   }
 
   [Fact] // R13
@@ -291,6 +296,11 @@ public class JobTests {
     var slide = doc.GetFxDisplayDevice().GetSlideImage(view);
     Assert.Equal((int)view.screenHeight(), slide.pixelHeight());
     device.Update(device.GetDeviceWidth(), device.GetDeviceHeight() / 2, false);
+    using (var info = new CFxViewDrawInfo()) {
+      Assert.True(info.InitializeFromFxView(view));
+      Assert.Equal(view.screenWidth(), info.GetPixelWidth());
+      Assert.Equal(view.visibleWidth(), info.GetFieldWidth(), 9);
+    }
   }
 
   [Fact] // R14

@@ -61,5 +61,32 @@ public class RuleTests {
     Assert.Equal(2u, filtered.m_Found);
     Assert.Equal("OdDbEntity", target.GetCommonBaseClass().name());
   }
+
+  [Fact]
+  public void StringPositionsAndLengthsCountCharactersNotBytes() {
+    var word = new CFxString("Wände");
+    Assert.Equal(5, word.getLength());
+    Assert.Equal(2, word.find("nde"));
+    Assert.Equal(4, word.find("e", 2));
+    Assert.Equal("än", word.mid(1, 2).AsString());
+  }
+
+  [Fact]
+  public void TheStatusBarKeepsItsLeftAndRightLabelsApart() {
+    var bar = RALVENORGlobals.GetFxSystemServices().GetMainFrame().GetStatusBar();
+    bar.SetText(new CFxString("Ready"), true);
+    bar.SetText(new CFxString("SNAP"), false);
+    Assert.Equal("Ready", bar.GetText(true).AsString());
+    Assert.Equal("SNAP", bar.GetText(false).AsString());
+  }
+
+  [Fact]
+  public void RemoveGroupRemovesTheGroupOfThatNameIgnoringCase() {
+    var ui = RALVENORGlobals.GetFxSystemServices().GetFxUI();
+    ui.AddGroup(ui.CreateGroup(new CFxString("Piping"), new CFxString("piping.cui")));
+    Assert.True(ui.RemoveGroup(new CFxString("PIPING")));
+    Assert.Null(ui.GetGroup(new CFxString("Piping")));
+    Assert.False(ui.RemoveGroup(new CFxString("Piping")));
+  }
 }
 }
