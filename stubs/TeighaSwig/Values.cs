@@ -27,11 +27,16 @@ public class OdGePoint3d : OdDoubles {
 
 public class OdGeVector3d : OdDoubles {
   public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGeVector3d(double x, double y, double z) : base(x, y, z) {}
   public static HandleRef getCPtr(OdGeVector3d obj) => Ref(obj);
+  public double x { get => Get(0); set => Set(0, value); }
+  public double y { get => Get(1); set => Set(1, value); }
+  public double z { get => Get(2); set => Set(2, value); }
 }
 
 public class OdGePoint2d : OdDoubles {
   public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGePoint2d(double x, double y) : base(x, y) {}
   public static HandleRef getCPtr(OdGePoint2d obj) => Ref(obj);
   public double x { get => Get(0); set => Set(0, value); }
   public double y { get => Get(1); set => Set(1, value); }

@@ -194,26 +194,38 @@ static Var *slot(Bag *b, const char *name, char kind, double num, const char *st
 static void bag_copy(Bag *to, Bag *from) {
   for (int i = 0; i < from->vars.n; i++) { Var *v = zalloc(sizeof(Var)); *v = *(Var *)from->vars.a[i]; if (v->s) v->s = dup(v->s); vec_add(&to->vars, v); }
 }
+static void bag_clear(Bag *b) { for (int i = 0; i < b->vars.n; i++) { free(((Var *)b->vars.a[i])->s); free(b->vars.a[i]); } b->vars.n = 0; }
 static void change(Bag *b, Var *v, int done) { if (b->changing) b->changing(b, v, done); }
 static BOOL set_num(Bag *b, Var *v, long long i, double r) { change(b, v, 0); v->i = i; v->r = r; change(b, v, 1); return 1; }
 static BOOL set_str(Bag *b, Var *v, const char *s) { change(b, v, 0); char *n = dup(s); free(v->s); v->s = n; change(b, v, 1); return 1; }
 static BOOL set_pt(Bag *b, Var *v, const double *p, int n) { change(b, v, 0); memcpy(v->p, p, n * sizeof(double)); change(b, v, 1); return 1; }
+/* a value passed by pointer (a point, a date) may not be null */
+static int null_value(const void *x) { if (!x) raise_arg(E_ARGNULL, "the value is null", "value"); return !x; }
+/* A PAIR_* line writes both halves; a value read or written only (a getter or a setter alone) takes one half. */
 /* numbers: integers and bools keep every bit, reals their double */
 #define KIND(T) _Generic((T)0, double: 'r', default: 'i')
-#define PAIR_NUM(T, GET, SET, key, def) \
-  API T CSharp_##GET(Bag *b) { Var *v = slot(b, key, KIND(T), def, NULL); return _Generic((T)0, double: v->r, default: (T)v->i); } \
+#define GET_NUM(T, GET, key, def) \
+  API T CSharp_##GET(Bag *b) { Var *v = slot(b, key, KIND(T), def, NULL); return _Generic((T)0, double: v->r, default: (T)v->i); }
+#define SET_NUM(T, SET, key, def) \
   API BOOL CSharp_##SET(Bag *b, T x) { return set_num(b, slot(b, key, KIND(T), def, NULL), (long long)x, (double)x); }
+#define PAIR_NUM(T, GET, SET, key, def) GET_NUM(T, GET, key, def) SET_NUM(T, SET, key, def)
 /* strings as CFxString objects (the getter's copy is the caller's) or as plain strings */
-#define PAIR_STR(GET, SET, key, def) \
-  API Str *CSharp_##GET(Bag *b) { return str_new(slot(b, key, 's', 0, def)->s); } \
-  API BOOL CSharp_##SET(Bag *b, Str *x) { return set_str(b, slot(b, key, 's', 0, def), S(x)); }
+#define GET_STR(GET, key, def) API Str *CSharp_##GET(Bag *b) { return str_new(slot(b, key, 's', 0, def)->s); }
+#define SET_STR(SET, key, def) API BOOL CSharp_##SET(Bag *b, Str *x) { return set_str(b, slot(b, key, 's', 0, def), S(x)); }
+#define PAIR_STR(GET, SET, key, def) GET_STR(GET, key, def) SET_STR(SET, key, def)
 #define PAIR_CSTR(GET, SET, key, def) \
   API char *CSharp_##GET(Bag *b) { return ret_str(slot(b, key, 's', 0, def)->s); } \
   API BOOL CSharp_##SET(Bag *b, const char *x) { return set_str(b, slot(b, key, 's', 0, def), x); }
 /* points of N doubles: the getter hands out memory that the caller's wrapper owns */
-#define PAIR_PT(N, GET, SET, key) \
-  API double *CSharp_##GET(Bag *b) { double *r = malloc(N * sizeof(double)); memcpy(r, slot(b, key, 'p', 0, NULL)->p, N * sizeof(double)); return r; } \
-  API BOOL CSharp_##SET(Bag *b, const double *x) { return set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
+#define GET_PT(N, GET, key) \
+  API double *CSharp_##GET(Bag *b) { double *r = malloc(N * sizeof(double)); memcpy(r, slot(b, key, 'p', 0, NULL)->p, N * sizeof(double)); return r; }
+#define SET_PT(N, SET, key) \
+  API BOOL CSharp_##SET(Bag *b, const double *x) { return !null_value(x) && set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
+#define PAIR_PT(N, GET, SET, key) GET_PT(N, GET, key) SET_PT(N, SET, key)
+/* object ids: the id's stub, handed out as memory that the caller's wrapper owns */
+#define PAIR_ID(GET, SET, key) \
+  API intptr_t *CSharp_##GET(Bag *b) { intptr_t *r = malloc(sizeof(intptr_t)); *r = (intptr_t)slot(b, key, 'i', 0, NULL)->i; return r; } \
+  API BOOL CSharp_##SET(Bag *b, const intptr_t *x) { return set_num(b, slot(b, key, 'i', 0, NULL), x ? x[0] : 0, 0); }
 
 /* ---- runtime classes ------------------------------------------------------------------------------------ */
 /* A class description starts with its name, which is how the SDK layer's stand-in reads it. */
@@ -280,10 +292,16 @@ API intptr_t *CSharp_fdt_u_valA_rlname_get(UVal *v) { return v->rlname; }
 typedef struct { char name[64]; int flags, color; } Layer;  /* flags: 1 frozen, 4 locked; color < 0: off */
 typedef struct Db Db;
 typedef struct { char type[32]; char layer[64]; Rb *data; Db *db; } Ent;
-typedef struct { Str *name; int type; } FileData;
+/* a drawing's file data: its name, and its plain fields in the bag (read-only, type, versions, lock, ...) */
+typedef struct { Bag bag; Str *name, *pretty; } FileData;
+static Vec filedatas;  /* every file data alive: a lock holds host-wide */
+static FileData *fd_new(const char *name) {
+  FileData *f = zalloc(sizeof(FileData)); f->name = str_new(name); f->pretty = str_new(""); vec_add(&filedatas, f); return f;
+}
 typedef struct { Db *db; } Units;
 typedef struct Doc Doc;
-struct Db { Bag hdr; Vec ents, layers; FileData *fd; Doc *doc; Str *undo_label; int undo_marks; Units units; };
+typedef struct { StrArr keys; Vec stacks; } History;  /* the database history: a stack of undo marks under each label */
+struct Db { Bag hdr; Vec ents, layers; FileData *fd; Doc *doc; History history; Units units; };
 
 static Var *var_get(Db *db, const char *name) { return bag_find(&db->hdr, name); }
 static Layer *layer_get(Db *db, const char *name) { for (int i = 0; i < db->layers.n; i++) if (ieq(((Layer *)db->layers.a[i])->name, name)) return db->layers.a[i]; return NULL; }
@@ -293,12 +311,131 @@ static Layer *layer_add(Db *db, const char *name, int flags, int color) {
 }
 static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ieq(e->type, "CIRCLE") ? &cls_circle : ieq(e->type, "TEXT") ? &cls_text : &cls_entity; }
 
-/* The header variables, one line each: type, name, default. CLAYER and CTAB are set through the C API only. */
+/* The header variables, one line each: type, name, default (a point's in parentheses). The types: R real, I16
+   short, I32 int (code pages), I8 signed byte, B bool, S string, P2 and P3 2d and 3d points and vectors, ID object
+   id, DATE a date (a Julian date, as the C API reads it); _RO read and _WO written only through CFxDatabase; CAPI
+   set through the C API only (CLAYER, and CTAB, which CFxDatabase reads and sets as the layout's id). */
 #define HEADER_VARS(X) \
-  X(R, TEXTSIZE, 2.5) X(R, CIRCLERAD, 1.0) X(I16, UNDOCTL, 5) X(S, LSPALOAD, "") X(S, CLAYER, "0") X(S, CTAB, "Model")
+  X(R, TEXTSIZE, 2.5) \
+  X(R, CIRCLERAD, 1.0) \
+  X(I16, UNDOCTL, 5) \
+  X(S, LSPALOAD, "") \
+  X(CAPI, CLAYER, "0") \
+  X(CAPI, CTAB, "Model") \
+  X(R, AREA, 0) \
+  X(R, BACKZ, 0) \
+  X(I16, BINDTYPE, 0) \
+  X(R, CDATE, 0) \
+  X(I16, CMDACTIVE, 0) \
+  X(I16, CMDECHO, 1) \
+  X(S, CMDNAMES, "") \
+  X(S, CPLOTSTYLE, "") \
+  X(I16, CVPORT, 0) \
+  X(DATE, DATE, 0) \
+  X(I16, DBMOD, 0) \
+  X(I8, DGNFRAME, 0) \
+  X(I16, DIASTAT, 0) \
+  X(R, DISTANCE, 0) \
+  X(R, DONUTID, 0) \
+  X(R, DONUTOD, 0) \
+  X(I8, DWFFRAME, 0) \
+  X(I32, DWGCODEPAGE, 30) \
+  X(S, DWGNAME, "") \
+  X(S, DWGPREFIX, "") \
+  X(B, DWGTITLED, 0) \
+  X(R, ELEVATION, 0) \
+  X(I16, ERRNO, 0) \
+  X(P3, EXTMAX, (0)) \
+  X(P3, EXTMIN, (0)) \
+  X(R, FILLETRAD3D, 0) \
+  X(I16, FRAME, 0) \
+  X(R, FRONTZ, 0) \
+  X(B, GRIDMODE, 0) \
+  X(P2, GRIDUNIT, (10, 10)) \
+  X(I16, HANDLES, 1) \
+  X(R, HPANG, 0) \
+  X(I16, HPBOUND, 0) \
+  X(I16, HPDOUBLE, 0) \
+  X(I16, HPDRAWORDER, 0) \
+  X(S, HPNAME, "") \
+  X(R, HPSCALE, 1) \
+  X(R, HPSPACE, 1) \
+  X(I16, IMAGEFRAME, 0) \
+  X(P3, INSBASE, (0)) \
+  X(S, INSNAME, "") \
+  X(R, LASTANGLE, 0) \
+  X(P3, LASTPOINT, (0)) \
+  X(R, LENSLENGTH, 50) \
+  X(B, LIMCHECK, 0) \
+  X(P2, LIMMAX, (420, 297)) \
+  X(P2, LIMMIN, (0)) \
+  X(S, LOGFILENAME, "") \
+  X(S, LOGINNAME, "") \
+  X(R, OFFSETDIST, 0) \
+  X(I8, OLEFRAME, 0) \
+  X(I16, OPENFORMATVERSION, 0) \
+  X(I16, PDFFRAME, 0) \
+  X(R, PERIMETER, 0) \
+  X(B, PERSPECTIVE, 0) \
+  X(P2_RO, PLIMMAX, (420, 297)) \
+  X(P2_RO, PLIMMIN, (0)) \
+  X(S, PREVCMD, "") \
+  X(B_WO, PSTYLEMODE, 0) \
+  X(P3_WO, PUCSORG, (0)) \
+  X(P3_WO, PUCSXDIR, (1, 0, 0)) \
+  X(P3_WO, PUCSYDIR, (0, 1, 0)) \
+  X(R, SNAPANG, 0) \
+  X(P2, SNAPBASE, (0)) \
+  X(I16, SNAPISOPAIR, 0) \
+  X(B, SNAPMODE, 0) \
+  X(B, SNAPSTYL, 0) \
+  X(P2, SNAPUNIT, (10, 10)) \
+  X(I32, SYSCODEPAGE, 30) \
+  X(P3, TARGET, (0)) \
+  X(DATE_WO, TDINDWG, 0) \
+  X(DATE_WO, TDUCREATE, 0) \
+  X(DATE_WO, TDUSRTIMER, 0) \
+  X(DATE_WO, TDUUPDATE, 0) \
+  X(ID, TEXTSTYLE, 0) \
+  X(B, UCSFOLLOW, 0) \
+  X(I16, UCSICON, 0) \
+  X(ID, UCSNAME, 0) \
+  X(P3, UCSORG, (0)) \
+  X(B, UCSVP, 0) \
+  X(P3, UCSXDIR, (1, 0, 0)) \
+  X(P3, UCSYDIR, (0, 1, 0)) \
+  X(S, USERS1, "") \
+  X(S, USERS2, "") \
+  X(S, USERS3, "") \
+  X(S, USERS4, "") \
+  X(S, USERS5, "") \
+  X(P3, VIEWCTR, (0)) \
+  X(P3, VIEWDIR, (0, 0, 1)) \
+  X(I16, VIEWMODE, 0) \
+  X(R, VIEWSIZE, 100) \
+  X(R, VIEWTWIST, 0) \
+  X(P3, VSMAX, (0)) \
+  X(P3, VSMIN, (0)) \
+  X(I16, WORLDUCS, 1) \
+  X(I16, WRITESTAT, 0) \
+  X(I16, XCLIPFRAME, 0)
+#define BRACE(...) {__VA_ARGS__}
+static void init_pt(Bag *b, const char *name, const double *p) { memcpy(slot(b, name, 'p', 0, NULL)->p, p, 3 * sizeof(double)); }
 #define INIT_R(N, d) slot(b, #N, 'r', d, NULL)
 #define INIT_I16(N, d) slot(b, #N, 'i', d, NULL)
 #define INIT_S(N, d) slot(b, #N, 's', 0, d)
+#define INIT_I32 INIT_I16
+#define INIT_I8 INIT_I16
+#define INIT_B INIT_I16
+#define INIT_B_WO INIT_I16
+#define INIT_ID INIT_I16
+#define INIT_CAPI INIT_S
+#define INIT_DATE INIT_R
+#define INIT_DATE_WO INIT_R
+#define INIT_P2(N, d) init_pt(b, #N, (double[3])BRACE d)
+#define INIT_P2_RO INIT_P2
+#define INIT_P3 INIT_P2
+#define INIT_P3_WO INIT_P2
 #define HDR_INIT(T, N, d) INIT_##T(N, d);
 static void header_defaults(Bag *b) { HEADER_VARS(HDR_INIT) }
 static void header_changing(Bag *b, Var *v, int done);
@@ -306,7 +443,7 @@ static Db *db_new(void) {
   Db *db = zalloc(sizeof(Db));
   layer_add(db, "0", 0, 7);
   header_defaults(&db->hdr); db->hdr.changing = header_changing;
-  db->fd = zalloc(sizeof(FileData)); db->fd->name = str_new(""); db->units.db = db;
+  db->fd = fd_new(""); db->units.db = db;
   return db;
 }
 
@@ -549,6 +686,7 @@ API int CSharp_CFxAPI_fdt_getvarA(void *a, const char *name, Rb *rb) {
   switch (v->kind) {
     case 'r': rb->restype = RTREAL; rb->resval.rreal = v->r; break;
     case 'i': rb->restype = RTSHORT; rb->resval.rint = (short)v->i; break;
+    case 'p': rb->restype = RT3DPOINT; memcpy(rb->resval.rpoint, v->p, sizeof v->p); break;
     default: rb->restype = RTSTR; rb->resval.rstring = dup(v->s); break;
   }
   return RTNORM;
@@ -645,16 +783,97 @@ API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]
 static void header_changing(Bag *b, Var *v, int done) { fire_pw(&editor_reactors, done ? ED_SYSVARCHANGED : ED_SYSVARWILLCHANGE, b, v->name); }
 #define HDR_R(N, d) PAIR_NUM(double, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
 #define HDR_I16(N, d) PAIR_NUM(short, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_I32(N, d) PAIR_NUM(int, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_I8(N, d) PAIR_NUM(signed char, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_B(N, d) PAIR_NUM(BOOL, CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_B_WO(N, d) SET_NUM(BOOL, CFxDatabase_set##N, #N, d)
 #define HDR_S(N, d) PAIR_CSTR(CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
+#define HDR_CAPI(N, d)
+#define HDR_P2(N, d) PAIR_PT(2, CFxDatabase_get##N, CFxDatabase_set##N, #N)
+#define HDR_P2_RO(N, d) GET_PT(2, CFxDatabase_get##N, #N)
+#define HDR_P3(N, d) PAIR_PT(3, CFxDatabase_get##N, CFxDatabase_set##N, #N)
+#define HDR_P3_WO(N, d) SET_PT(3, CFxDatabase_set##N, #N)
+#define HDR_ID(N, d) PAIR_ID(CFxDatabase_get##N, CFxDatabase_set##N, #N)
+/* a date crosses as the memory of its Julian date, which the caller's wrapper owns */
+#define HDR_DATE_WO(N, d) \
+  API BOOL CSharp_CFxDatabase_set##N(Bag *b, const double *x) { return !null_value(x) && set_num(b, slot(b, #N, 'r', d, NULL), 0, *x); }
+#define HDR_DATE(N, d) HDR_DATE_WO(N, d) \
+  API double *CSharp_CFxDatabase_get##N(Bag *b) { double *r = malloc(sizeof(double)); *r = slot(b, #N, 'r', d, NULL)->r; return r; }
 #define HDR_PAIR(T, N, d) HDR_##T(N, d)
 HEADER_VARS(HDR_PAIR)
+/* CTAB through CFxDatabase: the current layout's id; setting an id switches to that layout, as the C API does */
+API intptr_t *CSharp_CFxDatabase_getCTAB(Db *db) {
+  intptr_t *id = malloc(sizeof(intptr_t)); *id = layout_ids[ieq(var_get(db, "CTAB")->s, "Model") ? 0 : 1][0]; return id;
+}
+API void CSharp_CFxDatabase_setCTAB(Db *db, const intptr_t *id) {
+  Var *ctab = var_get(db, "CTAB");
+  for (int i = 0; i < 2; i++)
+    if (id && id[0] == layout_ids[i][0]) {
+      change(&db->hdr, ctab, 0); switch_layout(db, ctab, LAYOUTS[i]); change(&db->hdr, ctab, 1); return;
+    }
+  raise_arg(E_ARG, "the id names no layout", "val");
+}
+/* a whole UCS at once: its axes must be non-zero and perpendicular, else nothing is set */
+static int ucs_ok(const double *o, const double *x, const double *y) {
+  double xx = x ? x[0] * x[0] + x[1] * x[1] + x[2] * x[2] : 0, yy = y ? y[0] * y[0] + y[1] * y[1] + y[2] * y[2] : 0;
+  return o && xx > 0 && yy > 0 && fabs(x[0] * y[0] + x[1] * y[1] + x[2] * y[2]) <= 1e-9 * sqrt(xx * yy);
+}
+API BOOL CSharp_CFxDatabase_setUCSAll(Bag *b, const double *o, const double *x, const double *y) {
+  return ucs_ok(o, x, y) && CSharp_CFxDatabase_setUCSORG(b, o) && CSharp_CFxDatabase_setUCSXDIR(b, x)
+    && CSharp_CFxDatabase_setUCSYDIR(b, y);
+}
+API BOOL CSharp_CFxDatabase_setPUCSAll(Bag *b, const double *o, const double *x, const double *y) {
+  return ucs_ok(o, x, y) && CSharp_CFxDatabase_setPUCSORG(b, o) && CSharp_CFxDatabase_setPUCSXDIR(b, x)
+    && CSharp_CFxDatabase_setPUCSYDIR(b, y);
+}
 API void CSharp_delete_CFxDatabase(Db *db) { /* databases of documents stay with them */ if (!db->doc) free(db); }
 
-API FileData *CSharp_CFxFileData_Create__SWIG_0(void *name) { FileData *f = zalloc(sizeof(FileData)); f->name = str_new(S(name)); return f; }
-API void CSharp_delete_CFxFileData(FileData *f) { CSharp_delete_CFxString(f->name); free(f); }
+/* file data: the name (the getters' strings stay the file data's) and the plain fields, one line each */
+static int file_exists(const char *path) { FILE *f = fopen(path, "r"); if (f) fclose(f); return f != NULL; }
+static FileData *fd_assign(FileData *to, FileData *from) {
+  if (!from) { raise_arg(E_ARGNULL, "no file data", "source"); return to; }
+  if (to != from) { bag_clear(&to->bag); bag_copy(&to->bag, &from->bag); str_set(to->name, from->name->s); }
+  return to;
+}
+API FileData *CSharp_CFxFileData_Create__SWIG_0(void *name) { return fd_new(S(name)); }
+API FileData *CSharp_CFxFileData_Create__SWIG_1(void) { return fd_new(""); }
+API FileData *CSharp_CFxFileData_Create__SWIG_2(FileData *from) { return fd_assign(fd_new(""), from); }
+API FileData *CSharp_CFxFileData_Assign(FileData *f, FileData *from) { return fd_assign(f, from); }
+API void CSharp_delete_CFxFileData(FileData *f) {
+  vec_remove(&filedatas, f); bag_clear(&f->bag); free(f->bag.vars.a);
+  CSharp_delete_CFxString(f->name); CSharp_delete_CFxString(f->pretty); free(f);
+}
 API void *CSharp_CFxFileData_GetFilename(FileData *f) { return f->name; }
 API void CSharp_CFxFileData_SetFilename(FileData *f, void *s) { str_set(f->name, S(s)); }
+PAIR_NUM(BOOL, CFxFileData_IsReadOnly, CFxFileData_SetReadOnly, "ReadOnly", 0)
+PAIR_NUM(BOOL, CFxFileData_IsLocked, CFxFileData_Lock, "Locked", 0)
+PAIR_NUM(int, CFxFileData_GetType, CFxFileData_SetType, "Type", 0)
+PAIR_NUM(int, CFxFileData_GetDwgVersion, CFxFileData_SetDwgVersion, "DwgVersion", 36)
+PAIR_NUM(int, CFxFileData_GetFlxVersion, CFxFileData_SetFlxVersion, "FlxVersion", 14)
+PAIR_NUM(intptr_t, CFxFileData_GetCloudStorageData, CFxFileData_SetCloudStorageData, "CloudStorageData", 0)
+SET_STR(CFxFileData_SetPrettyFilename, "PrettyFilename", "")
+/* the pretty name: the one set, else the file's name without its folder */
+API void *CSharp_CFxFileData_GetPrettyFilename(FileData *f) {
+  const char *set = slot(&f->bag, "PrettyFilename", 's', 0, "")->s, *base = f->name->s;
+  for (const char *p = base; *p; p++) if (*p == '/' || *p == '\\') base = p + 1;
+  str_set(f->pretty, *set ? set : base); return f->pretty;
+}
+API BOOL CSharp_CFxFileData_IsCloudStorageFile(FileData *f) { return CSharp_CFxFileData_GetCloudStorageData(&f->bag) != 0; }
+/* new: no file of its name exists yet */
+API BOOL CSharp_CFxFileData_IsNewFile(FileData *f) { return !file_exists(f->name->s); }
+/* locked globally: some file data of the same file, anywhere in the host, holds the lock */
+API BOOL CSharp_CFxFileData_IsLockedGlobal(FileData *f) {
+  for (int i = 0; i < filedatas.n; i++) {
+    FileData *g = filedatas.a[i];
+    if (ieq(g->name->s, f->name->s) && CSharp_CFxFileData_IsLocked(&g->bag)) return 1;
+  }
+  return 0;
+}
+/* the name the next new drawing gets */
+static void auto_name(char *name, size_t n) { snprintf(name, n, "Drawing%d.dwg", docmgr.next_number + 1); }
+API void *CSharp_CFxFileData_GetAutoName(void) { char name[32]; host(); auto_name(name, sizeof name); return str_new(name); }
 API void *CSharp_CFxDatabase_GetFileData(Db *db) { return db->fd; }
+API void CSharp_CFxDatabase_SetFileData(Db *db, FileData *fd) { fd_assign(db->fd, fd); }
 
 /* The drawing file of the stand-in: its layers and header variables, one per line. */
 static int db_write(Db *db, const char *path) {
@@ -670,40 +889,99 @@ static int db_write(Db *db, const char *path) {
   }
   return fclose(f) == 0;
 }
+/* reading gives READ_DAMAGED when a line is neither a layer nor a header variable */
+enum { READ_FAILED, READ_CLEAN, READ_DAMAGED };
 static int db_read(Db *db, const char *path) {
   FILE *f = fopen(path, "r");
-  if (!f) return 0;
-  char line[1024], name[64], kind; int flags, color, n;
+  if (!f) return READ_FAILED;
+  char line[1024], name[64], kind; int flags, color, n, damaged = 0;
   while (fgets(line, sizeof line, f)) {
     line[strcspn(line, "\n")] = 0;
     if (sscanf(line, "LAYER %d %d %n", &flags, &color, &n) == 2) layer_add(db, line + n, flags, color);
-    else if (sscanf(line, "VAR %63s %c %n", name, &kind, &n) == 2) {
+    else if (sscanf(line, "VAR %63s %c %n", name, &kind, &n) == 2 && strchr("rips", kind)) {
       Var *v = slot(&db->hdr, name, kind, 0, "");
       if (kind == 'r') v->r = atof(line + n); else if (kind == 'i') v->i = atoll(line + n);
       else if (kind == 'p') sscanf(line + n, "%lf %lf %lf", &v->p[0], &v->p[1], &v->p[2]);
       else { free(v->s); v->s = dup(line + n); }
     }
+    else if (*line) damaged = 1;
   }
-  fclose(f); return 1;
+  fclose(f); return damaged ? READ_DAMAGED : READ_CLEAN;
 }
-/* saving tells the editor reactors before and after, with the intended and the actual name */
-API BOOL CSharp_CFxDatabase_SaveFile__SWIG_1(Db *db, FileData *fd) {
-  const char *path = fd ? fd->name->s : db->fd->name->s;
+/* Saving goes to the new file data's file (which the database's then copies), else to its own; a read-only one
+   is refused. The file it replaces is kept as name.bak unless deleteBackup (the default). The editor reactors are
+   told before and after, with the intended and the actual name. */
+API BOOL CSharp_CFxDatabase_SaveFile__SWIG_0(Db *db, FileData *fd, BOOL deleteBackup) {
+  FileData *to = fd ? fd : db->fd; const char *path = to->name->s;
+  if (CSharp_CFxFileData_IsReadOnly(&to->bag)) return 0;
+  char bak[1040]; snprintf(bak, sizeof bak, "%s.bak", path);
+  int replaces = file_exists(path);
   fire_pw(&editor_reactors, ED_BEGINSAVE, db, path);
-  if (!db_write(db, path)) { fail(E_IO, "cannot write the drawing file"); return 0; }
-  if (fd) str_set(db->fd->name, path);
+  if (replaces) rename(path, bak);
+  if (!db_write(db, path)) { if (replaces) rename(bak, path); fail(E_IO, "cannot write the drawing file"); return 0; }
+  if (replaces && deleteBackup) remove(bak);
+  if (fd) fd_assign(db->fd, fd);
   fire_pw(&editor_reactors, ED_SAVECOMPLETE, db, path);
   return 1;
 }
-API BOOL CSharp_CFxDatabase_SaveFile__SWIG_2(Db *db) { return CSharp_CFxDatabase_SaveFile__SWIG_1(db, NULL); }
-API Db *CSharp_CFxDatabase_LoadFile__SWIG_1(void *name, int codepage) {
+API BOOL CSharp_CFxDatabase_SaveFile__SWIG_1(Db *db, FileData *fd) { return CSharp_CFxDatabase_SaveFile__SWIG_0(db, fd, 1); }
+API BOOL CSharp_CFxDatabase_SaveFile__SWIG_2(Db *db) { return CSharp_CFxDatabase_SaveFile__SWIG_0(db, NULL, 1); }
+/* Loading a drawing file: the code page given (CP_UNDEFINED: the default) is the drawing's unless the file names
+   its own. The stand-in's files are never encrypted, so no password is needed. A damaged file is refused;
+   recovering it reads what it can and skips the lines it cannot. */
+static Db *db_load(const char *name, int codepage, int recover) {
   Db *db = db_new();
-  if (!db_read(db, S(name))) { fail(E_IO, "cannot read the drawing file"); return NULL; }
-  str_set(db->fd->name, S(name)); return db;
+  if (codepage) var_get(db, "DWGCODEPAGE")->i = codepage;
+  int read = db_read(db, name);
+  if (read == READ_FAILED) { fail(E_IO, "cannot read the drawing file"); return NULL; }
+  if (read == READ_DAMAGED && !recover) { fail(E_IO, "the drawing file is damaged: recover it"); return NULL; }
+  str_set(db->fd->name, name); return db;
 }
-/* an undo record is opened under a label; UNDOCTL counts the marks set */
-API void CSharp_CFxDatabase_StartUndoRecord(Db *db, void *label) {
-  if (!db->undo_label) db->undo_label = str_new(""); str_set(db->undo_label, S(label)); db->undo_marks++;
+API Db *CSharp_CFxDatabase_LoadFile__SWIG_0(void *name, int codepage, const char *password) { return db_load(S(name), codepage, 0); }
+API Db *CSharp_CFxDatabase_LoadFile__SWIG_1(void *name, int codepage) { return db_load(S(name), codepage, 0); }
+API Db *CSharp_CFxDatabase_LoadFile__SWIG_2(void *name) { return db_load(S(name), 0, 0); }
+API Db *CSharp_CFxDatabase_RecoverFile__SWIG_0(void *name, int codepage, const char *password) { return db_load(S(name), codepage, 1); }
+API Db *CSharp_CFxDatabase_RecoverFile__SWIG_1(void *name, int codepage) { return db_load(S(name), codepage, 1); }
+API Db *CSharp_CFxDatabase_RecoverFile__SWIG_2(void *name) { return db_load(S(name), 0, 1); }
+
+/* The database history: under each label, a stack of the undo marks opened under it. A stack may be a C#
+   subclass, whose overrides the director callbacks reach (IsEmpty, Top, Pop, Push, GetStackDepth): the host
+   pushes a mark through its Push; the entry points do the base work. */
+typedef struct { Fn cb[5]; Vec marks; int held; } HistStack;
+enum { HS_PUSH = 3 };
+API HistStack *CSharp_new_CFxHistoryStack(void) { return zalloc(sizeof(HistStack)); }
+API void CSharp_CFxHistoryStack_director_connect(HistStack *s, Fn a, Fn b, Fn c, Fn d, Fn e) {
+  Fn cbs[5] = {a, b, c, d, e}; memcpy(s->cb, cbs, sizeof cbs);
+}
+/* a stack that a history holds outlives its wrapper: deleting it only lets go of the C# subclass */
+API void CSharp_delete_CFxHistoryStack(HistStack *s) { if (s->held) memset(s->cb, 0, sizeof s->cb); else { free(s->marks.a); free(s); } }
+API BOOL CSharp_CFxHistoryStack_IsEmpty(HistStack *s) { return s->marks.n == 0; }
+API int CSharp_CFxHistoryStack_GetStackDepth(HistStack *s) { return s->marks.n; }
+API void *CSharp_CFxHistoryStack_Top(HistStack *s) { return s->marks.n ? s->marks.a[s->marks.n - 1] : NULL; }
+/* a popped mark stays alive: a caller may still hold it from Top */
+API void CSharp_CFxHistoryStack_Pop(HistStack *s) { if (s->marks.n) s->marks.n--; }
+API void CSharp_CFxHistoryStack_Push(HistStack *s, void *mark) { if (mark) vec_add(&s->marks, mark); }
+API History *CSharp_CFxDatabase_GetDatabaseHistory(Db *db) { return &db->history; }
+static HistStack *history_get(History *h, const char *key) {
+  for (int i = 0; i < h->keys.v.n; i++) if (ieq(S(h->keys.v.a[i]), key)) return h->stacks.a[i];
+  return NULL;
+}
+API HistStack *CSharp_CFxDatabaseHistory_Get(History *h, Str *key) { return history_get(h, S(key)); }
+/* Add puts the stack under the key, in place of the one there */
+API void CSharp_CFxDatabaseHistory_Add(History *h, Str *key, HistStack *s) {
+  if (!s) { raise_arg(E_ARGNULL, "no history stack", "pHistory"); return; }
+  s->held = 1;
+  for (int i = 0; i < h->keys.v.n; i++) if (ieq(S(h->keys.v.a[i]), S(key))) { h->stacks.a[i] = s; return; }
+  sa_add(&h->keys, S(key)); vec_add(&h->stacks, s);
+}
+/* an undo record opened under a label sets a mark on the label's stack, while UNDOCTL enables undo */
+API void CSharp_CFxDatabase_StartUndoRecord(Db *db, Str *label) {
+  enum { UNDO_ENABLED = 1 };
+  if (!(CSharp_CFxDatabase_getUNDOCTL(&db->hdr) & UNDO_ENABLED)) return;
+  HistStack *s = history_get(&db->history, S(label));
+  if (!s) { s = CSharp_new_CFxHistoryStack(); CSharp_CFxDatabaseHistory_Add(&db->history, label, s); }
+  Str *mark = str_new(S(label));
+  if (s->cb[HS_PUSH]) ((V_P)s->cb[HS_PUSH])(mark); else CSharp_CFxHistoryStack_Push(s, mark);
 }
 
 /* ---- the document manager ------------------------------------------------------------------------------- */
@@ -717,7 +995,7 @@ API void *CSharp_CFxDocumentManager_GetDocumentByFileName(DocMgr *m, void *name)
 }
 /* a new drawing takes its header variables from the template, when there is one */
 API void *CSharp_CFxDocumentManager_NewDocument__SWIG_3(DocMgr *m, void *templ) {
-  char name[32]; snprintf(name, sizeof name, "Drawing%d.dwg", m->next_number + 1);
+  char name[32]; auto_name(name, sizeof name);
   Doc *d = doc_new(name);
   if (*S(templ)) db_read(d->db, S(templ));
   doc_activate(d); return d;
@@ -728,7 +1006,7 @@ API void *CSharp_CFxDocumentManager_OpenDocument__SWIG_2(DocMgr *m, void *name, 
   int ok = db_read(probe, S(name));
   free(probe);
   if (!ok) { fail(E_IO, "cannot open the drawing file"); return NULL; }
-  Doc *d = doc_new(S(name)); db_read(d->db, S(name)); *codepage = 30;
+  Doc *d = doc_new(S(name)); db_read(d->db, S(name)); *codepage = CSharp_CFxDatabase_getDWGCODEPAGE(&d->db->hdr);
   fire_w(&editor_reactors, ED_ENDDWGOPEN, S(name));
   doc_activate(d); return d;
 }
@@ -811,7 +1089,13 @@ API MergeResult *CSharp_CFxSelectionSet_Merge__SWIG_0(SelSet *s, SelSet *other, 
 typedef struct { char key[96]; int type; long long i; double r; char *s; } Setting;  /* key: group\name */
 typedef struct { Vec items; } Settings;
 /* the preference groups, each a bag of its own, by the accessor of CFxPreferences that hands it out */
-#define PREF_GROUPS(X) X(Display)
+#define PREF_GROUPS(X) \
+  X(Display) X(Drafting) X(DimensionPalette) X(DimensionMove) X(EntityMove) X(HeadsUpDisplay) X(OLEEditor) \
+  X(OpenSave) X(Output) X(PlotSettings) X(Selection) X(Systems) X(User) X(Enterpoint) X(MatrixToolbar) X(Hatch) \
+  X(PackAndGo) X(StandardCompliantDwg) X(DesignResources) X(Tablet) X(DiscardDuplicatesSettings) \
+  X(LayerStateSettings) X(DynamicInputs) X(AutocompleteSettings) X(AdvancedAttEdit) X(MLeaderSettings) \
+  X(AutoSplitDimensions) X(InputHistory) X(LayerPallete) X(CloudCommenting) X(CloudStorage) X(ContextualHelp) \
+  X(PlotModelSettings) X(PlotPaperSettings)
 #define PREF_GROUP_ID(G) PG_##G,
 enum { PREF_GROUPS(PREF_GROUP_ID) N_PREF_GROUPS };
 typedef struct { Bag group[N_PREF_GROUPS]; } Prefs;
@@ -864,9 +1148,288 @@ PREF_GROUPS(PREF_GROUP_ACCESSOR)
 /* the preferences, one line a Get/Set pair: group class, name, type, default */
 #define PREF(C, N, T, d) PAIR_NUM(T, CFxPreferences##C##_Get##N, CFxPreferences##C##_Set##N, #N, d)
 #define PREF_STR(C, N, d) PAIR_STR(CFxPreferences##C##_Get##N, CFxPreferences##C##_Set##N, #N, d)
+#define PREF_PT2(C, N) PAIR_PT(2, CFxPreferences##C##_Get##N, CFxPreferences##C##_Set##N, #N)
 PREF(Display, HistoryLines, int, 400)
 PREF(Display, DisplayScrollBars, BOOL, 1)
 PREF(Display, GraphicsWinModelBackgrndColor, unsigned, 0x212830)
+PREF(AdvancedAttEdit, HideProperties, BOOL, 0)
+PREF(AutoSplitDimensions, AutoSplitDimensionsEnabled, BOOL, 0)
+PREF(Autocomplete, Alias, BOOL, 0)
+PREF(Autocomplete, AutoCorrect, BOOL, 0)
+PREF(Autocomplete, CommandWithAlias, BOOL, 0)
+PREF(Autocomplete, ListDisplay, BOOL, 0)
+PREF(Autocomplete, MidStringCharCount, int, 0)
+PREF(Autocomplete, Midstring, BOOL, 0)
+PREF(Autocomplete, SystemVariable, BOOL, 0)
+PREF(CloudCommenting, Filter, int, 0)
+PREF(CloudStorage, XrefUploadPopup, int, 0)
+PREF(ContextualHelp, ContextualHelpEnabled, BOOL, 0)
+PREF(DesignResources, ContentViewType, unsigned, 0)
+PREF_STR(DesignResources, Favorites, "")
+PREF_STR(DesignResources, HomeLocation, "")
+PREF_STR(DesignResources, LastAccessedLocation, "")
+PREF_STR(DesignResources, LastBrowsePath, "")
+PREF(DesignResources, PortDesignLibraryFolders, BOOL, 0)
+PREF(DesignResources, PreviewVisibilty, BOOL, 0)
+PREF_STR(DesignResources, Properties, "")
+PREF(DesignResources, TreeVisibilty, BOOL, 0)
+PREF(DimensionMove, DimensionMoveEnabled, BOOL, 0)
+PREF(DimensionPalette, DimensionPaletteEnabled, BOOL, 0)
+PREF_STR(DimensionPalette, LibraryPath, "")
+PREF(DiscardDuplicatesSettings, CombineEndtoEndAligned, BOOL, 0)
+PREF(DiscardDuplicatesSettings, CombinePartialOverlap, BOOL, 0)
+PREF(DiscardDuplicatesSettings, DonotBreakPolyline, BOOL, 0)
+PREF(DiscardDuplicatesSettings, IgnoreObjectProperties, unsigned long long, 0)
+PREF(DiscardDuplicatesSettings, IgnorePolylineWidth, BOOL, 0)
+PREF(DiscardDuplicatesSettings, MaintainAssociativity, BOOL, 0)
+PREF(DiscardDuplicatesSettings, OptimizePolyline, BOOL, 0)
+PREF(DiscardDuplicatesSettings, Tolerance, double, 0)
+PREF(Display, 3DSnapMarkerColor, unsigned, 0)
+PREF(Display, AngBaseTrackerActivationValue, BOOL, 0)
+PREF(Display, AutoTrackingVecColor, unsigned, 0)
+PREF(Display, BEditBackgrndColor, unsigned, 0)
+PREF(Display, CLExtensionConstantWithViewport, BOOL, 0)
+PREF(Display, ColorComboBoxSortMode, BOOL, 0)
+PREF(Display, CrosshairTintMode, BOOL, 0)
+PREF(Display, CrosshairXAxisColor, unsigned, 0)
+PREF(Display, CrosshairYAxisColor, unsigned, 0)
+PREF(Display, CrosshairZAxisColor, unsigned, 0)
+PREF(Display, DisplayLayoutTabs, BOOL, 0)
+PREF(Display, DisplayOptionToolbar, BOOL, 0)
+PREF(Display, DisplayPaletteHideDelay, int, 0)
+PREF(Display, DisplayPaletteShowDelay, int, 0)
+PREF(Display, DisplayScreenMenu, BOOL, 0)
+PREF(Display, DockedVisibleLines, int, 0)
+PREF(Display, DynamicHighlightColor, unsigned, 0)
+PREF(Display, EntitySelectionHighlightOpacity, double, 0)
+PREF(Display, EntitySelectionHighlightThickness, double, 0)
+PREF(Display, GraphicsWinLayoutBackgrndColor, unsigned, 0)
+PREF(Display, GripAlpha, int, 0)
+PREF(Display, LargeRibbonBigButtonIconSize, int, 0)
+PREF(Display, LargeRibbonSmallButtonIconSize, int, 0)
+PREF(Display, LargeToolbarsIconSize, int, 0)
+PREF(Display, LayoutAutoTrackingVecColor, unsigned, 0)
+PREF(Display, LayoutCreateViewport, BOOL, 0)
+PREF(Display, LayoutCrosshairColor, unsigned, 0)
+PREF(Display, LayoutDisplayMargins, BOOL, 0)
+PREF(Display, LayoutDisplayPaper, BOOL, 0)
+PREF(Display, LayoutDisplayPaperShadow, BOOL, 0)
+PREF(Display, LayoutShowPlotSetup, BOOL, 0)
+PREF(Display, LineTypeShowDetails, BOOL, 0)
+PREF(Display, ModelCrosshairColor, unsigned, 0)
+PREF(Display, OptionsToolbarMode, int, 0)
+PREF(Display, PaletteIcons, BOOL, 0)
+PREF(Display, PropertiesWindowDisplayMode, int, 0)
+PREF(Display, QuickInputBkgColor, unsigned, 0)
+PREF(Display, QuickInputBorderColor, unsigned, 0)
+PREF(Display, QuickInputDimLinesColor, unsigned, 0)
+PREF(Display, QuickInputTextColor, unsigned, 0)
+PREF(Display, RefeditBackgrndColor, unsigned, 0)
+PREF(Display, RibbonCustomizeButtonVisible, BOOL, 0)
+PREF(Display, RibbonDisplayMode, BOOL, 0)
+PREF(Display, RibbonMinimizedMode, BOOL, 0)
+PREF(Display, RibbonWorkspaceVisible, BOOL, 0)
+PREF(Display, SelectedEntityColor, unsigned, 0)
+PREF(Display, SmallRibbonBigButtonIconSize, int, 0)
+PREF(Display, SmallRibbonSmallButtonIconSize, int, 0)
+PREF(Display, SmallToolbarsIconSize, int, 0)
+PREF(Display, StyleMode, int, 0)
+PREF_STR(Display, TextFont, "")
+PREF(Display, TextFontSize, int, 0)
+PREF(Display, TextFontStyle, int, 0)
+PREF(Display, TextWinBackgrndColor, unsigned, 0)
+PREF(Display, TextWinTextColor, unsigned, 0)
+PREF(Display, TrueColorImages, BOOL, 0)
+PREF(Display, UseDashedEntitySelection, BOOL, 0)
+PREF(Display, UseLargeToolbarsButtons, BOOL, 0)
+PREF(Drafting, AlignmentPointAcquisition, int, 0)
+PREF(Drafting, DynaSnapMarkerColor, int, 0)
+PREF(Drafting, DynaSnapMarkerSize, int, 0)
+PREF(Drafting, ModelAnnoautoscaleValue, int, 0)
+PREF(Drafting, SheetAnnoautoscaleValue, int, 0)
+PREF(Drafting, SheetDynaSnapMarkerColor, int, 0)
+PREF(DwgStandards, IsAutomaticallyFixedOn, BOOL, 0)
+PREF(DwgStandards, IsShowIgnoredIssuesOn, BOOL, 0)
+PREF_STR(DwgStandards, PreferredDwsFile, "")
+PREF(DynamicInputs, TooltipsSize, int, 0)
+PREF(DynamicInputs, TooltipsTransparency, int, 0)
+PREF(Enterpoint, AngDistTogether, BOOL, 0)
+PREF(Enterpoint, PresetRelativePoint, BOOL, 0)
+PREF(Enterpoint, RemainOnScreen, BOOL, 0)
+PREF(EntityMove, EntityMoveEnabled, BOOL, 0)
+PREF(Hatch, DefaultGradientColor, unsigned short, 0)
+PREF(HeadsUpDisplay, HeadsUpDisplayEnabled, BOOL, 0)
+PREF(InputHistory, Enabled, BOOL, 0)
+PREF(LayerPallete, IsoLayerBehaviorViewPort, BOOL, 0)
+PREF(LayerPallete, IsolateLayerBehavior, BOOL, 0)
+PREF(LayerStateManager, HideDeletedLayersArea, BOOL, 0)
+PREF(LayerStateManager, HideUnusedLayers, BOOL, 0)
+PREF(LayerStateManager, ViewPortOverrides, BOOL, 0)
+PREF_STR(MLeaderSettings, LeaderBlockName, "")
+PREF(MLeaderSettings, LeaderContentType, int, 0)
+PREF(MLeaderSettings, LeaderEndAngle, double, 0)
+PREF(MLeaderSettings, LeaderLandingLine, BOOL, 0)
+PREF(MLeaderSettings, LeaderLandingLineLength, double, 0)
+PREF(MLeaderSettings, LeaderOptions, int, 0)
+PREF(MLeaderSettings, LeaderStartAngle, double, 0)
+PREF(MLeaderSettings, LeaderType, int, 0)
+PREF(MLeaderSettings, LeaderVertex, int, 0)
+PREF(MatrixToolbar, ExtendedView, BOOL, 0)
+PREF(MatrixToolbar, PreferredColumnCount, unsigned, 0)
+PREF(OLEEditor, InPlaceEditorEnabled, BOOL, 0)
+PREF(OpenSave, AutoAudit, BOOL, 0)
+PREF(OpenSave, AutomaticPurgeUnspecifiedData, BOOL, 0)
+PREF(OpenSave, ForceOpenWithCodepage, int, 0)
+PREF(OpenSave, ForceOpenWithCtbPrintMode, BOOL, 0)
+PREF(OpenSave, FullCRCValidation, BOOL, 0)
+PREF(OpenSave, FullFilePathInTitleBar, BOOL, 0)
+PREF(OpenSave, PreserveOriginalFormat, BOOL, 0)
+PREF(OpenSave, ProxyImage, int, 0)
+PREF(OpenSave, SaveAsType, int, 0)
+PREF_STR(OpenSave, TempFileExtension, "")
+PREF(OpenSave, TryRecovery, BOOL, 0)
+PREF(OpenSave, UseOriginalFormat, BOOL, 0)
+PREF(Output, AutoSavePlotLog, BOOL, 0)
+PREF_STR(Output, BatchPrintOutputPath, "")
+PREF_STR(Output, DefaultOutputDevice, "")
+PREF_STR(Output, DefaultPlotStyleTable, "")
+PREF(Output, PlotLegacy, BOOL, 0)
+PREF(Output, PlotStampDisplayDate, BOOL, 0)
+PREF(Output, PlotStampDisplayDrawingName, BOOL, 0)
+PREF(Output, PlotStampDisplayLayoutName, BOOL, 0)
+PREF(Output, PlotStampDisplayLoginName, BOOL, 0)
+PREF(Output, PlotStampDisplayPaperSize, BOOL, 0)
+PREF(Output, PlotStampDisplayPlotDeviceName, BOOL, 0)
+PREF(Output, PlotStampDisplayPlotScale, BOOL, 0)
+PREF(Output, PlotStampDisplayPlotStamp, BOOL, 0)
+PREF_STR(Output, PlotStampFile, "")
+PREF_STR(Output, PlotStampFontName, "")
+PREF(Output, PlotStampFontSize, double, 0)
+PREF(Output, PlotStampLocation, int, 0)
+PREF_STR(Output, PlotStampLogFilePath, "")
+PREF(Output, PlotStampOffsetX, double, 0)
+PREF(Output, PlotStampOffsetY, double, 0)
+PREF(Output, PlotStampOnSingleLine, BOOL, 0)
+PREF(Output, PlotStampOrientation, int, 0)
+PREF(Output, PlotStampPixelFontSize, double, 0)
+PREF(Output, PlotStampPixelOffsetX, double, 0)
+PREF(Output, PlotStampPixelOffsetY, double, 0)
+PREF(Output, PlotStampRelativity, int, 0)
+PREF(Output, PlotStampUnits, int, 0)
+PREF(Output, PlotStampUpsideDown, BOOL, 0)
+PREF_STR(Output, PlotStampUserFields, "")
+PREF(Output, PlotStampWriteToLogFile, BOOL, 0)
+PREF(Output, PrinterPaperSizeAlert, BOOL, 0)
+PREF(Output, PrinterSpoolAlert, int, 0)
+PREF_STR(Output, RecentPrinterName, "")
+PREF(Output, SaveChangesToLayout, BOOL, 0)
+PREF(Output, SaveContinuousPlotLog, BOOL, 0)
+PREF(Output, UseLastPlotSettings, BOOL, 0)
+PREF(PackAndGo, BindType, unsigned short, 0)
+PREF(PackAndGo, BindXRef, BOOL, 0)
+PREF(PackAndGo, DestAction, unsigned short, 0)
+PREF_STR(PackAndGo, DestFile, "")
+PREF_STR(PackAndGo, DestFolder, "")
+PREF(PackAndGo, FilePathOption, unsigned short, 0)
+PREF(PackAndGo, IncludeFont, BOOL, 0)
+PREF(PackAndGo, IncludePrintConfigs, BOOL, 0)
+PREF(PackAndGo, IncludeUnloadedReferences, BOOL, 0)
+PREF(PackAndGo, PackageType, unsigned short, 0)
+PREF(PackAndGo, PurgeDatabase, BOOL, 0)
+PREF_STR(PackAndGo, RootFolder, "")
+PREF(PackAndGo, SaveFormat, unsigned short, 0)
+PREF_STR(PackAndGo, SearchPath, "")
+PREF_STR(PlotSettings, CanonicalMediaName, "")
+PREF_STR(PlotSettings, CurrentStyleSheet, "")
+PREF(PlotSettings, CustomPrintScaleDenominator, double, 1)
+PREF(PlotSettings, CustomPrintScaleNumerator, double, 1)
+PREF(PlotSettings, OpenPDF, BOOL, 0)
+PREF_PT2(PlotSettings, PaperImageOrigin)
+PREF(PlotSettings, PlotCentered, BOOL, 0)
+PREF_STR(PlotSettings, PlotCfgName, "")
+PREF(PlotSettings, PlotPaperUnits, int, 0)
+PREF(PlotSettings, PlotPlotStyles, BOOL, 0)
+PREF(PlotSettings, PlotRotation, int, 0)
+PREF(PlotSettings, PlotType, int, 0)
+PREF(PlotSettings, PlotViewHandle, unsigned long long, 0)
+PREF(PlotSettings, PlotWindowAreaXMax, double, 0)
+PREF(PlotSettings, PlotWindowAreaXMin, double, 0)
+PREF(PlotSettings, PlotWindowAreaYMax, double, 0)
+PREF(PlotSettings, PlotWindowAreaYMin, double, 0)
+PREF(PlotSettings, PlotWindowAreaZMax, double, 0)
+PREF(PlotSettings, PlotWindowAreaZMin, double, 0)
+PREF(PlotSettings, PrintLineweights, BOOL, 0)
+PREF(PlotSettings, PrintOffsetX, double, 0)
+PREF(PlotSettings, PrintOffsetY, double, 0)
+PREF(PlotSettings, PrintStamp, BOOL, 0)
+PREF(PlotSettings, PrintToFile, BOOL, 0)
+PREF(PlotSettings, ReplacePDFwithPC3, BOOL, 0)
+PREF(PlotSettings, ScaleLineWeight, BOOL, 0)
+PREF(PlotSettings, ShadePlot, int, 0)
+PREF(PlotSettings, ShadePlotCustomDPI, int, 0)
+PREF(PlotSettings, ShadePlotResLevel, int, 0)
+PREF(PlotSettings, StdScaleType, int, 0)
+PREF(PlotSettings, UseLayersPDF, BOOL, 0)
+PREF(PlotSettings, UsePlotTransparency, BOOL, 0)
+PREF(PlotSettings, UseStandardScale, BOOL, 0)
+PREF(Selection, PickGroup, BOOL, 0)
+PREF(System, 3DMousePlugged, BOOL, 0)
+PREF_STR(System, AdditionalSupportPaths, "")
+PREF(System, AppCastEnabled, BOOL, 0)
+PREF(System, AppCastShowDialog, BOOL, 0)
+PREF(System, BeepOnError, BOOL, 0)
+PREF(System, CheckBackBufferIssues, BOOL, 0)
+PREF(System, CheckForXPressUpdates, BOOL, 0)
+PREF(System, DisplayOLEScale, BOOL, 0)
+PREF(System, EnableStartupDialog, BOOL, 0)
+PREF_STR(System, HelpFileName, "")
+PREF(System, LispDebugPort, int, 0)
+PREF(System, LispDebuggerEnabled, BOOL, 0)
+PREF(System, LoadMFCUI, BOOL, 0)
+PREF(System, MaxArray, int, 0)
+PREF(System, OutputMaxLineCount, int, 0)
+PREF(System, PrintDialogQuickPreview, BOOL, 0)
+PREF(System, ReportMissingXRefsEnabled, BOOL, 0)
+PREF_STR(System, ScaleListFileName, "")
+PREF(System, ScaleListIsMetric, BOOL, 0)
+PREF(System, ScaleListRstDlgUseSystem, BOOL, 0)
+PREF(System, ShowWarningMessages, BOOL, 0)
+PREF(System, StoreSQLIndex, BOOL, 0)
+PREF(System, TablesReadOnly, BOOL, 0)
+PREF(System, TopLevelMode, BOOL, 0)
+PREF(System, UsePerformanceMonitor, BOOL, 0)
+PREF(System, WebHelpEnable, BOOL, 0)
+PREF(System, WelcomeShowDialog, BOOL, 0)
+PREF(System, XNotifyTime, int, 0)
+PREF_STR(Tablet, SectEighthLeft, "")
+PREF_STR(Tablet, SectEighthRight, "")
+PREF_STR(Tablet, SectFifthLeft, "")
+PREF_STR(Tablet, SectFifthRight, "")
+PREF_STR(Tablet, SectFourLeft, "")
+PREF_STR(Tablet, SectFourRight, "")
+PREF_STR(Tablet, SectOneLeft, "")
+PREF_STR(Tablet, SectOneRight, "")
+PREF_STR(Tablet, SectSeventhLeft, "")
+PREF_STR(Tablet, SectSeventhRight, "")
+PREF_STR(Tablet, SectSixthLeft, "")
+PREF_STR(Tablet, SectSixthRight, "")
+PREF_STR(Tablet, SectThreeLeft, "")
+PREF_STR(Tablet, SectThreeRight, "")
+PREF_STR(Tablet, SectTwoLeft, "")
+PREF_STR(Tablet, SectTwoRight, "")
+PREF(Tablet, TabletEnabled, BOOL, 0)
+PREF_STR(Tablet, WindowLeft, "")
+PREF_STR(Tablet, WindowRight, "")
+PREF(User, ApplyFilterToLayersToolbar, BOOL, 0)
+PREF(User, AutoSaveOnSwitchingWorksapces, BOOL, 0)
+PREF_STR(User, DrawingProperties, "")
+PREF(User, HyperlinkDisplayCursor, BOOL, 0)
+PREF(User, HyperlinkDisplayTooltip, BOOL, 0)
+PREF(User, KeepPaperUnits, int, 0)
+PREF(User, KeyboardAccelerator, int, 0)
+PREF(User, SCMTimeValue, int, 0)
+PREF_STR(User, ToggleLanguages, "")
+PREF(User, UseFullPath, int, 0)
 
 API void *CSharp_CFxSystemFiles_GetSupportPath(SysFiles *f) { StrArr *a = sa_new(); sa_copy(a, &f->support); return a; }
 API void CSharp_CFxSystemFiles_SetSupportPath(SysFiles *f, StrArr *a) { sa_copy(&f->support, a); }
@@ -952,7 +1515,13 @@ API void CSharp_CFxAppInfo_SetGlobalCommandNames(AppInfo *a, StrArr *names) { sa
 API void CSharp_CFxAppInfo_GetGlobalCommandNames(AppInfo *a, StrArr *names) { sa_copy(names, &a->global); }
 
 /* ---- licensing: this stand-in has no licence and never reports one ---------------------------------------- */
-API int CSharp_CFxLicenseInfo_GetLicenseType(void *l) { return 1; /* Unregistered_Version */ }
+/* the licence state: unregistered, always; the licence type and the unregistered query answer from it */
+enum { LIC_UNREGISTERED = 1, LIC_UNREGISTERED_WAS_NETWORK = 8 };
+static const int licence_type = LIC_UNREGISTERED;
+API int CSharp_CFxLicenseInfo_GetLicenseType(void *l) { return licence_type; }
+API BOOL CSharp_CFxLicenseInfo_IsUnregisteredVersion(void *l) {
+  return licence_type == LIC_UNREGISTERED || licence_type == LIC_UNREGISTERED_WAS_NETWORK;
+}
 API BOOL CSharp_CFxLicenseInfo_IsFullVersion(void *l) { return 0; }
 API BOOL CSharp_CFxLicenseInfo_IsTrialVersion(void *l) { return 0; }
 API BOOL CSharp_CFxLicenseInfo_IsLicenseCheckedOut(void *l) { return 0; }

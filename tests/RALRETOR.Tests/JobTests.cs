@@ -123,13 +123,18 @@ public class JobTests {
 
   [Fact] // R4
   public void PreferencesKeepTheirTypedValues() {
-    var display = Services.GetFxProfileManager().ProfileGetCurrent().GetPreferences().Display();
+    var prefs = Services.GetFxProfileManager().ProfileGetCurrent().GetPreferences();
+    var display = prefs.Display();
     display.SetHistoryLines(1000);
     display.SetDisplayScrollBars(false);
     display.SetGraphicsWinModelBackgrndColor(0x102030);
     Assert.Equal(1000, display.GetHistoryLines());
     Assert.False(display.GetDisplayScrollBars());
     Assert.Equal(0x102030u, display.GetGraphicsWinModelBackgrndColor());
+    display.SetTextFont(new CFxString("Consolas"));
+    prefs.Drafting().SetDynaSnapMarkerSize(7);
+    Assert.Equal("Consolas", display.GetTextFont().AsString());
+    Assert.Equal(7, prefs.Drafting().GetDynaSnapMarkerSize());
   }
 
   [Fact] // R5
@@ -217,13 +222,16 @@ public class JobTests {
     var db = RALVENORGlobals.ACTIVE_DOCUMENT().GetFxDatabase();
     db.setCIRCLERAD(2.25);
     db.setLSPALOAD("startup.lsp");
+    db.setUSERS1("R9 user");
     db.StartUndoRecord(new CFxString("R9"));
+    Assert.Equal(1, db.GetDatabaseHistory().Get(new CFxString("R9")).GetStackDepth());
     string path = Path.Combine(Path.GetTempPath(), "r9.dwg");
     Assert.True(db.SaveFile(CFxFileData.Create(new CFxString(path))));
     Assert.Equal(path, db.GetFileData().GetFilename().AsString());
     var loaded = CFxDatabase.LoadFile(new CFxString(path), OdCodePageId.CP_UNDEFINED);
     Assert.Equal(2.25, loaded.getCIRCLERAD());
     Assert.Equal("startup.lsp", loaded.getLSPALOAD());
+    Assert.Equal("R9 user", CFxDatabase.LoadFile(new CFxString(path)).getUSERS1());
     Assert.Throws<IOException>(() => CFxDatabase.LoadFile(new CFxString(path + ".missing"), OdCodePageId.CP_UNDEFINED));
   }
 
