@@ -7896,6 +7896,16 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern void fdt_resbufA_restype_set(HandleRef jarg1, short jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufA_resval_get")]
   public static extern IntPtr fdt_resbufA_resval_get(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_rbnext_get")]
+  public static extern IntPtr fdt_resbufW_rbnext_get(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_rbnext_set")]
+  public static extern void fdt_resbufW_rbnext_set(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_restype_get")]
+  public static extern short fdt_resbufW_restype_get(HandleRef jarg1);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_restype_set")]
+  public static extern void fdt_resbufW_restype_set(HandleRef jarg1, short jarg2);
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_resbufW_resval_get")]
+  public static extern IntPtr fdt_resbufW_resval_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_tablet_recA_TabColumn_get")]
   public static extern short fdt_tablet_recA_TabColumn_get(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_fdt_tablet_recA_TabColumn_set")]
@@ -8144,6 +8154,8 @@ partial class RALVENORGlobalsPINVOKE {
   public static extern IntPtr new_fdt_binaryW();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_resbufA")]
   public static extern IntPtr new_fdt_resbufA();
+  [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_resbufW")]
+  public static extern IntPtr new_fdt_resbufW();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_tablet_rec")]
   public static extern IntPtr new_fdt_tablet_rec();
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_new_fdt_tablet_recA")]

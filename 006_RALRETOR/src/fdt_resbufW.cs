@@ -42,6 +42,44 @@ public class fdt_resbufW : IDisposable {
     }
   }
 
+  public fdt_resbufW rbnext {
+    set {
+      RALVENORGlobalsPINVOKE.fdt_resbufW_rbnext_set(swigCPtr, fdt_resbufW.getCPtr(value));
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      IntPtr cPtr = RALVENORGlobalsPINVOKE.fdt_resbufW_rbnext_get(swigCPtr);
+      fdt_resbufW ret = (cPtr == IntPtr.Zero) ? null : new fdt_resbufW(cPtr, false);
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public short restype {
+    set {
+      RALVENORGlobalsPINVOKE.fdt_resbufW_restype_set(swigCPtr, value);
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      short ret = RALVENORGlobalsPINVOKE.fdt_resbufW_restype_get(swigCPtr);
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public fdt_u_valW resval {
+    get {
+      IntPtr cPtr = RALVENORGlobalsPINVOKE.fdt_resbufW_resval_get(swigCPtr);
+      fdt_u_valW ret = (cPtr == IntPtr.Zero) ? null : new fdt_u_valW(cPtr, false);
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public fdt_resbufW() : this(RALVENORGlobalsPINVOKE.new_fdt_resbufW(), true) {
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -237,7 +237,8 @@ API void *CSharp_ClassPtrArray_getitem(ClassArr *a, int i) {
 
 /* ---- result buffers ------------------------------------------------------------------------------------- */
 typedef struct { short clen; char *buf; } Binary;
-typedef union { double rreal; double rpoint[3]; short rint; int rlong; char *rstring; intptr_t rlname[2]; Binary rbinary; } UVal;
+typedef union { double rreal; double rpoint[3]; short rint; int rlong; char *rstring; uint16_t *rwstring; intptr_t rlname[2];
+                 Binary rbinary; } UVal;  /* rwstring: the W lists' strings */
 typedef struct Rb { struct Rb *rbnext; short restype; UVal resval; } Rb;
 enum { RTNONE = 5000, RTREAL, RTPOINT, RTSHORT, RTANG, RTSTR, RTENAME, RTPICKS, RTORINT, RT3DPOINT, RTLONG,
        RTNORM = 5100, RTERROR = -5001, RTCAN = -5002, RTREJ = -5003, RTKWORD = -5005 };
@@ -275,6 +276,31 @@ API void CSharp_fdt_u_valA_rlong_set(UVal *v, int i) { v->rlong = i; }
 API char *CSharp_fdt_u_valA_rstring_get(UVal *v) { return ret_str(v->rstring); }
 API void CSharp_fdt_u_valA_rstring_set(UVal *v, const char *s) { v->rstring = dup(s); }
 API intptr_t *CSharp_fdt_u_valA_rlname_get(UVal *v) { return v->rlname; }
+/* The W lists (fdt_resbufW, fdt_u_valW) are the A lists with UTF-16 strings: their entry points that touch no
+   string are the A ones, and a W call of the C API converts its list and calls the A body. */
+#define SAME_AS(w, a) API __typeof__(CSharp_##a) CSharp_##w __attribute__((alias("CSharp_" #a)));
+SAME_AS(new_fdt_resbufW, new_fdt_resbufA) SAME_AS(delete_fdt_resbufW, delete_fdt_resbufA)
+SAME_AS(fdt_resbufW_rbnext_get, fdt_resbufA_rbnext_get) SAME_AS(fdt_resbufW_rbnext_set, fdt_resbufA_rbnext_set)
+SAME_AS(fdt_resbufW_restype_get, fdt_resbufA_restype_get) SAME_AS(fdt_resbufW_restype_set, fdt_resbufA_restype_set)
+SAME_AS(fdt_resbufW_resval_get, fdt_resbufA_resval_get) SAME_AS(fdt_u_valW_rlname_get, fdt_u_valA_rlname_get)
+SAME_AS(fdt_u_valW_rreal_get, fdt_u_valA_rreal_get) SAME_AS(fdt_u_valW_rreal_set, fdt_u_valA_rreal_set)
+SAME_AS(fdt_u_valW_rpoint_get, fdt_u_valA_rpoint_get) SAME_AS(fdt_u_valW_rpoint_set, fdt_u_valA_rpoint_set)
+SAME_AS(fdt_u_valW_rint_get, fdt_u_valA_rint_get) SAME_AS(fdt_u_valW_rint_set, fdt_u_valA_rint_set)
+SAME_AS(fdt_u_valW_rlong_get, fdt_u_valA_rlong_get) SAME_AS(fdt_u_valW_rlong_set, fdt_u_valA_rlong_set)
+API char *CSharp_fdt_u_valW_rstring_get(UVal *v) { char *s = from16(v->rwstring), *r = ret_str(s); free(s); return r; }
+API void CSharp_fdt_u_valW_rstring_set(UVal *v, const char *s) { v->rwstring = to16(s ? s : ""); }
+/* one node's value copied into the other string form: to UTF-16 (wide) or back to UTF-8 */
+static void rb_put(Rb *to, const Rb *from, int wide) {
+  to->restype = from->restype; to->resval = from->resval;
+  if (rb_kind(from->restype) != 's') return;
+  if (wide) to->resval.rwstring = to16(from->resval.rstring ? from->resval.rstring : "");
+  else to->resval.rstring = from16(from->resval.rwstring);
+}
+static Rb *rb_conv(const Rb *s, int wide) {
+  Rb *h = NULL, **t = &h;
+  for (; s; s = s->rbnext, t = &(*t)->rbnext) { *t = rb_new(0); rb_put(*t, s, wide); }
+  return h;
+}
 
 /* ---- drawing: layers, entities, header variables ------------------------------------------------------- */
 typedef struct { char name[64]; int flags, color; } Layer;  /* flags: 1 frozen, 4 locked; color < 0: off */
@@ -603,25 +629,143 @@ API int CSharp_CFxAPI_fdt_entlast(void *a, intptr_t *name) {
   if (!db->ents.n) return RTERROR;
   name[0] = (intptr_t)db->ents.a[db->ents.n - 1]; name[1] = 0; return RTNORM;
 }
-/* entget: the entity's name (-1), then its data with its layer */
-API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_1(void *a, intptr_t *name) {
-  Ent *e = (Ent *)name[0];
-  if (!e || vec_find(&e->db->ents, e) < 0) return NULL;
-  Rb *head = rb_new(-1); head->resval.rlname[0] = (intptr_t)e; head->rbnext = rb_copy(e->data);
-  Rb *lr = (Rb *)rb_find(head, 8);
-  if (!lr) { lr = rb_new(8); lr->resval.rstring = dup(e->layer); lr->rbnext = head->rbnext->rbnext; head->rbnext->rbnext = lr; }
-  return head;
+/* What an entity name names: a live entity, or a layer record (tblobjname), of an open drawing. The name is looked
+   up, never read through, so the name of a deleted entity names nothing. */
+static void *named(const intptr_t *name, int layer, Db **in) {
+  host();
+  for (int i = 0; name && name[0] && i < docmgr.docs.n; i++) {
+    Db *db = ((Doc *)docmgr.docs.a[i])->db;
+    if (vec_find(layer ? &db->layers : &db->ents, (void *)name[0]) < 0) continue;
+    if (in) *in = db;
+    return (void *)name[0];
+  }
+  return NULL;
 }
-API Rb *CSharp_CFxAPI_fdt_tblsearchA(void *a, const char *table, const char *name, int setnext) {
-  if (!ieq(table, "LAYER")) return NULL;
-  Layer *l = layer_get(api_doc()->db, name);
-  if (!l) return NULL;
+static Rb *layer_record(Layer *l) {
   Rb *r = rb_new(0); r->resval.rstring = dup("LAYER");
   Rb *n = r->rbnext = rb_new(2); n->resval.rstring = dup(l->name);
   Rb *f = n->rbnext = rb_new(70); f->resval.rint = (short)l->flags;
   Rb *c = f->rbnext = rb_new(62); c->resval.rint = (short)l->color;
   return r;
 }
+static Vec erased;  /* deleted entities, which entget reads when asked to open erased ones */
+/* entget: the name (-1), then the entity's data with its layer, or the layer's record */
+API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_0(void *a, intptr_t *name, BOOL open_erased) {
+  Layer *l = named(name, 1, NULL); Ent *e = named(name, 0, NULL);
+  if (!e && open_erased && name && vec_find(&erased, (void *)name[0]) >= 0) e = (Ent *)name[0];
+  if (!l && !e) return NULL;
+  Rb *head = rb_new(-1); head->resval.rlname[0] = name[0];
+  if (l) { head->rbnext = layer_record(l); return head; }
+  head->rbnext = rb_copy(e->data);
+  Rb *lr = (Rb *)rb_find(head, 8);
+  if (!lr) { lr = rb_new(8); lr->resval.rstring = dup(e->layer); lr->rbnext = head->rbnext->rbnext; head->rbnext->rbnext = lr; }
+  return head;
+}
+API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_1(void *a, intptr_t *name) { return CSharp_CFxAPI_fdt_entgetA__SWIG_0(a, name, 0); }
+/* entmod: the entity named by group -1 takes the list's data, keeping its name and type; its layer (8) must exist
+   and an entity on a locked layer is not changed. A layer record takes the list's flags (70) and color (62). */
+API int CSharp_CFxAPI_fdt_entmodA(void *a, Rb *rb) {
+  const Rb *h = rb_find(rb, -1), *type = rb_find(rb, 0), *layer = rb_find(rb, 8), *name = rb_find(rb, 2);
+  Db *db = NULL; Layer *l = h ? named(h->resval.rlname, 1, NULL) : NULL;
+  Ent *e = h ? named(h->resval.rlname, 0, &db) : NULL;
+  if (l) {
+    const Rb *flags = rb_find(rb, 70), *color = rb_find(rb, 62);
+    if (name && !ieq(name->resval.rstring, l->name)) return RTREJ;
+    if (flags) l->flags = flags->resval.rint;
+    if (color) l->color = color->resval.rint;
+    return RTNORM;
+  }
+  if (!e) return RTERROR;
+  Layer *on = layer_get(db, e->layer), *to = layer ? layer_get(db, layer->resval.rstring) : on;
+  if ((type && !ieq(type->resval.rstring, e->type)) || !to || (on && on->flags & 4)) return RTREJ;
+  Rb *data = NULL, **t = &data;
+  if (!type) { *t = rb_new(0); (*t)->resval.rstring = dup(e->type); t = &(*t)->rbnext; }
+  for (const Rb *s = rb; s; s = s->rbnext) if (s != h) { *t = rb_copy1(s); t = &(*t)->rbnext; }
+  rb_free(e->data); e->data = data; snprintf(e->layer, sizeof e->layer, "%s", to->name);
+  return RTNORM;
+}
+/* entdel: a live entity leaves its drawing, unless its layer is locked; layers are not deleted this way. The
+   entity is kept among the erased ones, so that an old name never names another entity. */
+API int CSharp_CFxAPI_fdt_entdel(void *a, intptr_t *name) {
+  Db *db; Ent *e = named(name, 0, &db);
+  if (!e) return named(name, 1, NULL) ? RTREJ : RTERROR;
+  Layer *on = layer_get(db, e->layer);
+  if (on && on->flags & 4) return RTREJ;
+  vec_remove(&db->ents, e); vec_add(&erased, e); return RTNORM;
+}
+/* entnext: the entity after the one named, in its drawing's order; the active drawing's first when no name is given */
+API int CSharp_CFxAPI_fdt_entnext(void *a, intptr_t *name, intptr_t *next) {
+  Db *db = api_doc()->db; int i = 0;
+  if (name && name[0]) {
+    Ent *e = named(name, 0, &db);
+    if (!e) return RTERROR;
+    i = vec_find(&db->ents, e) + 1;
+  }
+  if (i >= db->ents.n) return RTERROR;
+  next[0] = (intptr_t)db->ents.a[i]; next[1] = 0; return RTNORM;
+}
+/* entupd: there is no screen to redraw on; a name of a live entity or layer record is accepted */
+API int CSharp_CFxAPI_fdt_entupd(void *a, intptr_t *name) {
+  return named(name, 0, NULL) || named(name, 1, NULL) ? RTNORM : RTERROR;
+}
+/* tblsearch and tblnext read the LAYER table; tblnext walks it from its start when asked to rewind, else from the
+   record after the one it gave last or that tblsearch found with setnext */
+static struct { Db *db; int at; } layer_walk;
+API Rb *CSharp_CFxAPI_fdt_tblsearchA(void *a, const char *table, const char *name, int setnext) {
+  Db *db = api_doc()->db; Layer *l = ieq(table, "LAYER") ? layer_get(db, name) : NULL;
+  if (!l) return NULL;
+  if (setnext) { layer_walk.db = db; layer_walk.at = vec_find(&db->layers, l) + 1; }
+  return layer_record(l);
+}
+API Rb *CSharp_CFxAPI_fdt_tblnextA(void *a, const char *table, int rewind) {
+  Db *db = api_doc()->db;
+  if (!ieq(table, "LAYER")) return NULL;
+  if (rewind || layer_walk.db != db) { layer_walk.db = db; layer_walk.at = 0; }
+  return layer_walk.at < db->layers.n ? layer_record(db->layers.a[layer_walk.at++]) : NULL;
+}
+/* tblobjname: a layer's entity name is its record, which entget, entmod and entupd accept */
+API int CSharp_CFxAPI_fdt_tblobjnameA(void *a, const char *table, const char *name, intptr_t *ename) {
+  Layer *l = ieq(table, "LAYER") ? layer_get(api_doc()->db, name) : NULL;
+  if (!l) return RTERROR;
+  ename[0] = (intptr_t)l; ename[1] = 0; return RTNORM;
+}
+/* The W calls: strings converted for the A body (from a ring of eight; no body uses its strings after eight more
+   conversions), lists converted on the way in and out. */
+static const char *u8(const uint16_t *w) {
+  static char *ring[8]; static int at;
+  at = (at + 1) % 8; free(ring[at]); return ring[at] = from16(w);
+}
+static Rb *wide(Rb *list) { Rb *w = rb_conv(list, 1); rb_free(list); return w; }
+static int narrow(int (*body)(void *, Rb *), void *a, Rb *w) {
+  Rb *t = rb_conv(w, 0); int r = body(a, t); rb_free(t); return r;
+}
+API int CSharp_CFxAPI_fdt_getvarW(void *a, const uint16_t *name, Rb *rb) {
+  Rb t = {0}; int r = CSharp_CFxAPI_fdt_getvarA(a, u8(name), rb ? &t : NULL);
+  if (r == RTNORM) rb_put(rb, &t, 1);
+  if (r == RTNORM && rb_kind(t.restype) == 's') free(t.resval.rstring);
+  return r;
+}
+API int CSharp_CFxAPI_fdt_setvarW(void *a, const uint16_t *name, Rb *rb) {
+  Rb *t = rb_conv(rb, 0); int r = CSharp_CFxAPI_fdt_setvarA(a, u8(name), t); rb_free(t); return r;
+}
+API int CSharp_CFxAPI_fdt_entmakeW(void *a, Rb *rb) { return narrow(CSharp_CFxAPI_fdt_entmakeA, a, rb); }
+API int CSharp_CFxAPI_fdt_entmodW(void *a, Rb *rb) { return narrow(CSharp_CFxAPI_fdt_entmodA, a, rb); }
+API Rb *CSharp_CFxAPI_fdt_entgetW__SWIG_0(void *a, intptr_t *name, BOOL open_erased) {
+  return wide(CSharp_CFxAPI_fdt_entgetA__SWIG_0(a, name, open_erased));
+}
+API Rb *CSharp_CFxAPI_fdt_entgetW__SWIG_1(void *a, intptr_t *name) {
+  return wide(CSharp_CFxAPI_fdt_entgetA__SWIG_1(a, name));
+}
+API Rb *CSharp_CFxAPI_fdt_tblsearchW(void *a, const uint16_t *table, const uint16_t *name, int setnext) {
+  return wide(CSharp_CFxAPI_fdt_tblsearchA(a, u8(table), u8(name), setnext));
+}
+API Rb *CSharp_CFxAPI_fdt_tblnextW(void *a, const uint16_t *table, int rewind) {
+  return wide(CSharp_CFxAPI_fdt_tblnextA(a, u8(table), rewind));
+}
+API int CSharp_CFxAPI_fdt_tblobjnameW(void *a, const uint16_t *table, const uint16_t *name, intptr_t *ename) {
+  return CSharp_CFxAPI_fdt_tblobjnameA(a, u8(table), u8(name), ename);
+}
+SAME_AS(CFxAPI_fdt_newrbW, CFxAPI_fdt_newrbA) SAME_AS(CFxAPI_fdt_relrbW, CFxAPI_fdt_relrbA)
 /* selection sets of the C API: ads names holding the set */
 API int CSharp_CFxAPI_fdt_ssadd__SWIG_1(void *a, intptr_t *ename, intptr_t *ss, intptr_t *result) {
   SelSet *s = ss && ss[0] ? (SelSet *)ss[0] : ss_new(api_doc());
@@ -639,6 +783,259 @@ API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { SelSet *s = (SelSet *)
 /* an object id holds the entity it names */
 API int CSharp_CFxAPI_GetObjectId(intptr_t *name, intptr_t *id) { id[0] = name[0]; return name[0] ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]; name[1] = 0; return id[0] ? RTNORM : RTERROR; }
+
+/* ---- dialogs of the C API (dcl_*, dlg_*): DCL files, dialogs, tiles, lists -------------------------------- */
+/* No screen: a loaded DCL file is the list of the dialogs it defines, and a dialog keeps its tiles' values, modes,
+   lists and actions. Starting a dialog runs it as its user would, on the scripted input queue: each token picks a
+   tile ("key", or "key=value" to enter a value first), whose action (else the dialog's default action) gets the
+   callback packet; "accept" and "cancel" without an action end the dialog with DLG_OK and DLG_CANCEL. Done ends
+   it (also before start, or from the start's init callback), term ends every dialog with DLG_ALLDONE, and a queue
+   that runs out cancels it; start gives the status that ended it, and the handle is spent. The dcl_ and dlg_
+   families are one set of bodies. */
+typedef void (*Action)(void *packet, void *data);
+typedef struct { char *key, *value; StrArr list; int disabled; Action action; } Tile;
+typedef struct { char name[64]; Action def; Vec tiles; int x, y, started, ended, status; } Dialog;
+typedef struct { void *dialog, *tile; char *key, *value; uint16_t *wkey; int reason; } Packet;
+enum { DLG_ALLDONE = -1, DLG_CANCEL = 0, DLG_OK = 1, CTRL_SELECT = 1, LIST_CHANGE = 1, LIST_APPEND, LIST_NEW };
+static Vec dcl_files, dialogs;  /* a file is a StrArr of dialog names; its id is its place + 1 (unloaded: NULL) */
+static struct { Tile *tile; int op, at; } list_edit;
+
+/* a file's text, or NULL when it cannot be read (a directory, say) */
+static char *read_file(const char *path) {
+  FILE *f = fopen(path, "rb");
+  if (!f) return NULL;
+  size_t n = 0, cap = 4096; char *t = malloc(cap);
+  for (size_t k; (k = fread(t + n, 1, cap - n - 1, f)) > 0;) if ((n += k) + 1 == cap) t = realloc(t, cap *= 2);
+  int bad = ferror(f); fclose(f); t[n] = 0;
+  if (bad) { free(t); return NULL; }
+  return t;
+}
+/* the dialogs a DCL file defines: "name : dialog {" outside any braces, comments and strings skipped */
+static void dcl_parse(const char *p, StrArr *names) {
+  for (int depth = 0; *p;) {
+    if (p[0] == '/' && p[1] == '/') { p += strcspn(p, "\n"); continue; }
+    if (p[0] == '/' && p[1] == '*') { const char *e = strstr(p + 2, "*/"); p = e ? e + 2 : p + strlen(p); continue; }
+    if (*p == '"') { for (p++; *p && *p != '"'; p++) if (*p == '\\' && p[1]) p++; p += !!*p; continue; }
+    if (!isalpha((unsigned char)*p) && *p != '_') { depth += (*p == '{') - (*p == '}'); p++; continue; }
+    const char *s = p, *q;
+    while (isalnum((unsigned char)*p) || *p == '_') p++;
+    q = p + strspn(p, " \t\r\n");
+    if (depth || *q != ':') continue;
+    q += 1 + strspn(q + 1, " \t\r\n");
+    if (strncmp(q, "dialog", 6) || isalnum((unsigned char)q[6]) || q[6] == '_') continue;
+    char name[64]; snprintf(name, sizeof name, "%.*s", (int)(p - s), s); sa_add(names, name);
+  }
+}
+/* load: the file as named, or with ".dcl" added to a name without extension; a missing file is an error */
+API int CSharp_CFxAPI_dcl_load_dialogA(void *a, const char *path, int *id) {
+  path = path ? path : ""; *id = -1;
+  const char *dot = strrchr(path, '.');
+  char *text = read_file(path);
+  if (!text && (!dot || strchr(dot, '/'))) {
+    char *p = malloc(strlen(path) + 5); sprintf(p, "%s.dcl", path); text = read_file(p); free(p);
+  }
+  if (!text) return RTERROR;
+  StrArr *names = sa_new(); dcl_parse(text, names); free(text);
+  vec_add(&dcl_files, names); *id = dcl_files.n; return RTNORM;
+}
+static StrArr *dcl_file(int id) { return id > 0 && id <= dcl_files.n ? dcl_files.a[id - 1] : NULL; }
+API int CSharp_CFxAPI_dcl_unload_dialog(void *a, int id) {
+  StrArr *f = dcl_file(id);
+  if (!f) return RTERROR;
+  CSharp_delete_CFxStringArray(f); dcl_files.a[id - 1] = NULL; return RTNORM;
+}
+/* new: a dialog that the file of the id defines; the handle is written where the caller asks */
+API int CSharp_CFxAPI_dcl_new_positioned_dialogA(void *a, const char *name, int id, Action def, int x, int y, Dialog **h) {
+  StrArr *f = dcl_file(id); int found = 0;
+  for (int i = 0; f && name && i < f->v.n; i++) found |= !strcmp(S(f->v.a[i]), name);
+  if (h) *h = NULL;
+  if (!found || !h) return RTERROR;
+  Dialog *d = zalloc(sizeof(Dialog)); snprintf(d->name, sizeof d->name, "%s", name);
+  d->def = def; d->x = x; d->y = y; vec_add(&dialogs, d); *h = d; return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_new_dialogA(void *a, const char *name, int id, Action def, Dialog **h) {
+  return CSharp_CFxAPI_dcl_new_positioned_dialogA(a, name, id, def, -1, -1, h);
+}
+static Dialog *dialog(void *h) { return h && vec_find(&dialogs, h) >= 0 ? h : NULL; }
+static Tile *tile(Dialog *d, const char *key) {
+  key = key ? key : "";
+  for (int i = 0; i < d->tiles.n; i++) if (!strcmp(((Tile *)d->tiles.a[i])->key, key)) return d->tiles.a[i];
+  Tile *t = zalloc(sizeof(Tile)); t->key = dup(key); t->value = dup(""); vec_add(&d->tiles, t); return t;
+}
+static void dialog_free(Dialog *d) {
+  vec_remove(&dialogs, d);
+  for (int i = 0; i < d->tiles.n; i++) {
+    Tile *t = d->tiles.a[i];
+    if (list_edit.tile == t) list_edit.tile = NULL;
+    sa_clear(&t->list); free(t->list.v.a); free(t->key); free(t->value); free(t);
+  }
+  free(d->tiles.a); free(d);
+}
+/* a picked tile: a disabled one does nothing; the action gets a packet with the tile's key and value */
+static void pick(Dialog *d, Tile *t) {
+  Action act = t->action ? t->action : d->def;
+  if (t->disabled) { cmdline_write("The tile is disabled.\n"); return; }
+  if (!act && (!strcmp(t->key, "accept") || !strcmp(t->key, "cancel"))) {
+    d->ended = 1; d->status = *t->key == 'a' ? DLG_OK : DLG_CANCEL;
+  }
+  if (!act) return;
+  Packet p = {d, t, dup(t->key), dup(t->value), to16(t->key), CTRL_SELECT};
+  act(&p, NULL); free(p.key); free(p.value); free(p.wkey);
+}
+static int dialog_start(Dialog *d, int *status, void (*init)(void *, void *)) {
+  *status = DLG_CANCEL;
+  if (!dialog(d) || d->started) return RTERROR;
+  d->started = 1;
+  if (init && !d->ended) init(d, NULL);
+  char text[80]; snprintf(text, sizeof text, "%s:", d->name); Str *prompt = str_new(text);
+  for (char *t; !d->ended && (t = next_input(prompt)); free(t)) {
+    char *eq = strchr(t, '=');
+    if (eq) *eq = 0;
+    Tile *tl = tile(d, t);
+    if (eq) { free(tl->value); tl->value = dup(eq + 1); }
+    pick(d, tl);
+  }
+  CSharp_delete_CFxString(prompt);
+  *status = d->ended ? d->status : DLG_CANCEL; dialog_free(d); return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_start_dialog(void *a, Dialog *d, int *status) { return dialog_start(d, status, NULL); }
+API int CSharp_CFxAPI_dlg_DialogStart(void *a, Dialog *d, int *status, void (*init)(void *, void *)) {
+  return dialog_start(d, status, init);
+}
+API int CSharp_CFxAPI_dcl_done_positioned_dialog(void *a, Dialog *d, int status, int *x, int *y) {
+  if (!dialog(d)) return RTERROR;
+  d->ended = 1; d->status = status;
+  if (x) *x = d->x;
+  if (y) *y = d->y;
+  return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_done_dialog(void *a, Dialog *d, int status) {
+  return CSharp_CFxAPI_dcl_done_positioned_dialog(a, d, status, NULL, NULL);
+}
+API int CSharp_CFxAPI_dcl_term_dialog(void *a) {
+  for (int i = 0; i < dialogs.n; i++) { Dialog *d = dialogs.a[i]; d->ended = 1; d->status = DLG_ALLDONE; }
+  return RTNORM;
+}
+/* tiles: set keeps the value; mode 1 disables the tile and 0 enables it (focus, selection and highlight, 2 to 4,
+   have no screen to show on); action sets the function a pick calls */
+API int CSharp_CFxAPI_dcl_set_tileA(void *a, Dialog *d, const char *key, const char *value) {
+  if (!dialog(d)) return RTERROR;
+  Tile *t = tile(d, key); free(t->value); t->value = dup(value); return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_mode_tileA(void *a, Dialog *d, const char *key, int mode) {
+  if (!dialog(d) || mode < 0 || mode > 4) return RTERROR;
+  if (mode < 2) tile(d, key)->disabled = mode;
+  return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_action_tileA(void *a, Dialog *d, const char *key, Action act) {
+  if (!dialog(d)) return RTERROR;
+  tile(d, key)->action = act; return RTNORM;
+}
+/* lists: start names the list tile and the operation (change the items from an index on, append, or a new list);
+   each add then changes or appends an item, and end closes the edit */
+API int CSharp_CFxAPI_dcl_start_listA(void *a, Dialog *d, const char *key, int op, int at) {
+  if (!dialog(d) || op < LIST_CHANGE || op > LIST_NEW) return RTERROR;
+  Tile *t = tile(d, key);
+  if (op == LIST_NEW) sa_clear(&t->list);
+  list_edit.tile = t; list_edit.op = op; list_edit.at = at; return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_add_listA(void *a, const char *item) {
+  Tile *t = list_edit.tile;
+  if (t && list_edit.op != LIST_CHANGE) { sa_add(&t->list, item); return RTNORM; }
+  if (!t || list_edit.at < 0 || list_edit.at >= t->list.v.n) return RTERROR;
+  str_set(t->list.v.a[list_edit.at++], item); return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_end_list(void *a) {
+  int open = list_edit.tile != NULL; list_edit.tile = NULL; return open ? RTNORM : RTERROR;
+}
+/* The reads write into the caller's buffer of max characters: the A forms' buffer is the marshaller's copy of the
+   caller's string, the W forms' the caller's string itself. */
+static const char *tile_value(void *d, const char *key) { return dialog(d) ? tile(d, key)->value : NULL; }
+static const char *list_item(void *d, const char *key, int i) {
+  Tile *t = dialog(d) ? tile(d, key) : NULL;
+  return t && i >= 0 && i < t->list.v.n ? S(t->list.v.a[i]) : NULL;
+}
+static const char *tile_key(Tile *t) {
+  for (int i = 0; i < dialogs.n; i++) if (vec_find(&((Dialog *)dialogs.a[i])->tiles, t) >= 0) return t->key;
+  return NULL;
+}
+static int put_str(void *buf, int max, const char *s, int wide) {
+  if (!s) return RTERROR;
+  if (!buf || max <= 0) return RTNORM;
+  if (!wide) { snprintf(buf, max, "%s", s); return RTNORM; }
+  uint16_t *w = to16(s), *o = buf; int n = 0;
+  for (; w[n] && n < max - 1; n++) o[n] = w[n];
+  o[n] = 0; free(w); return RTNORM;
+}
+API int CSharp_CFxAPI_dcl_get_tileA(void *a, Dialog *d, const char *key, char *buf, int max) {
+  return put_str(buf, max, tile_value(d, key), 0);
+}
+API int CSharp_CFxAPI_dcl_get_tileW(void *a, Dialog *d, const uint16_t *key, uint16_t *buf, int max) {
+  return put_str(buf, max, tile_value(d, u8(key)), 1);
+}
+API int CSharp_CFxAPI_dcl_get_list_stringA(void *a, Dialog *d, const char *key, char *buf, int max, int i) {
+  return put_str(buf, max, list_item(d, key, i), 0);
+}
+API int CSharp_CFxAPI_dcl_get_list_stringW(void *a, Dialog *d, const uint16_t *key, uint16_t *buf, int max, int i) {
+  return put_str(buf, max, list_item(d, u8(key), i), 1);
+}
+API int CSharp_CFxAPI_dcl_get_tile_keyA(void *a, Tile *t, char *buf, int max) { return put_str(buf, max, tile_key(t), 0); }
+API int CSharp_CFxAPI_dcl_get_tile_keyW(void *a, Tile *t, uint16_t *buf, int max) {
+  return put_str(buf, max, tile_key(t), 1);
+}
+/* the W forms convert their strings and call the A body; the dlg_ forms are the dcl_ ones (a short widened) */
+API int CSharp_CFxAPI_dcl_load_dialogW(void *a, const uint16_t *path, int *id) {
+  return CSharp_CFxAPI_dcl_load_dialogA(a, u8(path), id);
+}
+API int CSharp_CFxAPI_dcl_new_dialogW(void *a, const uint16_t *name, int id, Action def, Dialog **h) {
+  return CSharp_CFxAPI_dcl_new_dialogA(a, u8(name), id, def, h);
+}
+API int CSharp_CFxAPI_dcl_new_positioned_dialogW(void *a, const uint16_t *name, int id, Action def, int x, int y, Dialog **h) {
+  return CSharp_CFxAPI_dcl_new_positioned_dialogA(a, u8(name), id, def, x, y, h);
+}
+API int CSharp_CFxAPI_dcl_set_tileW(void *a, Dialog *d, const uint16_t *key, const uint16_t *value) {
+  return CSharp_CFxAPI_dcl_set_tileA(a, d, u8(key), u8(value));
+}
+API int CSharp_CFxAPI_dcl_mode_tileW(void *a, Dialog *d, const uint16_t *key, int mode) {
+  return CSharp_CFxAPI_dcl_mode_tileA(a, d, u8(key), mode);
+}
+API int CSharp_CFxAPI_dcl_action_tileW(void *a, Dialog *d, const uint16_t *key, Action act) {
+  return CSharp_CFxAPI_dcl_action_tileA(a, d, u8(key), act);
+}
+API int CSharp_CFxAPI_dcl_start_listW(void *a, Dialog *d, const uint16_t *key, int op, int at) {
+  return CSharp_CFxAPI_dcl_start_listA(a, d, u8(key), op, at);
+}
+API int CSharp_CFxAPI_dcl_add_listW(void *a, const uint16_t *item) { return CSharp_CFxAPI_dcl_add_listA(a, u8(item)); }
+API int CSharp_CFxAPI_dlg_TileModeA(void *a, Dialog *d, const char *key, short mode) {
+  return CSharp_CFxAPI_dcl_mode_tileA(a, d, key, mode);
+}
+API int CSharp_CFxAPI_dlg_TileModeW(void *a, Dialog *d, const uint16_t *key, short mode) {
+  return CSharp_CFxAPI_dcl_mode_tileW(a, d, key, mode);
+}
+API int CSharp_CFxAPI_dlg_ListStartA(void *a, Dialog *d, const char *key, short op, short at) {
+  return CSharp_CFxAPI_dcl_start_listA(a, d, key, op, at);
+}
+API int CSharp_CFxAPI_dlg_ListStartW(void *a, Dialog *d, const uint16_t *key, short op, short at) {
+  return CSharp_CFxAPI_dcl_start_listW(a, d, key, op, at);
+}
+SAME_AS(CFxAPI_dlg_DialogLoadA, CFxAPI_dcl_load_dialogA) SAME_AS(CFxAPI_dlg_DialogLoadW, CFxAPI_dcl_load_dialogW)
+SAME_AS(CFxAPI_dlg_DialogUnload, CFxAPI_dcl_unload_dialog) SAME_AS(CFxAPI_dlg_DialogTerm, CFxAPI_dcl_term_dialog)
+SAME_AS(CFxAPI_dlg_DialogNewA, CFxAPI_dcl_new_dialogA) SAME_AS(CFxAPI_dlg_DialogNewW, CFxAPI_dcl_new_dialogW)
+SAME_AS(CFxAPI_dlg_DialogNewPositionedA, CFxAPI_dcl_new_positioned_dialogA)
+SAME_AS(CFxAPI_dlg_DialogNewPositionedW, CFxAPI_dcl_new_positioned_dialogW)
+SAME_AS(CFxAPI_dlg_DialogDone, CFxAPI_dcl_done_dialog)
+SAME_AS(CFxAPI_dlg_DialogDonePositioned, CFxAPI_dcl_done_positioned_dialog)
+SAME_AS(CFxAPI_dlg_TileSetA, CFxAPI_dcl_set_tileA) SAME_AS(CFxAPI_dlg_TileSetW, CFxAPI_dcl_set_tileW)
+SAME_AS(CFxAPI_dlg_TileGetA, CFxAPI_dcl_get_tileA) SAME_AS(CFxAPI_dlg_TileGetW, CFxAPI_dcl_get_tileW)
+SAME_AS(CFxAPI_dlg_TileActionA, CFxAPI_dcl_action_tileA) SAME_AS(CFxAPI_dlg_TileActionW, CFxAPI_dcl_action_tileW)
+SAME_AS(CFxAPI_dlg_ListAddA, CFxAPI_dcl_add_listA) SAME_AS(CFxAPI_dlg_ListAddW, CFxAPI_dcl_add_listW)
+SAME_AS(CFxAPI_dlg_ListEnd, CFxAPI_dcl_end_list)
+/* the callback packet, as its four classes read it (the W key is UTF-16) */
+#define PACKET_GET(cls, field, T, value) API T CSharp_##cls##_##field##_get(Packet *p) { return value; }
+#define PACKET(cls) PACKET_GET(cls, dialog, void *, p->dialog) PACKET_GET(cls, tile, void *, p->tile) \
+  PACKET_GET(cls, value, char *, ret_str(p->value)) PACKET_GET(cls, reason, int, p->reason)
+PACKET(dlg_callback_packetA) PACKET(dlg_callback_packetW) PACKET(dcl_callback_packetA) PACKET(dcl_callback_packetW)
+PACKET_GET(dlg_callback_packetA, key, char *, ret_str(p->key)) PACKET_GET(dlg_callback_packetW, key, uint16_t *, p->wkey)
 
 /* ---- databases: header variables, file data, save and load, undo ---------------------------------------- */
 /* a header variable's change is told to the editor reactors, before and after */

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.InteropServices;
 using RALRETOR;
 using Teigha.Core;
 using Teigha.TD;
@@ -101,6 +102,22 @@ public class JobTests {
     Assert.Equal(1, length);
     Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_ssmemb(ref ss, ref line));
     Api.fdt_ssfree(ref ss);
+    var wide = new fdt_resbufW();
+    Api.fdt_getvarW("TEXTSIZE", wide);
+    Assert.Equal(3.5, wide.resval.rreal);
+    Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_entdel(ref line));
+    Assert.Null(Api.fdt_entgetA(ref line));
+    string dcl = Path.Combine(Path.GetTempPath(), "RALRETOR.R2.dcl"), tile = new string('\0', 8);
+    File.WriteAllText(dcl, "r2 : dialog { : edit_box { key = \"name\"; } ok_only; }");
+    IntPtr slot = Marshal.AllocHGlobal(IntPtr.Size);
+    Api.dcl_load_dialogA(dcl, out int dclId);
+    Api.dcl_new_dialogA("r2", dclId, IntPtr.Zero, new SWIGTYPE_p_p__dcl_hdlg(slot, false));
+    var dialog = new SWIGTYPE_p__dcl_hdlg(Marshal.ReadIntPtr(slot), false);
+    Api.dcl_set_tileA(dialog, "name", "Wall");
+    Api.dcl_get_tileW(dialog, "name", tile, tile.Length);
+    Api.dcl_done_dialog(dialog, 7);
+    Api.dcl_start_dialog(dialog, out int status);
+    Assert.Equal("Wall 7", tile.TrimEnd('\0') + " " + status);
   }
 
   [Fact] // R3
