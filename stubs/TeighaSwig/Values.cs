@@ -32,6 +32,8 @@ public class OdGeVector3d : OdDoubles {
 
 public class OdGePoint2d : OdDoubles {
   public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGePoint2d() : base(0, 0) {}
+  public OdGePoint2d(double x, double y) : base(x, y) {}
   public static HandleRef getCPtr(OdGePoint2d obj) => Ref(obj);
   public double x { get => Get(0); set => Set(0, value); }
   public double y { get => Get(1); set => Set(1, value); }

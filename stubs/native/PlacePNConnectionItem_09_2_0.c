@@ -8,6 +8,7 @@
  * queries report no licence, always. Strings are UTF-8 inside; the wide (W) and director strings are UTF-16.
  */
 #include <ctype.h>
+#include <limits.h>
 #include <math.h>
 #include <stdint.h>
 #include <stdio.h>
@@ -194,6 +195,10 @@ static Var *slot(Bag *b, const char *name, char kind, double num, const char *st
 static void bag_copy(Bag *to, Bag *from) {
   for (int i = 0; i < from->vars.n; i++) { Var *v = zalloc(sizeof(Var)); *v = *(Var *)from->vars.a[i]; if (v->s) v->s = dup(v->s); vec_add(&to->vars, v); }
 }
+static void bag_free(Bag *b) {
+  for (int i = 0; i < b->vars.n; i++) { Var *v = b->vars.a[i]; free(v->s); free(v); }
+  free(b->vars.a);
+}
 static void change(Bag *b, Var *v, int done) { if (b->changing) b->changing(b, v, done); }
 static BOOL set_num(Bag *b, Var *v, long long i, double r) { change(b, v, 0); v->i = i; v->r = r; change(b, v, 1); return 1; }
 static BOOL set_str(Bag *b, Var *v, const char *s) { change(b, v, 0); char *n = dup(s); free(v->s); v->s = n; change(b, v, 1); return 1; }
@@ -213,6 +218,10 @@ static BOOL set_pt(Bag *b, Var *v, const double *p, int n) { change(b, v, 0); me
 /* points of N doubles: the getter hands out memory that the caller's wrapper owns */
 #define PAIR_PT(N, GET, SET, key) \
   API double *CSharp_##GET(Bag *b) { double *r = malloc(N * sizeof(double)); memcpy(r, slot(b, key, 'p', 0, NULL)->p, N * sizeof(double)); return r; } \
+  API BOOL CSharp_##SET(Bag *b, const double *x) { return set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
+/* points the getter lends: the slot's own memory, which the caller's wrapper reads in place and does not own */
+#define PAIR_PT_LENT(N, GET, SET, key) \
+  API double *CSharp_##GET(Bag *b) { return slot(b, key, 'p', 0, NULL)->p; } \
   API BOOL CSharp_##SET(Bag *b, const double *x) { return set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
 
 /* ---- runtime classes ------------------------------------------------------------------------------------ */
@@ -299,8 +308,13 @@ static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ie
 #define INIT_R(N, d) slot(b, #N, 'r', d, NULL)
 #define INIT_I16(N, d) slot(b, #N, 'i', d, NULL)
 #define INIT_S(N, d) slot(b, #N, 's', 0, d)
+/* The unit settings, header variables too, one line each; the C API's getvar and setvar and the units
+   formatter read them (CFxDatabase has no pair of its own for them). */
+#define UNIT_VARS(X) \
+  X(I16, LUNITS, 2) X(I16, LUPREC, 4) X(I16, AUNITS, 0) X(I16, AUPREC, 0) X(R, ANGBASE, 0.0) X(I16, ANGDIR, 0) \
+  X(I16, DIMZIN, 0) X(I16, UNITMODE, 0)
 #define HDR_INIT(T, N, d) INIT_##T(N, d);
-static void header_defaults(Bag *b) { HEADER_VARS(HDR_INIT) }
+static void header_defaults(Bag *b) { HEADER_VARS(HDR_INIT) UNIT_VARS(HDR_INIT) }
 static void header_changing(Bag *b, Var *v, int done);
 static Db *db_new(void) {
   Db *db = zalloc(sizeof(Db));
@@ -358,7 +372,11 @@ enum { MOD_INITAPP = 4, MOD_UNINITAPP = 5, MOD_MODULENAME = 6 };
 
 /* ---- documents, selection sets, views ------------------------------------------------------------------- */
 typedef struct { Vec ids; Doc *doc; } SelSet;  /* ids: Ent* */
-typedef struct { Doc *doc; } UserIO;
+/* a document's input point manager: its plain state in a bag, the input context reactors told of each prompt,
+   the trackers called with each point taken, and whether a reactor asked to skip the point just taken */
+typedef struct { Bag fields; Doc *doc; Vec reactors, trackers; int skip; } InputPoints;
+/* a document's user input: the Initget bits and keywords for the next prompt, and the last answer taken */
+typedef struct { Doc *doc; InputPoints points; int flags; StrArr kw_global, kw_local; Str *input; } UserIO;
 typedef struct { Doc *doc; double cx, cy, height, elevation; int width_px, height_px; } View;
 typedef struct { View *view; } Device;
 typedef struct { int width, height; View *view; } Raster;
@@ -374,6 +392,7 @@ static void cmdline_write(const char *s) { fputs(s, stdout); fflush(stdout); }
 static SelSet *ss_new(Doc *doc) { SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; vec_add(&doc->sets, s); return s; }
 static Doc *doc_new(const char *name) {
   Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
+  d->io.points.doc = d;
   d->view = (View){d, 0, 0, 100.0, 0, 800, 600}; d->vdev.view = d->ddev.view = &d->view;
   d->main_ss = ss_new(d); str_set(d->db->fd->name, name);
   vec_add(&docmgr.docs, d);
@@ -415,6 +434,8 @@ API BOOL CSharp_CFxSystemServices_GetVersion__SWIG_0(void *s, int *major, int *m
 }
 API void *CSharp_CFxDocument_GetFxDatabase__SWIG_0(Doc *d) { return d->db; }
 API void *CSharp_CFxDocument_GetFxUserIO(Doc *d) { return &d->io; }
+API void *CSharp_CFxDocument_GetFxInputPointManager(Doc *d) { return &d->io.points; }
+API void *CSharp_CFxUserIO_GetUnitsFormatter(UserIO *io) { return &io->doc->db->units; }
 API void *CSharp_CFxDocument_GetActiveFxView(Doc *d) { return &d->view; }
 API void *CSharp_CFxDocument_GetFxMainSelectionSet(Doc *d) { return d->main_ss; }
 API void *CSharp_CFxDocument_GetFxDisplayDevice(Doc *d) { return &d->ddev; }
@@ -427,6 +448,427 @@ API void *CSharp_CFxCommandContext_SWIGUpcast(void *p) { return p; }
 API void *CSharp_CFxUnitsFormatter_SWIGUpcast(void *p) { return p; }
 API void *CSharp_CFxDatabase_GetUnitsFormatter(Db *db) { return &db->units; }
 API void *CSharp_CFxDisplayDevice_SWIGUpcast(void *p) { return p; }
+
+/* ---- units: distances, angles and points as text, after the drawing's unit settings --------------------- */
+/* A conversion takes its settings from the drawing's header variables; an argument given replaces its variable
+   (a negative unit or precision keeps the drawing's, as in the C API). Linear units: 1 scientific, 2 decimal,
+   3 engineering, 4 architectural, 5 fractional (the drawing unit is the inch for 3 and 4); angular units:
+   0 degrees, 1 deg/min/sec, 2 grads, 3 radians, 4 surveyor's. The user measures angles from ANGBASE, in the
+   sense ANGDIR gives (1: clockwise); a direction inside is in radians, counter-clockwise from the x axis. */
+typedef struct { int lunits, luprec, aunits, auprec, dimzin, unitmode, angdir; double angbase; } UnitSet;
+enum { LU_SCI = 1, LU_DEC, LU_ENG, LU_ARCH, LU_FRAC };
+enum { AU_DEG, AU_DMS, AU_GRAD, AU_RAD, AU_SURV };
+#define TXT 400
+static double hdr_num(Db *db, const char *name) {
+  Var *v = var_get(db, name); return !v ? 0 : v->kind == 'r' ? v->r : (double)v->i;
+}
+static UnitSet unit_set(Db *db) {
+  return (UnitSet){(int)hdr_num(db, "LUNITS"), (int)hdr_num(db, "LUPREC"), (int)hdr_num(db, "AUNITS"),
+                   (int)hdr_num(db, "AUPREC"), (int)hdr_num(db, "DIMZIN"), (int)hdr_num(db, "UNITMODE"),
+                   (int)hdr_num(db, "ANGDIR"), hdr_num(db, "ANGBASE")};
+}
+/* the drawing's settings with the linear (or angular) unit, precision and DIMZIN given in place */
+static UnitSet unit_args(Db *db, int angular, int unit, int prec, int dimzin) {
+  UnitSet u = unit_set(db);
+  if (unit >= 0) *(angular ? &u.aunits : &u.lunits) = unit;
+  if (prec >= 0) *(angular ? &u.auprec : &u.luprec) = prec;
+  if (dimzin >= 0) u.dimzin = dimzin;
+  return u;
+}
+static int feet_units(const UnitSet *u) { return u->lunits == LU_ENG || u->lunits == LU_ARCH; }
+
+/* a number with prec decimals; DIMZIN 8 drops trailing zeros, 4 a leading zero; a zero shows no sign */
+static void num_text(char *o, size_t n, double v, int prec, int dimzin) {
+  snprintf(o, n, "%.*f", prec, v);
+  if (o[0] == '-' && !o[1 + strspn(o + 1, "0.")]) memmove(o, o + 1, strlen(o));
+  char *e = o + strlen(o), *z = o + (o[0] == '-');
+  if ((dimzin & 8) && strchr(o, '.')) { while (e[-1] == '0') *--e = 0; if (e[-1] == '.') *--e = 0; }
+  if ((dimzin & 4) && z[0] == '0' && z[1] == '.') memmove(z, z + 1, strlen(z));
+}
+/* parts of 1/den as whole units and a reduced fraction: "17 1/2" ("17-1/2" with UNITMODE 1), "1/2" alone
+   unless the whole units are wanted even when zero */
+static void frac_text(char *o, size_t n, long long parts, long long den, int unitmode, int whole0) {
+  long long w = parts / den, f = parts % den;
+  while (f && !(f & 1)) { f /= 2; den /= 2; }
+  if (!f) snprintf(o, n, "%lld", w);
+  else if (!w && !whole0) snprintf(o, n, "%lld/%lld", f, den);
+  else snprintf(o, n, "%lld%c%lld/%lld", w, unitmode ? '-' : ' ', f, den);
+}
+/* feet and inches: decimal inches (engineering) or inches to 1/2^prec (architectural), "1'-5 1/2\"" ("1'5-1/2\""
+   with UNITMODE 1); DIMZIN 0-3 shows zero feet and zero inches: 0 neither, 1 both, 2 the feet, 3 the inches */
+static void feet_text(char *o, size_t n, double v, const UnitSet *u) {
+  int arch = u->lunits == LU_ARCH, z = u->dimzin & 3;
+  long long scale = arch ? 1LL << u->luprec : llround(pow(10, u->luprec)), parts = llround(fabs(v) * scale);
+  long long feet = parts / (12 * scale), rest = parts % (12 * scale);
+  int show_feet = feet || z == 1 || z == 2, show_in = rest || z == 1 || z == 3 || !show_feet;
+  char ft[32] = "", in[64] = "";
+  if (show_feet) snprintf(ft, sizeof ft, "%lld'%s", feet, show_in && !u->unitmode ? "-" : "");
+  if (show_in && arch) frac_text(in, sizeof in - 1, rest, scale, u->unitmode, show_feet);
+  else if (show_in) num_text(in, sizeof in - 1, (double)rest / scale, u->luprec, 0);
+  if (show_in) strcat(in, "\"");
+  snprintf(o, n, "%s%s%s", v < 0 && parts ? "-" : "", ft, in);
+}
+/* a distance as text in the set's linear unit; 0 for a unit or precision out of range */
+static int real_text(char *o, size_t n, double v, const UnitSet *u) {
+  if (u->lunits < LU_SCI || u->lunits > LU_FRAC || u->luprec < 0 || u->luprec > 8) return 0;
+  if (u->lunits > LU_DEC && !(fabs(v) < 1e12)) return 0;
+  if (u->lunits == LU_SCI) snprintf(o, n, "%.*E", u->luprec, v);
+  else if (u->lunits == LU_DEC) num_text(o, n, v, u->luprec, u->dimzin);
+  else if (u->lunits != LU_FRAC) feet_text(o, n, v, u);
+  else {
+    long long den = 1LL << u->luprec, parts = llround(fabs(v) * den); char f[64];
+    frac_text(f, sizeof f, parts, den, u->unitmode, 0);
+    snprintf(o, n, "%s%s", v < 0 && parts ? "-" : "", f);
+  }
+  return 1;
+}
+
+static double norm2pi(double a) { a = fmod(a, 2 * M_PI); if (a < 0) a += 2 * M_PI; return a > 2 * M_PI - 1e-12 ? 0 : a; }
+/* a direction in the user's measure (radians, from ANGBASE in the ANGDIR sense), and a direction from an angle
+   typed in degrees of that measure */
+static double to_user(const UnitSet *u, double a) { double t = a - u->angbase; return norm2pi(u->angdir ? -t : t); }
+static double from_user(const UnitSet *u, double deg) {
+  double t = deg * M_PI / 180; return u->angbase + (u->angdir ? -t : t);
+}
+/* deg/min/sec at a precision: 0 degrees, 1-2 minutes, 3-4 seconds, 5-8 seconds with 1-4 decimals; the count of
+   the smallest part shown, rounded, and how many of those parts a degree holds */
+static long long dms_parts(double deg, int prec, long long *per, int *dec) {
+  *dec = prec > 4 ? prec - 4 : 0;
+  *per = prec == 0 ? 1 : prec <= 2 ? 60 : 3600 * llround(pow(10, *dec));
+  return llround(deg * *per);
+}
+static void dms_text(char *o, size_t n, double deg, int prec) {
+  long long per; int dec; long long all = dms_parts(deg, prec, &per, &dec), d = all / per, r = all % per;
+  if (prec == 0) snprintf(o, n, "%lldd", d);
+  else if (prec <= 2) snprintf(o, n, "%lldd%lld'", d, r);
+  else snprintf(o, n, "%lldd%lld'%.*f\"", d, r / (per / 60), dec, (double)(r % (per / 60)) / (per / 3600));
+}
+/* a surveyor's bearing: N or S, the angle off that axis, E or W ("N 45d0' E"; no spaces with UNITMODE 1); a
+   bearing along an axis is its letter alone */
+static void bearing_text(char *o, size_t n, double deg, const UnitSet *u) {
+  char ns = deg <= 180 ? 'N' : 'S', ew = deg <= 90 || deg > 270 ? 'E' : 'W', b[64];
+  double off = fabs((ns == 'N' ? 90 : 270) - deg);
+  long long per; int dec; long long all = dms_parts(off, u->auprec, &per, &dec);
+  dms_text(b, sizeof b, off, u->auprec);
+  if (all == 0 || all == 90 * per) snprintf(o, n, "%c", all ? ew : ns);
+  else snprintf(o, n, u->unitmode ? "%c%s%c" : "%c %s %c", ns, b, ew);
+}
+/* a direction as text in the user's measure and the set's angular unit; 0 for a unit or precision out of range */
+static int angle_text(char *o, size_t n, double a, const UnitSet *u) {
+  if (u->aunits < AU_DEG || u->aunits > AU_SURV || u->auprec < 0 || u->auprec > 8) return 0;
+  double deg = to_user(u, a) * 180 / M_PI;
+  if (u->aunits == AU_DMS) dms_text(o, n, deg, u->auprec);
+  else if (u->aunits == AU_SURV) bearing_text(o, n, deg, u);
+  else {
+    double v = u->aunits == AU_GRAD ? deg / 0.9 : u->aunits == AU_RAD ? deg * M_PI / 180 : deg;
+    num_text(o, n - 1, v, u->auprec, u->dimzin);
+    strcat(o, u->aunits == AU_GRAD ? "g" : u->aunits == AU_RAD ? "r" : "");
+  }
+  return 1;
+}
+
+/* reading: a number without sign starting with a digit or point; a mixed number 17 1/2, 17-1/2 or 1/2 */
+static int num_read(const char **pp, double *v) {
+  char *e;
+  if (!isdigit((unsigned char)**pp) && **pp != '.') return 0;
+  *v = strtod(*pp, &e);
+  if (e == *pp) return 0;
+  *pp = e; return 1;
+}
+static int mixed_read(const char **pp, double *v) {
+  const char *p = *pp, *q; double w, f, d;
+  if (!num_read(&p, &w)) return 0;
+  if (*p == '/' && (q = p + 1, num_read(&q, &d)) && d) { *v = w / d; *pp = q; return 1; }
+  q = p + 1;
+  if ((*p == ' ' || *p == '-') && num_read(&q, &f) && *q == '/' && (q++, num_read(&q, &d)) && d) {
+    *v = w + f / d; *pp = q; return 1;
+  }
+  *v = w; *pp = p; return 1;
+}
+static int at_end(const char *p) { while (isspace((unsigned char)*p)) p++; return !*p; }
+/* a distance as typed: a signed number or fraction; where feet are allowed also 1'-5 1/2", 1'5.5", 1' or 5 1/2"
+   (a plain number is in the drawing unit, the inch) */
+static int dist_read(const char *s, int feet, double *v) {
+  const char *p = s; double a, ft = 0, in = 0; int neg = 0;
+  while (isspace((unsigned char)*p)) p++;
+  if (*p == '-' || *p == '+') neg = *p++ == '-';
+  if (!mixed_read(&p, &a)) return 0;
+  if (feet && *p == '\'') {
+    ft = a; p += p[1] == '-' ? 2 : 1;
+    if (mixed_read(&p, &in) && *p == '"') p++;
+  } else if (feet && *p == '"') { in = a; p++; }
+  else in = a;
+  if (!at_end(p)) return 0;
+  *v = (neg ? -1 : 1) * (12 * ft + in); return 1;
+}
+/* a plain real (no units) and an integer, the whole text */
+static int plain_read(const char *s, double *v) {
+  char *e; *v = strtod(s, &e); return e != s && at_end(e) && !isspace((unsigned char)*s);
+}
+static int int_read(const char *s, int *v) {
+  char *e; long x = strtol(s, &e, 10);
+  if (e == s || !at_end(e) || x < INT_MIN || x > INT_MAX) return 0;
+  *v = (int)x; return 1;
+}
+static int angle_read(const char *s, int aunits, double *deg);
+/* a surveyor's bearing as typed: N45d30'E, S 10 W, or N, S, E, W alone; in degrees of the user's measure */
+static int bearing_read(const char *p, double *deg) {
+  char c = (char)toupper((unsigned char)*p++), ew; const char *end = p + strlen(p); double off;
+  while (end > p && isspace((unsigned char)end[-1])) end--;
+  if (end == p) { *deg = c == 'E' ? 0 : c == 'N' ? 90 : c == 'W' ? 180 : 270; return 1; }
+  ew = (char)toupper((unsigned char)end[-1]);
+  if ((c != 'N' && c != 'S') || (ew != 'E' && ew != 'W')) return 0;
+  char *mid = strndup(p, end - 1 - p);
+  int ok = angle_read(mid, AU_DEG, &off) && off >= 0 && off <= 90;
+  free(mid);
+  if (ok) *deg = c == 'N' ? (ew == 'E' ? 90 - off : 90 + off) : (ew == 'E' ? 270 + off : 270 - off);
+  return ok;
+}
+/* an angle as typed, in degrees of the user's measure: a number in the unit aunits gives, one with its own unit
+   (45d30'15", 50g, 0.785r), or a surveyor's bearing */
+static int angle_read(const char *s, int aunits, double *deg) {
+  const char *p = s; double v, m = 0, sec = 0; int neg = 0;
+  while (isspace((unsigned char)*p)) p++;
+  if (*p && strchr("NSEWnsew", *p)) return bearing_read(p, deg);
+  if (*p == '-' || *p == '+') neg = *p++ == '-';
+  if (!num_read(&p, &v)) return 0;
+  if (*p == 'd' || *p == 'D') {
+    p++;
+    if (num_read(&p, &m) && *p++ != '\'') return 0;
+    if (num_read(&p, &sec) && *p++ != '"') return 0;
+    v += m / 60 + sec / 3600;
+  } else {
+    /* a unit letter of its own, else the unit aunits gives */
+    int c = tolower((unsigned char)*p), unit = c == 'g' ? AU_GRAD : c == 'r' ? AU_RAD : isalpha(c) ? -1 : aunits;
+    if (unit == AU_GRAD || unit == AU_RAD) v *= unit == AU_GRAD ? 0.9 : 180 / M_PI;
+    p += isalpha(c) && unit >= 0;
+  }
+  if (!at_end(p)) return 0;
+  *deg = neg ? -v : v; return 1;
+}
+/* a point as typed: x,y or x,y,z in the drawing's linear unit, or distance<angle; "@" (or relative) counts it
+   from the last point */
+static int point_read(const UnitSet *u, const char *s, int relative, const double *last, double *pt) {
+  const char *p = s; double c[3] = {0, 0, 0}, d, deg; int n = 0, ok = 1;
+  while (isspace((unsigned char)*p)) p++;
+  if (*p == '@') { relative = 1; p++; }
+  char *copy = dup(p), *lt = strchr(copy, '<'), *part = copy, *comma;
+  if (lt) {
+    *lt = 0; ok = dist_read(copy, feet_units(u), &d) && angle_read(lt + 1, u->aunits, &deg);
+    if (ok) { double a = from_user(u, deg); c[0] = d * cos(a); c[1] = d * sin(a); }
+  } else {
+    for (; ok && part; part = comma ? comma + 1 : NULL, n++) {
+      if ((comma = strchr(part, ','))) *comma = 0;
+      ok = n < 3 && dist_read(part, feet_units(u), &c[n]);
+    }
+    ok = ok && n >= 2;
+  }
+  free(copy);
+  if (!ok) return 0;
+  for (int i = 0; i < 3; i++) pt[i] = c[i] + (relative && last ? last[i] : 0);
+  return 1;
+}
+
+/* the units formatter of a drawing: RTNORM, or RTERROR for text it cannot read or a unit out of range; its
+   overloads to text take (result, value, ...) and from text (value out, text, ...) */
+#define TO_TEXT(F, N, ...) API int CSharp_CFxUnitsFormatter_##F##__SWIG_##N(Units *f, Str *o, double v, ##__VA_ARGS__)
+#define FROM_TEXT(F, N, ...) API int CSharp_CFxUnitsFormatter_##F##__SWIG_##N(Units *f, double *v, Str *s, ##__VA_ARGS__)
+static int put_text(Str *out, int ok, const char *t) {
+  if (!out) { raise_arg(E_ARGNULL, "no result string", "strResult"); return RTERROR; }
+  if (!ok) return RTERROR;
+  str_set(out, t); return RTNORM;
+}
+static int real_to(Units *f, Str *out, double v, int unit, int prec, int dimzin) {
+  UnitSet u = unit_args(f->db, 0, unit, prec, dimzin); char t[TXT];
+  return put_text(out, real_text(t, sizeof t, v, &u), t);
+}
+TO_TEXT(RealToString, 0, int unit, int prec, int dimzin) { return real_to(f, o, v, unit, prec, dimzin); }
+TO_TEXT(RealToString, 1, int unit, int prec) { return real_to(f, o, v, unit, prec, -1); }
+TO_TEXT(RealToString, 2, int unit) { return real_to(f, o, v, unit, -1, -1); }
+TO_TEXT(RealToString, 3) { return real_to(f, o, v, -1, -1, -1); }
+/* a distance in the set's linear unit (feet and inches also where allowed), or a plain real */
+static int dist_from(const UnitSet *u, const char *s, int feet, int plain, double *v) {
+  int ok = u->lunits >= LU_SCI && u->lunits <= LU_FRAC;
+  ok = ok && (plain ? plain_read(s, v) : dist_read(s, feet || feet_units(u), v));
+  if (!ok) *v = 0;
+  return ok ? RTNORM : RTERROR;
+}
+static int real_from(Units *f, double *v, Str *s, BOOL plain, BOOL feet) {
+  UnitSet u = unit_set(f->db); return dist_from(&u, S(s), feet, plain, v);
+}
+FROM_TEXT(StringToReal, 0, BOOL plain, BOOL arch) { return real_from(f, v, s, plain, arch); }
+FROM_TEXT(StringToReal, 1, BOOL plain) { return real_from(f, v, s, plain, 0); }
+FROM_TEXT(StringToReal, 2) { return real_from(f, v, s, 0, 0); }
+/* angles and orientations are directions shown in the user's measure; an angle may leave ANGBASE out */
+static int angle_to(Str *out, double v, UnitSet u) {
+  char t[TXT]; return put_text(out, angle_text(t, sizeof t, v, &u), t);
+}
+static int angle_args(Units *f, Str *o, double v, int unit, int prec, int dimzin, BOOL nobase) {
+  UnitSet u = unit_args(f->db, 1, unit, prec, dimzin);
+  if (nobase) u.angbase = 0;
+  return angle_to(o, v, u);
+}
+static int angle_all(Units *f, Str *o, double v, int unitmode, int prec, int dimzin, int aunits, int dir, double base) {
+  UnitSet u = unit_args(f->db, 1, aunits, prec, dimzin);
+  u.unitmode = unitmode; u.angdir = dir; u.angbase = base;
+  return angle_to(o, v, u);
+}
+/* the overloads AngleToString and OrientToString share (numbered from 1 and from 0) */
+#define ANGLE_TEXTS(F, A, B, C, D, E) \
+  TO_TEXT(F, A, int unit, int prec, int dz) { return angle_args(f, o, v, unit, prec, dz, 0); } \
+  TO_TEXT(F, B, int unit, int prec) { return angle_args(f, o, v, unit, prec, -1, 0); } \
+  TO_TEXT(F, C, int unit) { return angle_args(f, o, v, unit, -1, -1, 0); } \
+  TO_TEXT(F, D) { return angle_args(f, o, v, -1, -1, -1, 0); } \
+  TO_TEXT(F, E, int um, int prec, int dz, int au, int dir, double bs) \
+    { return angle_all(f, o, v, um, prec, dz, au, dir, bs); }
+ANGLE_TEXTS(AngleToString, 1, 2, 3, 4, 5) ANGLE_TEXTS(OrientToString, 0, 1, 2, 3, 4)
+TO_TEXT(AngleToString, 0, int unit, int prec, int dz, BOOL nb) { return angle_args(f, o, v, unit, prec, dz, nb); }
+/* a direction from an angle typed in the user's measure, in [0, 2 pi) unless its sign is kept (a negative angle) */
+static int angle_from(const UnitSet *u, const char *s, BOOL keep_sign, double *v) {
+  double deg; *v = 0;
+  if (u->aunits < AU_DEG || u->aunits > AU_SURV || !angle_read(s, u->aunits, &deg)) return RTERROR;
+  *v = keep_sign ? from_user(u, deg) : norm2pi(from_user(u, deg)); return RTNORM;
+}
+static int angle_parse(Units *f, double *v, Str *s, int unit, BOOL neg, BOOL nobase, int dir, double base) {
+  UnitSet u = unit_args(f->db, 1, unit, -1, -1);
+  if (dir >= 0) { u.angdir = dir; u.angbase = base; }
+  if (nobase) u.angbase = 0;
+  return angle_from(&u, S(s), neg, v);
+}
+FROM_TEXT(StringToAngle, 0, int unit, BOOL neg, BOOL nobase) { return angle_parse(f, v, s, unit, neg, nobase, -1, 0); }
+FROM_TEXT(StringToAngle, 1, int unit, BOOL neg) { return angle_parse(f, v, s, unit, neg, 0, -1, 0); }
+FROM_TEXT(StringToAngle, 2, int unit) { return angle_parse(f, v, s, unit, 0, 0, -1, 0); }
+FROM_TEXT(StringToAngle, 3) { return angle_parse(f, v, s, -1, 0, 0, -1, 0); }
+FROM_TEXT(StringToAngle, 4, int au, BOOL neg, int dir, double bs) { return angle_parse(f, v, s, au, neg, 0, dir, bs); }
+FROM_TEXT(StringToOrient, 0, int unit) { return angle_parse(f, v, s, unit, 0, 0, -1, 0); }
+FROM_TEXT(StringToOrient, 1) { return angle_parse(f, v, s, -1, 0, 0, -1, 0); }
+FROM_TEXT(StringToOrient, 2, int au, int dir, double base) { return angle_parse(f, v, s, au, 0, 0, dir, base); }
+/* a point as x,y[,z] in the linear unit, or as distance<angle (toPolar) from the origin */
+static int point_to(Units *f, Str *out, const double *pt, int dims, BOOL polar, int unit, int prec, char sep) {
+  UnitSet u = unit_args(f->db, 0, unit, prec, -1); char t[3 * TXT + 4], c[3][TXT]; int ok = 1;
+  if (polar) ok = real_text(c[0], TXT, hypot(pt[0], pt[1]), &u) && angle_text(c[1], TXT, atan2(pt[1], pt[0]), &u);
+  for (int i = 0; !polar && i < dims; i++) ok = ok && real_text(c[i], TXT, pt[i], &u);
+  if (polar) snprintf(t, sizeof t, "%s<%s", c[0], c[1]);
+  else if (dims == 2) snprintf(t, sizeof t, "%s%c%s", c[0], sep, c[1]);
+  else snprintf(t, sizeof t, "%s%c%s%c%s", c[0], sep, c[1], sep, c[2]);
+  return put_text(out, ok, t);
+}
+#define POINT_TO(N, ...) \
+  API int CSharp_CFxUnitsFormatter_PointToString__SWIG_##N(Units *f, Str *o, double *pt, ##__VA_ARGS__)
+POINT_TO(0, BOOL polar, int unit, int prec, char sep) { return point_to(f, o, pt, 3, polar, unit, prec, sep); }
+POINT_TO(1, BOOL polar, int unit, int prec) { return point_to(f, o, pt, 3, polar, unit, prec, ','); }
+POINT_TO(2, BOOL polar, int unit) { return point_to(f, o, pt, 3, polar, unit, -1, ','); }
+POINT_TO(3, BOOL polar) { return point_to(f, o, pt, 3, polar, -1, -1, ','); }
+POINT_TO(4) { return point_to(f, o, pt, 3, 0, -1, -1, ','); }
+POINT_TO(5, BOOL polar, int unit, int prec, char sep) { return point_to(f, o, pt, 2, polar, unit, prec, sep); }
+POINT_TO(6, BOOL polar, int unit, int prec) { return point_to(f, o, pt, 2, polar, unit, prec, ','); }
+POINT_TO(7, BOOL polar, int unit) { return point_to(f, o, pt, 2, polar, unit, -1, ','); }
+POINT_TO(8, BOOL polar) { return point_to(f, o, pt, 2, polar, -1, -1, ','); }
+POINT_TO(9) { return point_to(f, o, pt, 2, 0, -1, -1, ','); }
+/* StringToPoint: flag 1 (eRelativeUnit) counts the point from the last point, as "@" does */
+static int point_from(Units *f, double *pt, Str *s, int flags, const double *last) {
+  UnitSet u = unit_set(f->db); return point_read(&u, S(s), flags & 1, last, pt) ? RTNORM : RTERROR;
+}
+#define POINT_FROM(N, ...) \
+  API int CSharp_CFxUnitsFormatter_StringToPoint__SWIG_##N(Units *f, double *pt, Str *s, ##__VA_ARGS__)
+POINT_FROM(0, int flags, double *last) { return point_from(f, pt, s, flags, last); }
+POINT_FROM(1, int flags) { return point_from(f, pt, s, flags, NULL); }
+POINT_FROM(2) { return point_from(f, pt, s, 0, NULL); }
+API int CSharp_CFxUnitsFormatter_IntToString(Units *f, Str *o, int v) {
+  char t[16]; snprintf(t, sizeof t, "%d", v); return put_text(o, 1, t);
+}
+API int CSharp_CFxUnitsFormatter_StringToInt(Units *f, int *v, Str *s) {
+  *v = 0; return int_read(S(s), v) ? RTNORM : RTERROR;
+}
+/* ReadDouble: the number at the start of the text; the rest of the text goes to remainingString */
+static int read_double(double *v, Str *s, Str *rest) {
+  const char *p = S(s); char *e;
+  while (isspace((unsigned char)*p)) p++;
+  *v = strtod(p, &e);
+  if (e == p) return RTERROR;
+  if (rest) str_set(rest, e);
+  return RTNORM;
+}
+FROM_TEXT(ReadDouble, 0, Str *rest) { return read_double(v, s, rest); }
+FROM_TEXT(ReadDouble, 1) { return read_double(v, s, NULL); }
+
+/* ---- input points: the input point manager, input context reactors, trackers ----------------------------- */
+/* The plain state of a document's input point manager, one line a Get/Set pair. A prompt's base point becomes
+   its base point; a point taken at a prompt becomes its primary point. */
+#define IPM_FLAG(N, d) \
+  PAIR_NUM(BOOL, CFxInputPointManager_Is##N##CalculationEnabled, CFxInputPointManager_Enable##N##Calculation, #N, d)
+IPM_FLAG(Osnap, 1) IPM_FLAG(Otrack, 1) IPM_FLAG(Ortho, 0) IPM_FLAG(Grips, 1) IPM_FLAG(Snap, 0) IPM_FLAG(OtrackPolar, 0)
+PAIR_NUM(short, CFxInputPointManager_GetCurrentOSMODE, CFxInputPointManager_SetCurrentOSMODE, "OSMODE", 0)
+PAIR_PT_LENT(3, CFxInputPointManager_GetBasePoint, CFxInputPointManager_SetBasePoint, "BasePoint")
+PAIR_PT_LENT(3, CFxInputPointManager_GetRubberLinePoint, CFxInputPointManager_SetRubberLinePoint, "RubberLinePoint")
+PAIR_PT_LENT(3, CFxInputPointManager_GetPrimaryPoint, CFxInputPointManager_SetPrimaryPoint__SWIG_1, "PrimaryPoint")
+API void *CSharp_CFxInputPointManager_SWIGUpcast(void *p) { return p; }
+API void *CSharp_CFxInputPointManager_GetFxDocument(InputPoints *ip) { return ip->doc; }
+
+/* a tracker: its plain field m_bAdded, its C# subclass's callbacks (slot 0: Update) and whether it stays after the
+   prompt it was added for (permanent); its context when called is the input point manager calling it */
+typedef struct { Bag fields; Director dir; int permanent; } Tracker;
+PAIR_NUM(BOOL, CFxTracker_m_bAdded_get, CFxTracker_m_bAdded_set, "m_bAdded", 0)
+enum { TRACKER_UPDATE = 0 };
+static InputPoints *doc_points(int i) { return &((Doc *)docmgr.docs.a[i])->io.points; }
+static void input_forget(void *p) {
+  for (int i = 0; i < docmgr.docs.n; i++) vec_remove(&doc_points(i)->reactors, p), vec_remove(&doc_points(i)->trackers, p);
+}
+API Tracker *CSharp_new_CFxTracker(void) { return zalloc(sizeof(Tracker)); }
+API void CSharp_delete_CFxTracker(Tracker *t) { input_forget(t); bag_free(&t->fields); free(t); }
+API void CSharp_CFxTracker_director_connect(Tracker *t, P8(a)) { Fn cbs[8] = {A8(a)}; connect(&t->dir, 8, cbs); }
+static void tracker_added(Tracker *t, int added) {
+  set_num(&t->fields, slot(&t->fields, "m_bAdded", 'i', 0, NULL), added, added);
+}
+API void CSharp_CFxInputPointManager_AddTracker(InputPoints *ip, Tracker *t, BOOL permanent) {
+  if (!t) return;
+  if (vec_find(&ip->trackers, t) < 0) vec_add(&ip->trackers, t);
+  t->permanent = permanent; tracker_added(t, 1);
+}
+API void CSharp_CFxInputPointManager_RemoveTracker(InputPoints *ip, Tracker *t) {
+  if (vec_find(&ip->trackers, t) >= 0) { vec_remove(&ip->trackers, t); tracker_added(t, 0); }
+}
+/* setting the primary point with an update calls the trackers, as a point taken at a prompt does */
+API void CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_0(InputPoints *ip, double *pt, BOOL update) {
+  CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_1(&ip->fields, pt);
+  for (int i = 0; update && i < ip->trackers.n; i++) {
+    Tracker *t = ip->trackers.a[i];
+    if (t->dir.cb[TRACKER_UPDATE]) ((void (*)(void *, void *))t->dir.cb[TRACKER_UPDATE])(ip, NULL);
+  }
+}
+API void *CSharp_CFxTrackerContext_GetFxInputPointManager(InputPoints *ip) { return ip; }
+API void *CSharp_CFxTrackerContext_GetFxDocument(InputPoints *ip) { return ip->doc; }
+API void *CSharp_CFxTrackerContext_GetFxView__SWIG_0(InputPoints *ip) { return &ip->doc->view; }
+
+/* The input context reactors added to a manager are told when each prompt of its document starts and ends (see
+   the prompts below); a reactor told of an answer may change a point or string in place, or skip the point. */
+API Director *CSharp_new_CFxInputContextReactor(void) { return zalloc(sizeof(Director)); }
+API void CSharp_delete_CFxInputContextReactor(Director *d) { input_forget(d); free(d); }
+API void *CSharp_CFxInputContextReactor_SWIGUpcast(void *p) { return p; }
+API void CSharp_CFxInputContextReactor_director_connect(Director *d, P8(a), P8(b), P8(c), P8(e), Fn f0, Fn f1, Fn f2,
+    Fn f3, Fn f4, Fn f5) {
+  Fn cbs[38] = {A8(a), A8(b), A8(c), A8(e), f0, f1, f2, f3, f4, f5}; connect(d, 38, cbs);
+}
+API void CSharp_CFxInputPointManager_AddInputContextReactor(InputPoints *ip, Director *r) {
+  if (r && vec_find(&ip->reactors, r) < 0) vec_add(&ip->reactors, r);
+}
+API void CSharp_CFxInputPointManager_RemoveInputContextReactor(InputPoints *ip, Director *r) {
+  vec_remove(&ip->reactors, r);
+}
+API void *CSharp_CFxInputContextReactor_GetInputContextManager(Director *r) {
+  for (int i = 0; i < docmgr.docs.n; i++) if (vec_find(&doc_points(i)->reactors, r) >= 0) return doc_points(i);
+  return NULL;
+}
+API void CSharp_CFxInputPointManager_SkipCurrentInputPoint__SWIG_0(InputPoints *ip, BOOL skip) { ip->skip = skip; }
+API void CSharp_CFxInputPointManager_SkipCurrentInputPoint__SWIG_1(InputPoints *ip) { ip->skip = 1; }
+/* the base notifications of the prompts told do nothing: a subclass's override that calls its base lands here */
+#define ICR_BASE(N, ...) API void CSharp_CFxInputContextReactor_##N(void *r, __VA_ARGS__) {} \
+  API void CSharp_CFxInputContextReactor_##N##SwigExplicitCFxInputContextReactor(void *r, __VA_ARGS__) {}
+#define ICR_PAIR(N, END) ICR_BASE(Begin##N, void *io) ICR_BASE(End##N, int status, void *io, END)
+ICR_PAIR(GetPoint, double *pt) ICR_PAIR(GetCorner, double *pt) ICR_PAIR(GetString, Str *s) ICR_PAIR(GetKeyword, Str *s)
+ICR_PAIR(GetAngle, double v) ICR_PAIR(GetDistance, double v) ICR_PAIR(GetOrientation, double v)
+ICR_BASE(BeginGetInteger, int *def, void *io) ICR_BASE(EndGetInteger, int status, void *io, int v)
+ICR_BASE(BeginGetReal, double *def, void *io) ICR_BASE(EndGetReal, int status, void *io, double v)
 
 /* ---- scripted user input and commands ------------------------------------------------------------------- */
 /* Each prompt is written to the command line and answered by the next token of the input queue; an empty
@@ -441,80 +883,298 @@ static void tokenize(const char *s) {
   for (char *t = strtok_r(copy, " \t\r\n", &save); t; t = strtok_r(NULL, " \t\r\n", &save)) vec_add(&input, dup(t));
   free(copy);
 }
-static int parse_point(const char *t, double *p) {
-  double x, y, z = 0; int n = sscanf(t, "%lf,%lf,%lf", &x, &y, &z);
-  if (n < 2) return 0; p[0] = x; p[1] = y; p[2] = z; return 1;
-}
-API int CSharp_CFxUserIO_GetPoint__SWIG_5(UserIO *io, void *prompt, double *def, double *base, double *result) {
-  for (char *t; (t = next_input(prompt)); free(t)) {
-    if (parse_point(t, result)) { free(t); return RTNORM; }
-    cmdline_write("Point or option keyword required.\n");
-  }
-  return RTCAN;
-}
-API int CSharp_CFxUserIO_GetInt__SWIG_3(UserIO *io, void *prompt, int def, int *result, int *range) {
-  *result = def;
-  for (char *t; (t = next_input(prompt)); free(t)) {
-    char *end; long v = strtol(t, &end, 10);
-    if (*end || end == t) { cmdline_write("Requires an integer value.\n"); continue; }
-    if (range && (v < range[0] || v > range[1])) { char m[96]; snprintf(m, sizeof m, "Value must be between %d and %d.\n", range[0], range[1]); cmdline_write(m); continue; }
-    *result = (int)v; free(t); return RTNORM;
-  }
-  return RTCAN;
-}
-API int CSharp_CFxUserIO_GetInt__SWIG_4(UserIO *io, void *prompt, int def, int *result) { return CSharp_CFxUserIO_GetInt__SWIG_3(io, prompt, def, result, NULL); }
-API int CSharp_CFxUserIO_GetDouble__SWIG_4(UserIO *io, void *prompt, double def, double *result) {
-  *result = def;
-  for (char *t; (t = next_input(prompt)); free(t)) {
-    char *end; double v = strtod(t, &end);
-    if (*end || end == t) { cmdline_write("Requires numeric value.\n"); continue; }
-    *result = v; free(t); return RTNORM;
-  }
-  return RTCAN;
-}
-API int CSharp_CFxUserIO_GetString__SWIG_2(UserIO *io, BOOL ignoreSpaces, void *prompt, void *def, Str *result) {
-  char *t = next_input(prompt);
-  if (!t) return RTCAN;
-  str_set(result, t); free(t); return RTNORM;
-}
-/* keywords come in the prompt, between brackets and separated by slashes: "Fill [On/Off]" */
-API int CSharp_CFxUserIO_GetKeyword__SWIG_2(UserIO *io, Str *prompt, void *def, Str *result) {
-  const char *open = strchr(prompt->s, '['), *close = open ? strchr(open, ']') : NULL;
-  for (char *t; (t = next_input(prompt)); free(t)) {
-    if (open && close) {
-      char *list = strndup(open + 1, close - open - 1), *save = NULL;
-      for (char *k = strtok_r(list, "/", &save); k; k = strtok_r(NULL, "/", &save))
-        if (strncasecmp(k, t, strlen(t)) == 0) { str_set(result, k); free(list); free(t); return RTNORM; }
-      free(list);
-    }
-    cmdline_write("Invalid option keyword.\n");
-  }
-  return RTCAN;
+/* tokens put at the head of the queue, to be read first */
+static void queue_front(Vec *toks) {
+  for (int i = 0; i < toks->n; i++) vec_add(&input, NULL);
+  memmove(input.a + toks->n, input.a, (input.n - toks->n) * sizeof(void *));
+  memcpy(input.a, toks->a, toks->n * sizeof(void *));
 }
 
+/* The prompts. Initget's bits and keywords hold for the next prompt only. An empty answer takes the prompt's
+   default (none: RTNONE), unless RSG_NONULL refuses it; RSG_NOZERO and RSG_NONEG refuse a zero or negative number,
+   as a range does one outside it. An answer that is not of the prompt's kind may be a keyword (RTKWORD, the
+   global keyword then being the user input) or, with RSG_OTHER, any text. A distance or angle is typed, or picked
+   as a second point from the base point (without one, as two points). */
+enum { RSG_NONULL = 1, RSG_NOZERO = 2, RSG_NONEG = 4, RSG_OTHER = 128 };
+/* the kinds of prompt: the input context reactor slots told when one starts and ends, what the end carries
+   ('p'oint, 'r'eal, 'i'nteger, 's'tring), and what a wrong answer is told */
+enum { K_POINT, K_CORNER, K_DIST, K_ANGLE, K_ORIENT, K_DIR, K_INT, K_REAL, K_STRING, K_KEYWORD };
+#define NOT_POINT "Point or option keyword required."
+#define NOT_ANGLE "Requires valid numeric angle or second point."
+static const struct { int begin, end; char carries; const char *error; } KINDS[] = {
+  {4, 5, 'p', NOT_POINT}, {12, 13, 'p', NOT_POINT}, {8, 9, 'r', "Requires numeric distance or two points."},
+  {6, 7, 'r', NOT_ANGLE}, {10, 11, 'r', NOT_ANGLE}, {6, 7, 'r', NOT_ANGLE}, {20, 21, 'i', "Requires an integer value."},
+  {28, 29, 'r', "Requires numeric value."}, {16, 17, 's', ""}, {18, 19, 's', "Invalid option keyword."}};
+/* a prompt being asked, and the answer taken */
+typedef struct {
+  UserIO *io; void *prompt; int kind; const char *error;
+  const double *def, *base; double pt[3];                 /* points; the base a distance or angle is picked from */
+  double num, defnum; const int *irange; Bag *range;      /* numbers */
+  Str *str; const char *defstr; BOOL spaces; StrArr *kw_global, *kw_local;  /* strings and keywords */
+} Ask;
+static Str *user_input(UserIO *io) { if (!io->input) io->input = str_new(""); return io->input; }
+
+static void told_begin(Ask *a) {
+  Vec *rs = &a->io->points.reactors;
+  if (a->kind == K_INT) { EACH(*rs, 20, void (*)(int, void *), (int)a->defnum, a->io) }
+  else if (a->kind == K_REAL) { EACH(*rs, 28, void (*)(double, void *), a->defnum, a->io) }
+  else { EACH(*rs, KINDS[a->kind].begin, V_P, a->io) }
+}
+static void told_end(Ask *a, int status) {
+  Vec *rs = &a->io->points.reactors; int s = KINDS[a->kind].end;
+  switch (KINDS[a->kind].carries) {
+    case 'p': EACH(*rs, s, void (*)(int, void *, double *), status, a->io, a->pt); break;
+    case 'r': EACH(*rs, s, void (*)(int, void *, double), status, a->io, a->num); break;
+    case 'i': EACH(*rs, s, void (*)(int, void *, int), status, a->io, (int)a->num); break;
+    default: EACH(*rs, s, void (*)(int, void *, Str *), status, a->io, a->str);
+  }
+}
+/* a distance or angle picked as points: the base point and the point given, or the point given and the next
+   answer; each point taken becomes the primary point */
+static int second_point(Ask *a, const UnitSet *u, double *p, double *q) {
+  InputPoints *ip = &a->io->points; Str prompt = {(char *)"Specify second point:"}; char *t; int ok;
+  CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_0(ip, p, 1);
+  if (a->base) { memcpy(q, p, 3 * sizeof(double)); memcpy(p, a->base, 3 * sizeof(double)); return 1; }
+  if (!(t = next_input(&prompt))) return RTCAN;
+  ok = point_read(u, t, 0, p, q); free(t);
+  if (ok) CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_0(ip, q, 1);
+  return ok;
+}
+/* the answer as the prompt's kind: 1, 0 when it is not one, RTCAN when the input ran out */
+static int read_value(Ask *a, char *t) {
+  UnitSet u = unit_set(a->io->doc->db); double p[3], q[3], deg; int r, i; char *space;
+  const double *last = a->base ? a->base : CSharp_CFxInputPointManager_GetPrimaryPoint(&a->io->points.fields);
+  switch (a->kind) {
+    case K_POINT: case K_CORNER: return point_read(&u, t, 0, last, a->pt);
+    case K_DIST:
+      if (dist_read(t, feet_units(&u), &a->num)) return 1;
+      if (!point_read(&u, t, 0, last, p)) return 0;
+      if ((r = second_point(a, &u, p, q)) != 1) return r;
+      a->num = sqrt(pow(q[0] - p[0], 2) + pow(q[1] - p[1], 2) + pow(q[2] - p[2], 2)); return 1;
+    case K_ANGLE: case K_ORIENT: case K_DIR:
+      if (angle_read(t, u.aunits, &deg)) a->num = from_user(&u, deg);
+      else if (!point_read(&u, t, 0, last, p)) return 0;
+      else if ((r = second_point(a, &u, p, q)) != 1) return r;
+      else a->num = atan2(q[1] - p[1], q[0] - p[0]);
+      /* an angle counts from ANGBASE counter-clockwise, an orientation from the x axis; a direction is in the
+         user's measure */
+      if (a->kind == K_DIR) a->num = to_user(&u, a->num);
+      else a->num = norm2pi(a->num - (a->kind == K_ANGLE ? u.angbase : 0));
+      return 1;
+    case K_INT: if (!int_read(t, &i)) return 0; a->num = i; return 1;
+    case K_REAL: return plain_read(t, &a->num);
+    case K_STRING:
+      /* a space ends the string unless spaces are taken: the rest is the next answer */
+      if (!a->spaces && (space = strchr(t, ' '))) {
+        Vec rest = {0}; vec_add(&rest, dup(space + 1)); *space = 0; queue_front(&rest); free(rest.a);
+      }
+      str_set(a->str, *t ? t : a->defstr); return 1;
+    default: return 0;
+  }
+}
+/* why a number is refused, or NULL */
+static const char *refused(Ask *a, int flags, char *msg, size_t n) {
+  double lo = 0, hi = 0;
+  if (a->kind < K_DIST || a->kind > K_REAL) return NULL;
+  if ((flags & RSG_NOZERO) && a->num == 0) return "Value must be nonzero.";
+  if ((flags & RSG_NONEG) && a->num < 0) return "Value must not be negative.";
+  if (a->irange) { lo = a->irange[0]; hi = a->irange[1]; }
+  if (a->range) { lo = slot(a->range, "m_Min", 'r', 0, NULL)->r; hi = slot(a->range, "m_Max", 'r', 0, NULL)->r; }
+  if (!(a->irange || a->range) || (a->num >= lo && a->num <= hi)) return NULL;
+  snprintf(msg, n, "Value must be between %g and %g.", lo, hi); return msg;
+}
+/* the global keyword a token names: a prefix of a local keyword, or after "_" of a global one */
+static const char *keyword(Ask *a, const char *t) {
+  StrArr *g = a->kw_global, *l = a->kw_local; int under = t[0] == '_', n = g->v.n > l->v.n ? g->v.n : l->v.n;
+  for (int i = 0; i < n && t[under]; i++) {
+    const char *gi = S(i < g->v.n ? g->v.a[i] : l->v.a[i]), *li = S(i < l->v.n ? l->v.a[i] : g->v.a[i]);
+    if (strncasecmp(under ? gi : li, t + under, strlen(t + under)) == 0) return gi;
+  }
+  return NULL;
+}
+/* a refused answer is told why, in the caller's error prompt when there is one */
+static int refuse(Ask *a, const char *why) {
+  cmdline_write(a->error && *a->error ? a->error : why); cmdline_write("\n"); return 0;
+}
+/* one answer: its status, or 0 when it is refused */
+static int answer(Ask *a, char *t, int flags) {
+  char msg[96]; const char *why, *k; int r;
+  str_set(user_input(a->io), t);
+  if (!*t && a->kind != K_STRING) {
+    if (flags & RSG_NONULL) return refuse(a, "Requires a value.");
+    if (a->kind <= K_CORNER) { if (!a->def) return RTNONE; memcpy(a->pt, a->def, sizeof a->pt); return RTNORM; }
+    if (a->kind == K_KEYWORD) { if (!*a->defstr) return RTNONE; str_set(a->str, a->defstr); return RTNORM; }
+    a->num = a->defnum; return RTNORM;
+  }
+  if ((r = read_value(a, t)) == RTCAN) return RTCAN;
+  if (r && (why = refused(a, flags, msg, sizeof msg))) return refuse(a, why);
+  if (r) return RTNORM;
+  if ((k = keyword(a, t))) {
+    str_set(user_input(a->io), k);
+    if (a->kind != K_KEYWORD) return RTKWORD;
+    str_set(a->str, k); return RTNORM;
+  }
+  if (flags & RSG_OTHER) return RTKWORD;
+  return refuse(a, KINDS[a->kind].error);
+}
+/* keywords in the prompt, between brackets and separated by slashes: "Fill [On/Off]" */
+static void prompt_keywords(const char *prompt, StrArr *kw) {
+  const char *open = strchr(prompt, '['), *close = open ? strchr(open, ']') : NULL;
+  if (!close) return;
+  char *list = strndup(open + 1, close - open - 1), *save = NULL;
+  for (char *k = strtok_r(list, "/", &save); k; k = strtok_r(NULL, "/", &save)) sa_add(kw, k);
+  free(list);
+}
+/* asks until an answer is taken or the input runs out; the reactors are told of the start and of each answer
+   taken, and a point skipped by one of them is asked again; the trackers added for this prompt only then go */
+static int ask(Ask *a) {
+  UserIO *io = a->io; InputPoints *ip = &io->points; int flags = io->flags, st; StrArr brackets = {{0}};
+  a->kw_global = &io->kw_global; a->kw_local = &io->kw_local;
+  if (a->kind == K_KEYWORD && !io->kw_global.v.n && !io->kw_local.v.n) {
+    prompt_keywords(S(a->prompt), &brackets); a->kw_global = a->kw_local = &brackets;
+  }
+  if (!a->defstr) a->defstr = "";
+  if (a->base) CSharp_CFxInputPointManager_SetBasePoint(&ip->fields, a->base);
+  told_begin(a);
+  do {
+    char *t = next_input(a->prompt);
+    st = t ? answer(a, t, flags) : RTCAN; free(t);
+    if (st) { ip->skip = 0; told_end(a, st); }
+  } while (!st || (st == RTNORM && ip->skip));
+  if (st == RTNORM && a->kind <= K_CORNER) CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_0(ip, a->pt, 1);
+  io->flags = 0; sa_clear(&io->kw_global); sa_clear(&io->kw_local); sa_clear(&brackets); free(brackets.v.a);
+  for (int i = ip->trackers.n - 1; i >= 0; i--)
+    if (!((Tracker *)ip->trackers.a[i])->permanent) CSharp_CFxInputPointManager_RemoveTracker(ip, ip->trackers.a[i]);
+  return st;
+}
+/* one body a kind of answer: a point, a number (the out value is the default unless one is taken), a text */
+static int ask_point(UserIO *io, void *prompt, int kind, const double *def, const double *base, double *res, Str *err) {
+  Ask a = {.io = io, .prompt = prompt, .kind = kind, .error = S(err), .def = def, .base = base};
+  int st = ask(&a);
+  if (st == RTNORM) memcpy(res, a.pt, sizeof a.pt);
+  return st;
+}
+static int ask_num(UserIO *io, void *prompt, int kind, double def, const double *base, double *res, Bag *range,
+    const int *irange, Str *err) {
+  Ask a = {.io = io, .prompt = prompt, .kind = kind, .error = S(err), .base = base, .num = def, .defnum = def,
+           .range = range, .irange = irange};
+  int st = ask(&a);
+  *res = st == RTNORM ? a.num : def; return st;
+}
+static int ask_int(UserIO *io, void *prompt, int def, int *result, const int *range, Str *err) {
+  double v; int st = ask_num(io, prompt, K_INT, def, NULL, &v, NULL, range, err); *result = (int)v; return st;
+}
+static int ask_text(UserIO *io, void *prompt, int kind, BOOL spaces, void *def, Str *result) {
+  if (!result) { raise_arg(E_ARGNULL, "no result string", "pResult"); return RTERROR; }
+  Ask a = {.io = io, .prompt = prompt, .kind = kind, .str = result, .defstr = S(def), .spaces = spaces};
+  return ask(&a);
+}
+/* the overloads, one body a kind: the tracker, trackers, base line flag and plane are drawing aids, unused on a
+   host without a screen */
+#define PROMPT_PT(F, N, ...) \
+  API int CSharp_CFxUserIO_##F##__SWIG_##N(UserIO *io, Str *p, double *def, double *base, double *r, ##__VA_ARGS__)
+#define ASK_PT(K, err) { return ask_point(io, p, K, def, base, r, err); }
+PROMPT_PT(GetPoint, 0, void *tr, Str *err, BOOL nl, void *trs, void *pl) ASK_PT(K_POINT, err)
+PROMPT_PT(GetPoint, 1, void *tr, Str *err, BOOL nl, void *trs) ASK_PT(K_POINT, err)
+PROMPT_PT(GetPoint, 2, void *tr, Str *err, BOOL nl) ASK_PT(K_POINT, err)
+PROMPT_PT(GetPoint, 3, void *tr, Str *err) ASK_PT(K_POINT, err)
+PROMPT_PT(GetPoint, 4, void *tr) ASK_PT(K_POINT, NULL)
+PROMPT_PT(GetPoint, 5) ASK_PT(K_POINT, NULL)
+PROMPT_PT(GetCorner, 0, void *tr, Str *err, void *trs, void *pl) ASK_PT(K_CORNER, err)
+PROMPT_PT(GetCorner, 1, void *tr, Str *err, void *trs) ASK_PT(K_CORNER, err)
+PROMPT_PT(GetCorner, 2, void *tr, Str *err) ASK_PT(K_CORNER, err)
+PROMPT_PT(GetCorner, 3, void *tr) ASK_PT(K_CORNER, NULL)
+PROMPT_PT(GetCorner, 4) ASK_PT(K_CORNER, NULL)
+/* GetDist, GetAngle, GetOrient and GetDirection share their parameters */
+#define PROMPT_NUM(F, N, ...) \
+  API int CSharp_CFxUserIO_##F##__SWIG_##N(UserIO *io, Str *p, double def, double *base, double *r, ##__VA_ARGS__)
+#define ASK_NUM(K, rg, err) { return ask_num(io, p, K, def, base, r, rg, NULL, err); }
+#define NUM_PROMPTS(F, K) \
+  PROMPT_NUM(F, 0, Bag *rg, void *tr, Str *err, BOOL nl, void *trs, void *pl) ASK_NUM(K, rg, err) \
+  PROMPT_NUM(F, 1, Bag *rg, void *tr, Str *err, BOOL nl, void *trs) ASK_NUM(K, rg, err) \
+  PROMPT_NUM(F, 2, Bag *rg, void *tr, Str *err, BOOL nl) ASK_NUM(K, rg, err) \
+  PROMPT_NUM(F, 3, Bag *rg, void *tr, Str *err) ASK_NUM(K, rg, err) \
+  PROMPT_NUM(F, 4, Bag *rg, void *tr) ASK_NUM(K, rg, NULL) \
+  PROMPT_NUM(F, 5, Bag *rg) ASK_NUM(K, rg, NULL) \
+  PROMPT_NUM(F, 6) ASK_NUM(K, NULL, NULL)
+NUM_PROMPTS(GetDist, K_DIST) NUM_PROMPTS(GetAngle, K_ANGLE) NUM_PROMPTS(GetOrient, K_ORIENT)
+NUM_PROMPTS(GetDirection, K_DIR)
+#define PROMPT_REAL(N, ...) \
+  API int CSharp_CFxUserIO_GetDouble__SWIG_##N(UserIO *io, Str *p, double def, double *r, ##__VA_ARGS__)
+#define ASK_REAL(rg, err) { return ask_num(io, p, K_REAL, def, NULL, r, rg, NULL, err); }
+PROMPT_REAL(0, Bag *rg, void *tr, Str *err, void *trs) ASK_REAL(rg, err)
+PROMPT_REAL(1, Bag *rg, void *tr, Str *err) ASK_REAL(rg, err)
+PROMPT_REAL(2, Bag *rg, void *tr) ASK_REAL(rg, NULL)
+PROMPT_REAL(3, Bag *rg) ASK_REAL(rg, NULL)
+PROMPT_REAL(4) ASK_REAL(NULL, NULL)
+#define PROMPT_INT(N, ...) API int CSharp_CFxUserIO_GetInt__SWIG_##N(UserIO *io, Str *p, int def, int *r, ##__VA_ARGS__)
+PROMPT_INT(0, int *rg, void *tr, Str *err, void *trs) { return ask_int(io, p, def, r, rg, err); }
+PROMPT_INT(1, int *rg, void *tr, Str *err) { return ask_int(io, p, def, r, rg, err); }
+PROMPT_INT(2, int *rg, void *tr) { return ask_int(io, p, def, r, rg, NULL); }
+PROMPT_INT(3, int *rg) { return ask_int(io, p, def, r, rg, NULL); }
+PROMPT_INT(4) { return ask_int(io, p, def, r, NULL, NULL); }
+#define PROMPT_STR(N, ...) \
+  API int CSharp_CFxUserIO_GetString__SWIG_##N(UserIO *io, BOOL sp, Str *p, Str *def, Str *r, ##__VA_ARGS__)
+PROMPT_STR(0, void *tr, void *trs) { return ask_text(io, p, K_STRING, sp, def, r); }
+PROMPT_STR(1, void *tr) { return ask_text(io, p, K_STRING, sp, def, r); }
+PROMPT_STR(2) { return ask_text(io, p, K_STRING, sp, def, r); }
+#define PROMPT_KW(N, ...) \
+  API int CSharp_CFxUserIO_GetKeyword__SWIG_##N(UserIO *io, Str *p, Str *def, Str *r, ##__VA_ARGS__)
+PROMPT_KW(0, void *tr, void *trs) { return ask_text(io, p, K_KEYWORD, 1, def, r); }
+PROMPT_KW(1, void *tr) { return ask_text(io, p, K_KEYWORD, 1, def, r); }
+PROMPT_KW(2) { return ask_text(io, p, K_KEYWORD, 1, def, r); }
+/* Initget: the bits and keywords of the next prompt; either keyword array may be left out (null), the other
+   standing for both */
+static void initget(UserIO *io, int flags, StrArr *g, StrArr *l) {
+  io->flags = flags; sa_clear(&io->kw_global); sa_clear(&io->kw_local);
+  if (g || l) { sa_copy(&io->kw_global, g ? g : l); sa_copy(&io->kw_local, l ? l : g); }
+}
+API void CSharp_CFxUserIO_Initget__SWIG_0(UserIO *io, int flags) { initget(io, flags, NULL, NULL); }
+API void CSharp_CFxUserIO_Initget__SWIG_1(UserIO *io, int flags, StrArr *g, StrArr *l) { initget(io, flags, g, l); }
+API void CSharp_CFxUserIO_Initget__SWIG_2(UserIO *io, int flags, Keywords *k) {
+  initget(io, flags, k ? &k->global : NULL, k ? &k->local : NULL);
+}
+API int CSharp_CFxUserIO_InitgetFlags(UserIO *io) { return io->flags; }
+/* the user input of the last answer: a keyword's global name, else the text typed */
+API int CSharp_CFxUserIO_GetUserInput__SWIG_0(UserIO *io, Str *out) { return put_text(out, 1, user_input(io)->s); }
+API void *CSharp_CFxUserIO_GetUserInput__SWIG_1(UserIO *io) { return user_input(io); }
+/* a range of doubles: its two plain fields */
+API Bag *CSharp_new_CFxRangeDouble(void) { return zalloc(sizeof(Bag)); }
+API void CSharp_delete_CFxRangeDouble(Bag *b) { bag_free(b); free(b); }
+PAIR_NUM(double, CFxRangeDouble_m_Min_get, CFxRangeDouble_m_Min_set, "m_Min", 0)
+PAIR_NUM(double, CFxRangeDouble_m_Max_get, CFxRangeDouble_m_Max_set, "m_Max", 0)
 static char *director_name(Director *d) {
   if (!d->cb[CMD_GLOBALNAME]) return dup("");
   uint16_t *w = ((uint16_t *(*)(void))d->cb[CMD_GLOBALNAME])();
   char *s = from16(w); free(w); return s;
 }
+static Director *find_command(const char *name) {
+  for (int i = 0; i < commands.n; i++) {
+    char *n = director_name(commands.a[i]); int same = ieq(n, name); free(n);
+    if (same) return commands.a[i];
+  }
+  return NULL;
+}
 static Str *active_command;
-/* runs the queued input: a token that names a registered command runs it, the rest is reported */
-static void run_input(Doc *doc) {
-  while (input.n) {
+/* runs the queued input until only the keep tokens queued behind it are left: a token that names a registered
+   command runs it (the active command is its global name, whatever case it was typed in), an empty answer does
+   nothing, the rest is reported */
+static void run_input(Doc *doc, int keep) {
+  while (input.n > keep) {
     char *t = input.a[0]; vec_del(&input, 0);
-    Director *cmd = NULL;
-    for (int i = 0; i < commands.n && !cmd; i++) { char *n = director_name(commands.a[i]); if (ieq(n, t)) cmd = commands.a[i]; free(n); }
-    cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n");
+    Director *cmd = *t ? find_command(t) : NULL;
+    if (*t) { cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n"); }
     if (cmd && cmd->cb[CMD_EXECUTE]) {
-      active_command = str_new(t);
+      Str *outer = active_command; char *name = director_name(cmd);
+      active_command = str_new(name); free(name);
       ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
-      CSharp_delete_CFxString(active_command); active_command = NULL;
-    } else cmdline_write("Unknown command.\n");
+      CSharp_delete_CFxString(active_command); active_command = outer;
+    } else if (*t) cmdline_write("Unknown command.\n");
     free(t);
   }
 }
 API void *CSharp_CFxSystemServices_SendStringToExecute__SWIG_1(void *s, void *str) {
-  host(); tokenize(S(str)); run_input(docmgr.active); return NULL;
+  host(); tokenize(S(str)); run_input(docmgr.active, 0); return NULL;
 }
 API void *CSharp_CFxCommandContext_GetFxDocument__SWIG_0(Doc *ctx) { return ctx; }
 API void *CSharp_CFxCommandContext_GetActiveCommandName(Doc *ctx) { return str_new(active_command ? active_command->s : ""); }
@@ -578,6 +1238,69 @@ API int CSharp_CFxAPI_fdt_inters(void *a, double *p1, double *p2, double *p3, do
   r[0] = p1[0] + t * (p2[0] - p1[0]); r[1] = p1[1] + t * (p2[1] - p1[1]); r[2] = p1[2] + t * (p2[2] - p1[2]);
   return RTNORM;
 }
+/* Unit conversions, by the units formatter's code on the active drawing (a negative unit or precision is the
+   drawing's own). The text goes into the caller's buffer, which holds at most its size and the length it has
+   already; a text that does not fit leaves it as it was (RTERROR). The wide forms differ in the buffer only. */
+static int put_buffer(const char *t, void *buf, unsigned size, int wide) {
+  size_t n = strlen(t), cap = 0;
+  if (!buf) return RTERROR;
+  if (!wide) { cap = strlen(buf); if (n >= size || n > cap) return RTERROR; memcpy(buf, t, n + 1); return RTNORM; }
+  uint16_t *b = buf, *w = to16(t);
+  for (n = 0; w[n]; n++) {}
+  while (b[cap]) cap++;
+  int ok = n < size && n <= cap;
+  if (ok) memcpy(b, w, (n + 1) * sizeof(uint16_t));
+  free(w); return ok ? RTNORM : RTERROR;
+}
+static int text_to(int angular, double v, int unit, int prec, void *buf, unsigned size, int wide) {
+  UnitSet u = unit_args(api_doc()->db, angular, unit, prec, -1); char t[TXT];
+  int ok = angular ? angle_text(t, sizeof t, v, &u) : real_text(t, sizeof t, v, &u);
+  return ok ? put_buffer(t, buf, size, wide) : RTERROR;
+}
+#define TO_BUFFER(F, B, ANG, WIDE) \
+  API int CSharp_CFxAPI_##F(void *a, double v, int unit, int prec, B *buf, unsigned size) \
+  { return text_to(ANG, v, unit, prec, buf, size, WIDE); }
+TO_BUFFER(fdt_rtosA, char, 0, 0) TO_BUFFER(fdt_rtosW, uint16_t, 0, 1)
+TO_BUFFER(fdt_angtosA, char, 1, 0) TO_BUFFER(fdt_angtosW, uint16_t, 1, 1)
+/* distof and angtof: the text read in the unit given; an angle is a direction in [0, 2 pi) */
+static int text_from(int angular, const char *s, int unit, double *v) {
+  UnitSet u = unit_args(api_doc()->db, angular, unit, -1, -1);
+  return angular ? angle_from(&u, s, 0, v) : dist_from(&u, s, 0, 0, v);
+}
+static int wide_from(int angular, const uint16_t *w, int unit, double *v) {
+  char *s = from16(w); int r = text_from(angular, s, unit, v); free(s); return r;
+}
+API int CSharp_CFxAPI_fdt_distofA(void *a, const char *s, int unit, double *v) { return text_from(0, s, unit, v); }
+API int CSharp_CFxAPI_fdt_distofW(void *a, const uint16_t *s, int unit, double *v) { return wide_from(0, s, unit, v); }
+API int CSharp_CFxAPI_fdt_angtofA(void *a, const char *s, int unit, double *v) { return text_from(1, s, unit, v); }
+API int CSharp_CFxAPI_fdt_angtofW(void *a, const uint16_t *s, int unit, double *v) { return wide_from(1, s, unit, v); }
+/* fdt_cmd: the result buffers are a command and its answers, tokens of the command line as SendStringToExecute
+   queues them (a string as it is, "" or RTNONE an empty answer, numbers and points as typed, an angle in
+   radians); they are read ahead of any input still queued, and run now */
+API int CSharp_CFxAPI_fdt_cmdA(void *a, Rb *rb) {
+  Vec toks = {0}; char t[128]; int ok = 1;
+  for (; rb && ok; rb = rb->rbnext) {
+    UVal *v = &rb->resval;
+    switch (rb->restype) {
+      case RTSTR: vec_add(&toks, dup(v->rstring)); continue;
+      case RTNONE: t[0] = 0; break;
+      case RTREAL: snprintf(t, sizeof t, "%.17g", v->rreal); break;
+      case RTANG: snprintf(t, sizeof t, "%.17gr", v->rreal); break;
+      case RTSHORT: snprintf(t, sizeof t, "%d", v->rint); break;
+      case RTLONG: snprintf(t, sizeof t, "%d", v->rlong); break;
+      case RTPOINT: snprintf(t, sizeof t, "%.17g,%.17g", v->rpoint[0], v->rpoint[1]); break;
+      case RT3DPOINT: snprintf(t, sizeof t, "%.17g,%.17g,%.17g", v->rpoint[0], v->rpoint[1], v->rpoint[2]); break;
+      default: ok = 0; continue;
+    }
+    vec_add(&toks, dup(t));
+  }
+  ok = ok && toks.n && find_command(toks.a[0]);
+  if (ok) { int keep = input.n; queue_front(&toks); run_input(api_doc(), keep); }
+  else for (int i = 0; i < toks.n; i++) free(toks.a[i]);
+  free(toks.a); return ok ? RTNORM : RTERROR;
+}
+/* the wide result buffer crosses its strings as the narrow one does (its rstring is a plain string): one list */
+API int CSharp_CFxAPI_fdt_cmdW(void *a, Rb *rb) { return CSharp_CFxAPI_fdt_cmdA(a, rb); }
 API Rb *CSharp_CFxAPI_fdt_newrbA(void *a, int type) { return rb_new(type); }
 API int CSharp_CFxAPI_fdt_relrbA(void *a, Rb *rb) { rb_free(rb); return RTNORM; }
 /* entmake: an entity (type in group 0) on an existing layer (group 8, "0" when absent), or a LAYER record

@@ -231,9 +231,11 @@ public class JobTests {
   public void AUserCommandReadsItsPromptsFromTheInputQueue() {
     var command = new PlaceCommand();
     Services.SendStringToExecute(new CFxString("place 10,20 3 of"));
-    Assert.Equal(new[] { "place 5100 10,20 3 Off" }, command.Log);
+    Assert.Equal(new[] { "PLACE 5100 10,20 3 Off" }, command.Log);
     var units = RALVENORGlobals.ACTIVE_DOCUMENT().GetFxDatabase().GetUnitsFormatter();
     Assert.NotNull(units);
+    var text = new CFxString(); units.RealToString(text, 17.5, 4, 2);
+    Assert.Equal("1'-5 1/2\"", text.AsString()); units.StringToReal(out double inches, text, false, true); Assert.Equal(17.5, inches);
     command.Dispose();
   }
 

@@ -7,6 +7,7 @@ namespace RALRETOR.Tests {
 
 class CountCommand : CFxCommand {
   public int Result, Status;
+  public double Length;
   public string Keyword;
   public override string globalName() => "COUNT";
   public override int Execute(CFxCommandContext ctx) {
@@ -16,6 +17,7 @@ class CountCommand : CFxCommand {
     var kw = new CFxString();
     Status = io.GetKeyword(new CFxString("Mode [Fast/Slow]"), null, kw);
     Keyword = kw.AsString();
+    io.GetDist(new CFxString("Length:"), 0, new OdGePoint3d(1, 1, 0), out Length);
     return 0;
   }
 }
@@ -26,8 +28,9 @@ public class RuleTests {
   [Fact]
   public void PromptsRejectOutOfRangeAndUnknownAnswersAndCancelWhenInputRunsOut() {
     using (var command = new CountCommand()) {
-      RALVENORGlobals.GetFxSystemServices().SendStringToExecute(new CFxString("count 50 x 7 middle sl"));
+      RALVENORGlobals.GetFxSystemServices().SendStringToExecute(new CFxString("count 50 x 7 middle sl 4,5"));
       Assert.Equal(7, command.Result);
+      Assert.Equal(5, command.Length);
       Assert.Equal("Slow", command.Keyword);
       RALVENORGlobals.GetFxSystemServices().SendStringToExecute(new CFxString("count 3"));
       Assert.Equal(RALVENORGlobals.RTCAN, command.Status);
