@@ -25,7 +25,6 @@ namespace Teigha.Core {
   public partial class OdGeLineSeg3d : OdWrapper { public OdGeLineSeg3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGeLineSeg3d obj) => Ref(obj); }
   public partial class OdGePlane : OdWrapper { public OdGePlane(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGePlane obj) => Ref(obj); }
   public partial class OdGePoint2dArray : OdWrapper { public OdGePoint2dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGePoint2dArray obj) => Ref(obj); }
-  public partial class OdGePoint3dArray : OdWrapper { public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGePoint3dArray obj) => Ref(obj); }
   public partial class OdGePoint3dArraySt : OdWrapper { public OdGePoint3dArraySt(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGePoint3dArraySt obj) => Ref(obj); }
   public partial class OdGiClipBoundary : OdWrapper { public OdGiClipBoundary(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGiClipBoundary obj) => Ref(obj); }
   public partial class OdGsMarkerArray : OdWrapper { public OdGsMarkerArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {} public static HandleRef getCPtr(OdGsMarkerArray obj) => Ref(obj); }

@@ -5,7 +5,8 @@ using System;
 using Teigha.Core;
 
 namespace Teigha.Core {
-public enum OdResult { eOk = 0 }
+/// <summary>The statuses the native stand-in gives (its curve protocol returns the errors).</summary>
+public enum OdResult { eOk = 0, eNotImplementedYet = 1, eNotApplicable = 2, eInvalidInput = 3 }
 public enum DwgVersion { vAC24 = 31, vAC27 = 33, vAC32 = 36 }
 public enum OdCodePageId { CP_UNDEFINED = 0, CP_ANSI_1252 = 30 }
 public enum OdGiDeviationType { kOdGiMaxDevForCircle = 0 }

@@ -1,7 +1,7 @@
 // Stand-in for the value classes of the native SDK's SWIG .NET layer that 006 passes to its native module by
-// pointer (points, vectors, matrices, extents, device points, object ids). Each wraps memory in the native
-// layout (doubles, ints, the id's stub pointer) so that the native side reads and writes them in place; a
-// wrapper made by the caller allocates that memory and owns it.
+// pointer (points, vectors, matrices, extents, device points, object ids, arrays of points). Each wraps memory in
+// the native layout (doubles, ints, the id's stub pointer, an OdArray's pointer to its elements) so that the
+// native side reads and writes them in place; a wrapper made by the caller allocates that memory and owns it.
 using System;
 using System.Runtime.InteropServices;
 
@@ -65,6 +65,31 @@ public class OdGsDCRectDouble : OdDoubles {
   /// <summary>The corners, as views of the rectangle's own memory.</summary>
   public OdGePoint2d m_min => new OdGePoint2d(Ptr, false);
   public OdGePoint2d m_max => new OdGePoint2d(Ptr + 16, false);
+}
+
+/// <summary>An OdArray of points as the SDK lays it out: a pointer to the points (three doubles each), which a
+/// 16-byte header precedes (reference count, grow-by, allocated and used length). A new array has no elements and
+/// no buffer; native code that appends makes and grows the buffer, which the array's owner frees with it.</summary>
+public class OdGePoint3dArray : OdWrapper {
+  public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {}
+  public OdGePoint3dArray() : base(Marshal.AllocHGlobal(IntPtr.Size), true) { Marshal.WriteIntPtr(Ptr, IntPtr.Zero); }
+  public static HandleRef getCPtr(OdGePoint3dArray obj) => Ref(obj);
+  private IntPtr Data => Marshal.ReadIntPtr(Ptr);
+  public int Count => Data == IntPtr.Zero ? 0 : Marshal.ReadInt32(Data, -4);
+  /// <summary>A copy of the point at the index.</summary>
+  public OdGePoint3d this[int index] {
+    get {
+      if (index < 0 || index >= Count) throw new ArgumentOutOfRangeException(nameof(index));
+      var v = new double[3]; Marshal.Copy(Data + 24 * index, v, 0, 3); return new OdGePoint3d(v[0], v[1], v[2]);
+    }
+  }
+  protected override void Dispose(bool disposing) {
+    lock (this) {
+      // The buffer goes first, while the array's own memory still points at it.
+      if (swigCMemOwn && Ptr != IntPtr.Zero && Data != IntPtr.Zero) Marshal.FreeHGlobal(Data - 16);
+      base.Dispose(disposing);
+    }
+  }
 }
 
 /// <summary>A device point: two ints.</summary>

@@ -367,7 +367,8 @@ static double ent_real(const Ent *e, int code) { const Rb *r = rb_find(e->data, 
 /* The header variables, one line each: type, name, default (a point's in parentheses). The types: R real, I16
    short, I32 int (code pages), I8 signed byte, B bool, S string, P2 and P3 2d and 3d points and vectors, ID object
    id, DATE a date (a Julian date, as the C API reads it); _RO read and _WO written only through CFxDatabase; CAPI
-   set through the C API only (CLAYER, and CTAB, which CFxDatabase reads and sets as the layout's id). */
+   (a string) and R_CAPI (a real) set through the C API only (CLAYER, FILLETRAD, and CTAB, which CFxDatabase reads
+   and sets as the layout's id). */
 #define HEADER_VARS(X) \
   X(R, TEXTSIZE, 2.5) \
   X(R, CIRCLERAD, 1.0) \
@@ -400,6 +401,7 @@ static double ent_real(const Ent *e, int code) { const Rb *r = rb_find(e->data, 
   X(I16, ERRNO, 0) \
   X(P3, EXTMAX, (0)) \
   X(P3, EXTMIN, (0)) \
+  X(R_CAPI, FILLETRAD, 0) \
   X(R, FILLETRAD3D, 0) \
   X(I16, FRAME, 0) \
   X(R, FRONTZ, 0) \
@@ -483,6 +485,7 @@ static void init_pt(Bag *b, const char *name, const double *p) { memcpy(slot(b, 
 #define INIT_B_WO INIT_I16
 #define INIT_ID INIT_I16
 #define INIT_CAPI INIT_S
+#define INIT_R_CAPI INIT_R
 #define INIT_DATE INIT_R
 #define INIT_DATE_WO INIT_R
 #define INIT_P2(N, d) init_pt(b, #N, (double[3])BRACE d)
@@ -1339,6 +1342,7 @@ static void header_changing(Bag *b, Var *v, int done) { fire_pw(&editor_reactors
 #define HDR_B_WO(N, d) SET_NUM(BOOL, CFxDatabase_set##N, #N, d)
 #define HDR_S(N, d) PAIR_CSTR(CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
 #define HDR_CAPI(N, d)
+#define HDR_R_CAPI(N, d)
 #define HDR_P2(N, d) PAIR_PT(2, CFxDatabase_get##N, CFxDatabase_set##N, #N)
 #define HDR_P2_RO(N, d) GET_PT(2, CFxDatabase_get##N, #N)
 #define HDR_P3(N, d) PAIR_PT(3, CFxDatabase_get##N, CFxDatabase_set##N, #N)
@@ -1717,13 +1721,101 @@ API unsigned CSharp_CFxEntityData_SubentGetLength(EntData *d) { return 0; }
 static Singleton curve_pe;
 API void **CSharp_CFxCurvePE_createObject(void) { void **sp = malloc(sizeof(void *)); *sp = &curve_pe; return sp; }
 API void *CSharp_CFxCurvePE_SWIGUpcast(void *p) { return p; }
+/* a curve argument is a line (groups 10 and 11) or a circle (center 10, radius 40); anything else is refused */
+static int is_curve(const Ent *c, const char *param) {
+  if (!c) { raise_arg(E_ARGNULL, "no curve", param); return 0; }
+  if (!ieq(c->type, "LINE") && !ieq(c->type, "CIRCLE")) { raise_arg(E_ARG, "not a line or circle", param); return 0; }
+  return 1;
+}
 /* the area a curve encloses: a circle's pi r^2; a line encloses none */
 API int CSharp_CFxCurvePE_getArea(void *pe, Ent *c, double *area) {
-  if (!c) { raise_arg(E_ARGNULL, "no curve", "pCurve"); return 0; }
-  if (!ieq(c->type, "LINE") && !ieq(c->type, "CIRCLE")) { raise_arg(E_ARG, "not a line or circle", "pCurve"); return 0; }
+  if (!is_curve(c, "pCurve")) return 0;
   double r = ieq(c->type, "CIRCLE") ? ent_real(c, 40) : 0;
   *area = M_PI * r * r; return 0;
 }
+/* The results are an OdArray of points (three doubles each) that the caller makes: the points are appended with
+   the OdArray helpers kept with the UI items below. The statuses are the OdResult codes of the SDK stand-in. */
+typedef struct OdArr OdArr;
+static void *odarr_add(OdArr *a, size_t size);
+enum { eOk, eNotImplementedYet, eNotApplicable, eInvalidInput };
+static int is_results(OdArr *res) { if (!res) raise_arg(E_ARGNULL, "no results array", "results"); return res != NULL; }
+/* the point s along d from o, into p or appended to the results */
+static void at(const double *o, const double *d, double s, double *p) { for (int k = 0; k < 3; k++) p[k] = o[k] + s * d[k]; }
+static void put_at(OdArr *res, const double *o, const double *d, double s) {
+  at(o, d, s, odarr_add(res, 3 * sizeof(double)));
+}
+/* The geometry is planar, in XY, as the C API's: z follows each line. A line as a ray out of one end: that end (its
+   start, or its end) and the direction away from the other end, of unit length in XY; a line of no XY length has
+   none. */
+static int line_ray(const Ent *l, int at_start, double *o, double *d) {
+  double other[3]; ent_pt(l, at_start ? 10 : 11, o); ent_pt(l, at_start ? 11 : 10, other);
+  double len = hypot(o[0] - other[0], o[1] - other[1]);
+  for (int k = 0; k < 3; k++) d[k] = len > 1e-12 ? (o[k] - other[k]) / len : 0;
+  return len > 1e-12;
+}
+/* how far along the unit direction d the point p lies from o */
+static double along(const double *p, const double *o, const double *d) {
+  return (p[0] - o[0]) * d[0] + (p[1] - o[1]) * d[1];
+}
+/* Extension points: where a line, extended past its start (extendStart) or its end, meets the boundary, a line (its
+   segment; a parallel one never) or a circle: the points of the ray beyond that end (the end itself not counted),
+   nearest first, appended to the results. A circle is closed and is not extended: eNotApplicable and no points; a
+   line of no length in XY: eInvalidInput. */
+static int extension_points(Ent *c, Ent *b, OdArr *res, BOOL at_start) {
+  if (!is_curve(c, "pCurveToExtend") || !is_curve(b, "pBoundaryCurve") || !is_results(res)) return eInvalidInput;
+  if (ieq(c->type, "CIRCLE")) return eNotApplicable;
+  double o[3], d[3], p[3], s[2]; int n = 0;
+  if (!line_ray(c, at_start, o, d)) return eInvalidInput;
+  ent_pt(b, 10, p);
+  if (ieq(b->type, "LINE")) {
+    double end[3], e[3], far[3], hit[3]; at(o, d, 1, far);
+    if (line_ray(b, 0, end, e) && CSharp_CFxAPI_fdt_inters(NULL, o, far, p, end, 0, hit) == RTNORM
+        && along(hit, p, e) >= -1e-9 && along(hit, end, e) <= 1e-9) s[n++] = along(hit, o, d);
+  } else {
+    /* |o + s d - center| = radius, d of unit length */
+    double h = along(o, p, d), disc = h * h - (pow(o[0] - p[0], 2) + pow(o[1] - p[1], 2) - pow(ent_real(b, 40), 2));
+    if (disc >= 0) { s[n++] = -h - sqrt(disc); if (disc > 0) s[n++] = -h + sqrt(disc); }
+  }
+  for (int i = 0; i < n; i++) if (s[i] > 1e-9) put_at(res, o, d, s[i]);
+  return eOk;
+}
+/* Fillet points: the tangent points of an arc of the drawing's fillet radius (FILLETRAD of curve 1's drawing)
+   between two lines, in the corner where they (extended as needed) cross. fromStart puts the fillet at curve 1's
+   start (curve 1 keeps its part toward its end), else at its end (it keeps its part toward its start); curve 2
+   keeps its part that reaches farthest from the corner (its end on a tie). The results get the point on curve 1,
+   then the one on curve 2; a zero radius gives the corner twice. No fillet fits (eNotApplicable) when the lines are
+   parallel or a tangent point falls beyond the far end of a kept part; a negative radius or a line of no length in
+   XY is eInvalidInput; a circle is not served (eNotImplementedYet). */
+static int fillet_points(Ent *c1, Ent *c2, OdArr *res, BOOL from_start) {
+  if (!is_curve(c1, "pCurve1") || !is_curve(c2, "pCurve2") || !is_results(res)) return eInvalidInput;
+  if (ieq(c1->type, "CIRCLE") || ieq(c2->type, "CIRCLE")) return eNotImplementedYet;
+  double radius = slot(&c1->db->hdr, "FILLETRAD", 'r', 0, NULL)->r, f1[3], u1[3], f2[3], u2[3], g[3], v[3];
+  if (radius < 0 || !line_ray(c1, !from_start, f1, u1) || !line_ray(c2, 0, f2, u2)) return eInvalidInput;
+  /* the corner as a point of each line */
+  double q1[3], q2[3], p1[3], p2[3]; at(f1, u1, 1, q1); at(f2, u2, 1, q2);
+  if (CSharp_CFxAPI_fdt_inters(NULL, f1, q1, f2, q2, 0, p1) != RTNORM) return eNotApplicable;
+  CSharp_CFxAPI_fdt_inters(NULL, f2, q2, f1, q1, 0, p2);
+  line_ray(c2, 1, g, v);
+  if (along(g, p2, v) > along(f2, p2, u2)) { memcpy(f2, g, sizeof g); memcpy(u2, v, sizeof v); }
+  /* the tangent points lie r / tan(angle / 2) from the corner along the kept parts */
+  double cosa = u1[0] * u2[0] + u1[1] * u2[1], sina = fabs(u1[0] * u2[1] - u1[1] * u2[0]);
+  double t = radius * (1 + cosa) / sina;
+  if (t > along(f1, p1, u1) + 1e-9 || t > along(f2, p2, u2) + 1e-9) return eNotApplicable;
+  put_at(res, p1, u1, t); put_at(res, p2, u2, t);
+  return eOk;
+}
+/* each in five forms: with and without reserved, with the flag left out (false), and the static forms, which tell
+   whether the status is eOk */
+#define CURVE_PE_FORMS(NAME, fn) \
+  API int CSharp_CFxCurvePE_##NAME##__SWIG_0(void *pe, Ent *a, Ent *b, OdArr *r, BOOL f, void *reserved) { \
+    return fn(a, b, r, f); \
+  } \
+  API int CSharp_CFxCurvePE_##NAME##__SWIG_1(void *pe, Ent *a, Ent *b, OdArr *r, BOOL f) { return fn(a, b, r, f); } \
+  API int CSharp_CFxCurvePE_##NAME##__SWIG_2(void *pe, Ent *a, Ent *b, OdArr *r) { return fn(a, b, r, 0); } \
+  API BOOL CSharp_CFxCurvePE__##NAME##__SWIG_0(Ent *a, Ent *b, OdArr *r, BOOL f) { return fn(a, b, r, f) == eOk; } \
+  API BOOL CSharp_CFxCurvePE__##NAME##__SWIG_1(Ent *a, Ent *b, OdArr *r) { return fn(a, b, r, 0) == eOk; }
+CURVE_PE_FORMS(getExtensionPoints, extension_points)
+CURVE_PE_FORMS(getFilletPoints, fillet_points)
 
 /* ---- profiles, preferences, settings, support paths ---------------------------------------------------- */
 typedef struct { char key[96]; int type; long long i; double r; char *s; } Setting;  /* key: group\name */
@@ -2219,7 +2311,7 @@ API void *CSharp_CFxUIMenuItem_GetDefinition(MenuItem *m) { return m->def; }
 /* An OdArray as the SDK lays it out: the array is a pointer to its elements, which a 16-byte header precedes
    (reference count, grow-by, allocated and used length); a new array has room for four. */
 typedef struct { int refs, grow, alloc, len; } OdArrHdr;
-typedef struct { void *data; } OdArr;
+typedef struct OdArr { void *data; } OdArr;
 static int odarr_len(OdArr *a) { return a->data ? ((OdArrHdr *)a->data - 1)->len : 0; }
 static void odarr_room(OdArr *a, size_t size) {  /* room for one more element */
   OdArrHdr *h = a->data ? (OdArrHdr *)a->data - 1 : NULL;

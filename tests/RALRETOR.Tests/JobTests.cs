@@ -68,6 +68,13 @@ public class JobTests {
     return name;
   }
   internal static OdDbObjectId Id(ulong[] name) { var id = new OdDbObjectId(); CFxAPI.GetObjectId(ref name, id); return id; }
+  internal static fdt_resbufA Rb(short type, params double[] v) {
+    var r = new fdt_resbufA { restype = type }; if (v.Length == 1) r.resval.rreal = v[0]; else r.resval.rpoint = v; return r;
+  }
+  /// <summary>A curve made from its entity data, as the curve protocol takes it: over its id's stub.</summary>
+  static OdDbCurve Curve(params fdt_resbufA[] data) {
+    Api.fdt_entmakeA(List(data)); var name = new ulong[2]; Api.fdt_entlast(ref name); return new OdDbCurve((IntPtr)Id(name).stub, false);
+  }
 
   [Fact] // R1
   public void GlobalsReachTheHostAndANativeErrorArrivesAsItsException() {
@@ -256,6 +263,11 @@ public class JobTests {
     MakeEntity("CIRCLE", "0"); // the entity data that a set's iterator leads to
     var entities = new CFxIteratorEntityData(CFxIteratorSelectionData.getCPtr(CFxSelectionSet.SelectLast(RALVENORGlobals.ACTIVE_DOCUMENT()).CreateIterator()).Handle, false);
     Assert.Equal("OdDbCircle", entities.getObject().GetClass().name());
+    var curves = new CFxCurvePE(Marshal.ReadIntPtr(SWIGTYPE_p_OdSmartPtrT_CFxCurvePE_t.getCPtr(CFxCurvePE.createObject()).Handle), false);
+    var hits = new OdGePoint3dArray(); // the line (0,0)-(2,0) extended past its end meets the circle at (6,0), radius 2, at x = 4, then 8
+    var line = Curve(Rb(0, "LINE"), Rb(10, 0, 0, 0), Rb(11, 2, 0, 0));
+    curves.getExtensionPoints(line, Curve(Rb(0, "CIRCLE"), Rb(10, 6, 0, 0), Rb(40, 2.0)), hits, false);
+    Assert.Equal(new[] { 4.0, 8.0 }, new[] { hits[0].x, hits[1].x });
   }
 
   [Fact] // R10
