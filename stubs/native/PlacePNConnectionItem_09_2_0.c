@@ -2,10 +2,12 @@
  * Stand-in for the native module PlacePNConnectionItem_09_2_0 behind 006's SWIG wrapper: the CAD host's API as
  * the wrapper reaches it (a plain stand-in host, not the real program). It exports the CSharp_* entry points that
  * 006's jobs reach, registers the SWIG exception and string callbacks the wrapper hands it, and does the work on
- * its own state: strings, preferences and settings, profiles and support paths, documents and their databases
- * (header variables, entities, layers, save/load), a scripted user-input queue, selection sets, UI items, views
- * and devices, and reactors that call back into C# subclasses through the director callbacks. The licence
- * queries report no licence, always. Strings are UTF-8 inside; the wide (W) and director strings are UTF-16.
+ * its own state: strings, preferences and settings (one typed value store for every family of Get/Set pairs),
+ * profiles and support paths, documents and their databases (header variables, entities, layers, save/load, undo
+ * history), the C API with its dialogs, units, a scripted user-input queue with input points and trackers,
+ * selection sets, the curve protocol on lines and circles, UI items, views, draw info and devices, and reactors
+ * that call back into C# subclasses through the director callbacks. The licence queries report no licence,
+ * always. Strings are UTF-8 inside; the wide (W) and director strings are UTF-16.
  */
 #include <ctype.h>
 #include <limits.h>
