@@ -59,6 +59,24 @@ static int vec_find(Vec *v, void *p) { for (int i = 0; i < v->n; i++) if (v->a[i
 static void vec_del(Vec *v, int i) { memmove(v->a + i, v->a + i + 1, (v->n - i - 1) * sizeof(void *)); v->n--; }
 static void vec_remove(Vec *v, void *p) { int i = vec_find(v, p); if (i >= 0) vec_del(v, i); }
 
+/* An OdArray as the SDK lays it out: the array is a pointer to its elements, which a 16-byte header precedes
+   (reference count, grow-by, allocated and used length); a new array has room for four. */
+typedef struct { int refs, grow, alloc, len; } OdArrHdr;
+typedef struct { void *data; } OdArr;
+static int odarr_len(OdArr *a) { return a->data ? ((OdArrHdr *)a->data - 1)->len : 0; }
+static void odarr_room(OdArr *a, size_t size) {  /* room for one more element */
+  OdArrHdr *h = a->data ? (OdArrHdr *)a->data - 1 : NULL;
+  if (h && h->len < h->alloc) return;
+  int cap = h ? 2 * h->alloc : 4; OdArrHdr *n = realloc(h, sizeof(OdArrHdr) + cap * size);
+  if (!h) *n = (OdArrHdr){1, -100, 0, 0};
+  n->alloc = cap; a->data = n + 1;
+}
+static void *odarr_add(OdArr *a, size_t size) {
+  odarr_room(a, size); return (char *)a->data + size * ((OdArrHdr *)a->data - 1)->len++;
+}
+static void odarr_clear(OdArr *a) { if (a->data) ((OdArrHdr *)a->data - 1)->len = 0; }
+static void odarr_free(OdArr *a) { if (a->data) free((OdArrHdr *)a->data - 1); a->data = NULL; }
+
 /* UTF-8 <-> UTF-16 for the wide entry points and the director strings. */
 static uint16_t *to16(const char *s) {
   size_t n = strlen(s), k = 0; uint16_t *w = malloc((n + 1) * sizeof(uint16_t));
@@ -80,6 +98,12 @@ static char *from16(const uint16_t *w) {
     else { *o++ = (char)(0xE0 | (c >> 12)); *o++ = (char)(0x80 | ((c >> 6) & 0x3F)); *o++ = (char)(0x80 | (c & 0x3F)); }
   }
   *o = 0; return s;
+}
+/* a wide string converted for an A body, from a ring of eight (no body uses its strings after eight more
+   conversions) */
+static const char *u8(const uint16_t *w) {
+  static char *ring[8]; static int at;
+  at = (at + 1) % 8; free(ring[at]); return ring[at] = from16(w);
 }
 
 /* ---- CFxString, CFxStringArray, CFxKeywordArray ------------------------------------------------------- */
@@ -563,6 +587,11 @@ enum { CMD_GLOBALNAME = 2, CMD_EXECUTE = 7 };
 DIRECTOR_NEW(CFxModule, modules)
 API void CSharp_CFxModule_director_connect(Director *d, P8(a), Fn b0) { Fn cbs[9] = {A8(a), b0}; connect(d, 9, cbs); }
 enum { MOD_INITAPP = 4, MOD_UNINITAPP = 5, MOD_MODULENAME = 6 };
+/* a name a director's callback gives (a command's global name, a module's name); empty when it has none */
+static char *director_text(Director *d, int slot) {
+  if (!d->cb[slot]) return dup("");
+  uint16_t *w = ((uint16_t *(*)(void))d->cb[slot])(); char *s = from16(w); free(w); return s;
+}
 
 /* ---- documents, selection sets, views ------------------------------------------------------------------- */
 typedef struct SelSet { Vec ids; Doc *doc; Vec handed, iters; } SelSet;  /* Ent*, EntData*, SsIter* */
@@ -1234,6 +1263,7 @@ static int second_point(Ask *a, const UnitSet *u, double *p, double *q) {
   if (ok) CSharp_CFxInputPointManager_SetPrimaryPoint__SWIG_0(ip, q, 1);
   return ok;
 }
+API double CSharp_CFxAPI_fdt_distance(void *a, double *p1, double *p2);
 /* the answer as the prompt's kind: 1, 0 when it is not one, RTCAN when the input ran out */
 static int read_value(Ask *a, char *t) {
   UnitSet u = unit_set(a->io->doc->db); double p[3], q[3], deg; int r, i; char *space;
@@ -1244,7 +1274,7 @@ static int read_value(Ask *a, char *t) {
       if (dist_read(t, feet_units(&u), &a->num)) return 1;
       if (!point_read(&u, t, 0, last, p)) return 0;
       if ((r = second_point(a, &u, p, q)) != 1) return r;
-      a->num = sqrt(pow(q[0] - p[0], 2) + pow(q[1] - p[1], 2) + pow(q[2] - p[2], 2)); return 1;
+      a->num = CSharp_CFxAPI_fdt_distance(NULL, p, q); return 1;
     case K_ANGLE: case K_ORIENT: case K_DIR:
       if (angle_read(t, u.aunits, &deg)) a->num = from_user(&u, deg);
       else if (!point_read(&u, t, 0, last, p)) return 0;
@@ -1437,14 +1467,9 @@ API Bag *CSharp_new_CFxRangeDouble(void) { return zalloc(sizeof(Bag)); }
 API void CSharp_delete_CFxRangeDouble(Bag *b) { bag_free(b); free(b); }
 PAIR_NUM(double, CFxRangeDouble_m_Min_get, CFxRangeDouble_m_Min_set, "m_Min", 0)
 PAIR_NUM(double, CFxRangeDouble_m_Max_get, CFxRangeDouble_m_Max_set, "m_Max", 0)
-static char *director_name(Director *d) {
-  if (!d->cb[CMD_GLOBALNAME]) return dup("");
-  uint16_t *w = ((uint16_t *(*)(void))d->cb[CMD_GLOBALNAME])();
-  char *s = from16(w); free(w); return s;
-}
 static Director *find_command(const char *name) {
   for (int i = 0; i < commands.n; i++) {
-    char *n = director_name(commands.a[i]); int same = ieq(n, name); free(n);
+    char *n = director_text(commands.a[i], CMD_GLOBALNAME); int same = ieq(n, name); free(n);
     if (same) return commands.a[i];
   }
   return NULL;
@@ -1459,7 +1484,7 @@ static void run_input(Doc *doc, int keep) {
     Director *cmd = *t ? find_command(t) : NULL;
     if (*t) { cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n"); }
     if (cmd && cmd->cb[CMD_EXECUTE]) {
-      Str *outer = active_command; char *name = director_name(cmd);
+      Str *outer = active_command; char *name = director_text(cmd, CMD_GLOBALNAME);
       active_command = str_new(name); free(name);
       ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
       CSharp_delete_CFxString(active_command); active_command = outer;
@@ -1562,13 +1587,10 @@ static int text_from(int angular, const char *s, int unit, double *v) {
   UnitSet u = unit_args(api_doc()->db, angular, unit, -1, -1);
   return angular ? angle_from(&u, s, 0, v) : dist_from(&u, s, 0, 0, v);
 }
-static int wide_from(int angular, const uint16_t *w, int unit, double *v) {
-  char *s = from16(w); int r = text_from(angular, s, unit, v); free(s); return r;
-}
 API int CSharp_CFxAPI_fdt_distofA(void *a, const char *s, int unit, double *v) { return text_from(0, s, unit, v); }
-API int CSharp_CFxAPI_fdt_distofW(void *a, const uint16_t *s, int unit, double *v) { return wide_from(0, s, unit, v); }
+API int CSharp_CFxAPI_fdt_distofW(void *a, const uint16_t *s, int unit, double *v) { return text_from(0, u8(s), unit, v); }
 API int CSharp_CFxAPI_fdt_angtofA(void *a, const char *s, int unit, double *v) { return text_from(1, s, unit, v); }
-API int CSharp_CFxAPI_fdt_angtofW(void *a, const uint16_t *s, int unit, double *v) { return wide_from(1, s, unit, v); }
+API int CSharp_CFxAPI_fdt_angtofW(void *a, const uint16_t *s, int unit, double *v) { return text_from(1, u8(s), unit, v); }
 /* fdt_cmd: the result buffers are a command and its answers, tokens of the command line as SendStringToExecute
    queues them (a string as it is, "" or RTNONE an empty answer, numbers and points as typed, an angle in
    radians); they are read ahead of any input still queued, and run now */
@@ -1721,12 +1743,7 @@ API int CSharp_CFxAPI_fdt_tblobjnameA(void *a, const char *table, const char *na
   if (!l) return RTERROR;
   ename[0] = (intptr_t)l; ename[1] = 0; return RTNORM;
 }
-/* The W calls: strings converted for the A body (from a ring of eight; no body uses its strings after eight more
-   conversions), lists converted on the way in and out. */
-static const char *u8(const uint16_t *w) {
-  static char *ring[8]; static int at;
-  at = (at + 1) % 8; free(ring[at]); return ring[at] = from16(w);
-}
+/* The W calls: strings converted for the A body (by u8), lists converted on the way in and out. */
 static Rb *wide(Rb *list) { Rb *w = rb_conv(list, 1); rb_free(list); return w; }
 static int narrow(int (*body)(void *, Rb *), void *a, Rb *w) {
   Rb *t = rb_conv(w, 0); int r = body(a, t); rb_free(t); return r;
@@ -1791,7 +1808,7 @@ API int CSharp_CFxAPI_fdt_ssgetA(void *a, const char *mode, double *p1, double *
   return ssget(mode, p1, p2, filter, 0, ss);
 }
 API int CSharp_CFxAPI_fdt_ssgetW(void *a, const uint16_t *mode, double *p1, double *p2, Rb *filter, intptr_t *ss) {
-  char *m = from16(mode); int r = ssget(m, p1, p2, filter, 1, ss); free(m); return r;
+  return ssget(u8(mode), p1, p2, filter, 1, ss);
 }
 /* ssdel: the entity leaves the set; RTERROR when it was no member */
 API int CSharp_CFxAPI_fdt_ssdel(void *a, intptr_t *ename, intptr_t *ss) {
@@ -2239,17 +2256,18 @@ API void *CSharp_CFxHistoryStack_Top(HistStack *s) { return s->marks.n ? s->mark
 API void CSharp_CFxHistoryStack_Pop(HistStack *s) { if (s->marks.n) s->marks.n--; }
 API void CSharp_CFxHistoryStack_Push(HistStack *s, void *mark) { if (mark) vec_add(&s->marks, mark); }
 API History *CSharp_CFxDatabase_GetDatabaseHistory(Db *db) { return &db->history; }
-static HistStack *history_get(History *h, const char *key) {
-  for (int i = 0; i < h->keys.v.n; i++) if (ieq(S(h->keys.v.a[i]), key)) return h->stacks.a[i];
-  return NULL;
+static int history_at(History *h, const char *key) {
+  for (int i = 0; i < h->keys.v.n; i++) if (ieq(S(h->keys.v.a[i]), key)) return i;
+  return -1;
 }
+static HistStack *history_get(History *h, const char *key) { int i = history_at(h, key); return i < 0 ? NULL : h->stacks.a[i]; }
 API HistStack *CSharp_CFxDatabaseHistory_Get(History *h, Str *key) { return history_get(h, S(key)); }
 /* Add puts the stack under the key, in place of the one there */
 API void CSharp_CFxDatabaseHistory_Add(History *h, Str *key, HistStack *s) {
   if (!s) { raise_arg(E_ARGNULL, "no history stack", "pHistory"); return; }
   s->held = 1;
-  for (int i = 0; i < h->keys.v.n; i++) if (ieq(S(h->keys.v.a[i]), S(key))) { h->stacks.a[i] = s; return; }
-  sa_add(&h->keys, S(key)); vec_add(&h->stacks, s);
+  int i = history_at(h, S(key));
+  if (i >= 0) h->stacks.a[i] = s; else { sa_add(&h->keys, S(key)); vec_add(&h->stacks, s); }
 }
 /* an undo record opened under a label sets a mark on the label's stack, while UNDOCTL enables undo */
 API void CSharp_CFxDatabase_StartUndoRecord(Db *db, Str *label) {
@@ -2353,9 +2371,10 @@ API void *CSharp_CFxSelectionSet_SelectByPoint(double *pt, double pickbox, View 
   return select_box(PICK_POINT, a, b, v);
 }
 /* what a view shows: a crossing of its visible rectangle */
+API double CSharp_CFxView_visibleWidth(View *v);
 API void *CSharp_CFxSelectionSet_SelectByView(View *v) {
   if (!v) { raise_arg(E_ARGNULL, "no view", "pView"); return NULL; }
-  double w = v->height * v->width_px / v->height_px / 2, h = v->height / 2;
+  double w = CSharp_CFxView_visibleWidth(v) / 2, h = v->height / 2;
   double a[2] = {v->cx - w, v->cy - h}, b[2] = {v->cx + w, v->cy + h};
   return select_box(PICK_CROSSING, a, b, v);
 }
@@ -2457,9 +2476,7 @@ API int CSharp_CFxCurvePE_getArea(void *pe, Ent *c, double *area) {
   *area = M_PI * r * r; return 0;
 }
 /* The results are an OdArray of points (three doubles each) that the caller makes: the points are appended with
-   the OdArray helpers kept with the UI items below. The statuses are the OdResult codes of the SDK stand-in. */
-typedef struct OdArr OdArr;
-static void *odarr_add(OdArr *a, size_t size);
+   the OdArray helpers. The statuses are the OdResult codes of the SDK stand-in. */
 enum { eOk, eNotImplementedYet, eNotApplicable, eInvalidInput };
 static int is_results(OdArr *res) { if (!res) raise_arg(E_ARGNULL, "no results array", "results"); return res != NULL; }
 /* the point s along d from o, into p or appended to the results */
@@ -2933,16 +2950,12 @@ typedef struct { Str *file, *name; StrArr global; int status; Director *module; 
 enum { APP_UNLOADED = 1, APP_LOADED = 2, APP_NOTFOUND = 3 };
 static Vec apps_loaded;
 static AppInfo *app_find(const char *name) { for (int i = 0; i < apps_loaded.n; i++) { AppInfo *a = apps_loaded.a[i]; if (ieq(a->file->s, name) || ieq(a->name->s, name)) return a; } return NULL; }
-static char *module_name(Director *m) {
-  if (!m->cb[MOD_MODULENAME]) return dup("");
-  uint16_t *w = ((uint16_t *(*)(void))m->cb[MOD_MODULENAME])(); char *s = from16(w); free(w); return s;
-}
 /* loading an application starts the module of that name: its initApp runs once, while it stays loaded */
 API void *CSharp_CFxApplications_LoadApplication(void *apps, Doc *doc, void *name) {
   AppInfo *a = app_find(S(name));
   if (a) return a;
   for (int i = 0; i < modules.n; i++) {
-    Director *m = modules.a[i]; char *n = module_name(m);
+    Director *m = modules.a[i]; char *n = director_text(m, MOD_MODULENAME);
     if (ieq(n, S(name))) {
       a = zalloc(sizeof(AppInfo)); a->file = str_new(S(name)); a->name = str_new(n); a->module = m; a->status = APP_LOADED;
       vec_add(&apps_loaded, a); free(n);
@@ -3031,33 +3044,16 @@ API int CSharp_CFxUIMenuItem_GetType(MenuItem *m) { return m->type; }
 API void CSharp_CFxUIMenuItem_SetDefinition(MenuItem *m, ItemDef *d) { m->def = d; }
 API void *CSharp_CFxUIMenuItem_GetDefinition(MenuItem *m) { return m->def; }
 
-/* An OdArray as the SDK lays it out: the array is a pointer to its elements, which a 16-byte header precedes
-   (reference count, grow-by, allocated and used length); a new array has room for four. */
-typedef struct { int refs, grow, alloc, len; } OdArrHdr;
-typedef struct OdArr { void *data; } OdArr;
-static int odarr_len(OdArr *a) { return a->data ? ((OdArrHdr *)a->data - 1)->len : 0; }
-static void odarr_room(OdArr *a, size_t size) {  /* room for one more element */
-  OdArrHdr *h = a->data ? (OdArrHdr *)a->data - 1 : NULL;
-  if (h && h->len < h->alloc) return;
-  int cap = h ? 2 * h->alloc : 4; OdArrHdr *n = realloc(h, sizeof(OdArrHdr) + cap * size);
-  if (!h) *n = (OdArrHdr){1, -100, 0, 0};
-  n->alloc = cap; a->data = n + 1;
-}
-static void *odarr_add(OdArr *a, size_t size) {
-  odarr_room(a, size); return (char *)a->data + size * ((OdArrHdr *)a->data - 1)->len++;
-}
-static void odarr_clear(OdArr *a) { if (a->data) ((OdArrHdr *)a->data - 1)->len = 0; }
 /* an array of strings keeps CFxStrings in place: each element is a string the caller may wrap */
 static void odarr_strs_clear(OdArr *a) { for (int i = 0; i < odarr_len(a); i++) free(((Str *)a->data)[i].s); odarr_clear(a); }
-static void odarr_free(OdArr *a) { if (a->data) free((OdArrHdr *)a->data - 1); a->data = NULL; }
 
 /* Toolbar items, accelerators and ribbon tabs: each starts with a bag that holds its plain fields (one table
    line a pair below); a string field's getter lends the item's own string. An item made without a UID gets a
    new one. Items that CreateToolbarItem and CreateAccelerator make are not runtime items. */
 typedef struct TbItem TbItem;
 typedef struct { Vec items; TbItem *owner; } TbItems;  /* an item's children */
-struct TbItem { Bag bag; int type, separator, runtime; TbItem *parent; TbItems children; OdArr aliases; ItemDef *def; };
-typedef struct { Bag bag; ItemDef *def; int runtime; } Accel;
+struct TbItem { Bag bag; int type, separator; TbItem *parent; TbItems children; OdArr aliases; ItemDef *def; };
+typedef struct { Bag bag; ItemDef *def; } Accel;
 typedef struct { Bag bag; } RibbonTab;
 enum { TB_ACTION, TB_CONTROL, TB_FLYOUT };
 static void *ui_item_new(size_t size, const char *prefix, void *uid) {
@@ -3096,7 +3092,7 @@ TBI(BOOL, Is, Obsolete, 0)
 TBI(int, Get, DockRow, 0)
 TBI(int, Get, DockColumn, 0)
 API int CSharp_CFxUIToolbarItem_GetType(TbItem *t) { return t->type; }
-API BOOL CSharp_CFxUIToolbarItem_IsRuntime(TbItem *t) { return t->runtime; }
+API BOOL CSharp_CFxUIToolbarItem_IsRuntime(TbItem *t) { return 0; }
 API void *CSharp_CFxUIToolbarItem_GetParent(TbItem *t) { return t->parent; }
 API void *CSharp_CFxUIToolbarItem_GetChildren(TbItem *t) { return &t->children; }
 /* a separator runs nothing: it is no action and has no definition; a definition makes the item an action again */
@@ -3149,7 +3145,7 @@ PAIR_STRREF(CFxUIAccelerator_GetUID, CFxUIAccelerator_SetUID, "UID", "")
 PAIR_STRREF(CFxUIAccelerator_GetName, CFxUIAccelerator_SetName, "Name", "")
 PAIR_STRREF(CFxUIAccelerator_GetKeySequence, CFxUIAccelerator_SetKeySequence, "KeySequence", "")
 PAIR_NUM(BOOL, CFxUIAccelerator_IsObsolete, CFxUIAccelerator_SetObsolete, "Obsolete", 0)
-API BOOL CSharp_CFxUIAccelerator_IsRuntime(Accel *a) { return a->runtime; }
+API BOOL CSharp_CFxUIAccelerator_IsRuntime(Accel *a) { return 0; }
 API void CSharp_CFxUIAccelerator_SetDefinition(Accel *a, ItemDef *d) { a->def = d; }
 API void *CSharp_CFxUIAccelerator_GetDefinition(Accel *a) { return a->def; }
 
