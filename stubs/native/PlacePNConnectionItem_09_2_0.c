@@ -3541,3 +3541,13 @@ API void CSharp_CFxViewDrawInfo_SetFrozenLayerList(DrawInfo *d, OdArr *ids) {
   }
 }
 API void *CSharp_CFxDocument_CreateSelectionSet__SWIG_1(Doc *d, BOOL regenAbortAllowed) { return ss_new(d); }
+
+/* ---- the rest of the module, by part -------------------------------------------------------------------- */
+#include "PlacePNConnectionItem_09_2_0/strings.c"
+#include "PlacePNConnectionItem_09_2_0/capi_data.c"
+#include "PlacePNConnectionItem_09_2_0/capi_services.c"
+#include "PlacePNConnectionItem_09_2_0/input.c"
+#include "PlacePNConnectionItem_09_2_0/documents.c"
+#include "PlacePNConnectionItem_09_2_0/system.c"
+#include "PlacePNConnectionItem_09_2_0/ui.c"
+#include "PlacePNConnectionItem_09_2_0/views.c"
