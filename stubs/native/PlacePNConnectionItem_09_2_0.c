@@ -594,14 +594,15 @@ static char *director_text(Director *d, int slot) {
 }
 
 /* ---- documents, selection sets, views ------------------------------------------------------------------- */
-typedef struct SelSet { Vec ids; Doc *doc; Vec handed, iters; } SelSet;  /* Ent*, EntData*, SsIter* */
+/* a set's reactors, the classes its selections take (none: any), its custom filter and number */
+typedef struct SelSet { Vec ids; Doc *doc; Vec handed, iters, reactors, classes; void *custom; int no_highlight; unsigned number; } SelSet;
 /* what a set tells of a member (its entity data), kept with the set: the id names the entity, the layer id its
    layer */
 typedef struct { intptr_t id, layer_id; SelSet *set; } EntData;
 typedef struct { SelSet *s; int pos; } SsIter;
 /* a document's input point manager: its plain state in a bag, the input context reactors told of each prompt,
    the trackers called with each point taken, and whether a reactor asked to skip the point just taken */
-typedef struct { Bag fields; Doc *doc; Vec reactors, trackers; int skip; } InputPoints;
+typedef struct { Bag fields; Doc *doc; Vec reactors, trackers; int skip; struct PointState *state; } InputPoints;
 /* a document's user input: the Initget bits and keywords for the next prompt, and the last answer taken */
 typedef struct { Doc *doc; InputPoints points; int flags; StrArr kw_global, kw_local; Str *input; } UserIO;
 typedef struct { Doc *doc; double cx, cy, height, elevation; int width_px, height_px; } View;
@@ -616,17 +617,22 @@ static Str *input_line;  /* the command window's input field */
 /* the command window's history is the process's standard output */
 static void cmdline_write(const char *s) { fputs(s, stdout); fflush(stdout); }
 
-static SelSet *ss_new(Doc *doc) { SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; vec_add(&doc->sets, s); return s; }
+static SelSet *ss_new(Doc *doc) {
+  static unsigned sets_made; SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; s->number = ++sets_made; vec_add(&doc->sets, s); return s;
+}
+/* a set's reactors are told of each member added and removed, and of a clear (see the input part) */
+enum { SSR_APPENDED = 5, SSR_REMOVED = 6, SSR_CLEARSTARTED = 8, SSR_CLEARENDED = 9 };
+static void ss_tell(SelSet *s, int slot, void *e);
 /* a set goes with the ids, entity data and iterators it handed out */
 static void ss_free(SelSet *s) {
   vec_remove(&s->doc->sets, s);
   for (int i = 0; i < s->handed.n; i++) free(s->handed.a[i]);
   for (int i = 0; i < s->iters.n; i++) free(s->iters.a[i]);
-  free(s->ids.a); free(s->handed.a); free(s->iters.a); free(s);
+  free(s->ids.a); free(s->handed.a); free(s->iters.a); free(s->reactors.a); free(s->classes.a); free(s);
 }
 static BOOL ss_remove(SelSet *s, void *e) {
   int i = vec_find(&s->ids, e); if (i < 0) return 0;
-  vec_del(&s->ids, i); return 1;
+  vec_del(&s->ids, i); ss_tell(s, SSR_REMOVED, e); return 1;
 }
 static Doc *doc_new(const char *name) {
   Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
@@ -751,10 +757,12 @@ static int group_matches(const Ent *e, const Rb *f, int wide) {
     default: return 0;
   }
 }
-enum { PICK_ALL, PICK_LAST, PICK_WINDOW, PICK_CROSSING, PICK_POINT };
-typedef struct { int how; Box box; const Rb *filter; int wide; } Pick;
+enum { PICK_ALL, PICK_LAST, PICK_WINDOW, PICK_CROSSING, PICK_POINT, PICK_WPOLY, PICK_CPOLY, PICK_FENCE };
+/* the polygons and the fence: a path of n points (three doubles each), see the input part */
+typedef struct { int how; Box box; const Rb *filter; int wide; const double *path; int n; } Pick;
+static int ent_on_path(const Ent *e, const Pick *p);
 static int picked(const Ent *e, const Pick *p) {
-  if (p->how >= PICK_WINDOW && !ent_in(e, &p->box, p->how != PICK_WINDOW)) return 0;
+  if (p->how >= PICK_WPOLY ? !ent_on_path(e, p) : p->how >= PICK_WINDOW && !ent_in(e, &p->box, p->how != PICK_WINDOW)) return 0;
   for (const Rb *f = p->filter; f; f = f->rbnext) if (!group_matches(e, f, p->wide)) return 0;
   return 1;
 }
@@ -1196,8 +1204,9 @@ ICR_BASE(BeginGetReal, double *def, void *io) ICR_BASE(EndGetReal, int status, v
 /* ---- scripted user input and commands ------------------------------------------------------------------- */
 /* Each prompt is written to the command line and answered by the next token of the input queue; an empty
    queue cancels the prompt. An answer a prompt rejects is reported and the next one is read. */
+static Str active_prompt;  /* the prompt asked last */
 static char *next_input(void *prompt) {
-  cmdline_write(S(prompt)); cmdline_write(" ");
+  str_set(&active_prompt, S(prompt)); cmdline_write(S(prompt)); cmdline_write(" ");
   if (!input.n) { cmdline_write("*Cancel*\n"); return NULL; }
   char *t = input.a[0]; vec_del(&input, 0); cmdline_write(t); cmdline_write("\n"); return t;
 }
@@ -2332,11 +2341,11 @@ API void CSharp_CFxDocumentManager_RemoveReactor(DocMgr *m, Director *r) { vec_r
 static Ent *id_ent(intptr_t *id) { return id ? (Ent *)id[0] : NULL; }
 API unsigned CSharp_CFxSelectionSet_GetLength(SelSet *s) { return (unsigned)s->ids.n; }
 API BOOL CSharp_CFxSelectionSet_IsEmpty(SelSet *s) { return s->ids.n == 0; }
-API void CSharp_CFxSelectionSet_Clear(SelSet *s) { s->ids.n = 0; }
+API void CSharp_CFxSelectionSet_Clear(SelSet *s) { ss_tell(s, SSR_CLEARSTARTED, NULL); s->ids.n = 0; ss_tell(s, SSR_CLEARENDED, NULL); }
 API BOOL CSharp_CFxSelectionSet_Add(SelSet *s, intptr_t *id) {
   Ent *e = id_ent(id);
   if (!e || vec_find(&e->db->ents, e) < 0 || vec_find(&s->ids, e) >= 0) return 0;
-  vec_add(&s->ids, e); return 1;
+  vec_add(&s->ids, e); ss_tell(s, SSR_APPENDED, e); return 1;
 }
 API BOOL CSharp_CFxSelectionSet_Remove(SelSet *s, intptr_t *id) { return ss_remove(s, id_ent(id)); }
 API BOOL CSharp_CFxSelectionSet_IsMember__SWIG_0(SelSet *s, intptr_t *id) { return vec_find(&s->ids, id_ent(id)) >= 0; }
@@ -2386,7 +2395,7 @@ API void *CSharp_CFxSelectionSet_GetCommonBaseClass(SelSet *s) {
   return c;
 }
 typedef struct { int remove; Rb *filter; ClassArr classes; } MergeOptions;
-typedef struct { unsigned found, duplicated, removed, groups, notcurrent, locked, off, frozen; } MergeResult;
+typedef struct { unsigned found, duplicated, removed, groups, notcurrent, locked, off, frozen, cloud, notworking, foundnotcurrent; } MergeResult;
 API MergeOptions *CSharp_new_CFxSelectionSet_MergeOptions(void) { return zalloc(sizeof(MergeOptions)); }
 API void CSharp_delete_CFxSelectionSet_MergeOptions(MergeOptions *o) { free(o->classes.v.a); free(o); }
 API void CSharp_CFxSelectionSet_MergeOptions_m_RemoveOptions_set(MergeOptions *o, int v) { o->remove = v; }
@@ -2410,13 +2419,14 @@ API MergeResult *CSharp_CFxSelectionSet_Merge__SWIG_0(SelSet *s, SelSet *other, 
   for (int i = 0; other && i < other->ids.n; i++) {
     Ent *e = other->ids.a[i];
     if (o && o->classes.v.n && vec_find(&o->classes.v, ent_class(e)) < 0) continue;
+    if (o && o->filter) { Pick p = {PICK_ALL, {{0}}, o->filter, 1}; if (!picked(e, &p)) continue; }
     r->found++;
     Layer *l = layer_get(e->db, e->layer); int remove = o ? o->remove : 0;
     if ((remove & REMOVE_LOCKED) && (l->flags & 4)) { r->removed++; r->locked++; continue; }
     if ((remove & REMOVE_OFF) && l->color < 0) { r->removed++; r->off++; continue; }
     if ((remove & REMOVE_FROZEN) && (l->flags & 1)) { r->removed++; r->frozen++; continue; }
     if (vec_find(&s->ids, e) >= 0) { r->duplicated++; continue; }
-    vec_add(&s->ids, e);
+    vec_add(&s->ids, e); ss_tell(s, SSR_APPENDED, e);
   }
   return r;
 }
