@@ -297,12 +297,13 @@ static int form_of(const char *t) {
    empty answer (a single selection stops after the first that finds some), a point picking the topmost entity
    there or, when none is there, starting a box. The set (none: the current set) keeps what it had; the
    previous set becomes what it holds. RTNORM when it holds objects, RTERROR when not, RTCAN when the input ran
-   out. */
+   out; RTERROR for a mode that is none of these. */
 static int do_ssget(UserIO *io, int mode, SelSet *ss, Str *sp, Str *rp, const Rb *filter, OdArr *pts, int single) {
   struct PointState *ps = pstate(&io->points); int st = RTNORM, form; UnitSet u = unit_set(io->doc->db);
   Sel s = {io, ss ? ss : own_set(&ps->current, io->doc), filter, 0};
   if (!ss) CSharp_CFxSelectionSet_Clear(s.to);
   single = single || (mode & SEL_SINGLE); mode &= 0xFF;
+  if (mode < SEL_NORMAL || mode > SEL_LASSO) return RTERROR;
   EACH(io->points.reactors, 34, V_P, io)
   if (mode != SEL_NORMAL) st = sel_once(&s, mode, pts, NULL);
   else for (;;) {
@@ -460,11 +461,11 @@ API int CSharp_CFxUserIO_MessageBox(UserIO *io, BOOL filedia, Str *text, Str *ca
   return ans;
 }
 
-/* the prompt builders: "prompt [range] <default>: ", the default as the drawing's units write it; a keyword
+/* the prompt builders: "prompt [range] <default>:", the default as the drawing's units write it; a keyword
    prompt offers the keywords of the next prompt (Initget's) */
 static Str *prompt_of(const char *p, const char *range, const char *def) {
   size_t n = strlen(p) + strlen(range) + strlen(def) + 16; char *t = malloc(n);
-  snprintf(t, n, "%s%s%s%s%s%s%s: ", p, *range ? " [" : "", range, *range ? "]" : "", *def ? " <" : "", def, *def ? ">" : "");
+  snprintf(t, n, "%s%s%s%s%s%s%s:", p, *range ? " [" : "", range, *range ? "]" : "", *def ? " <" : "", def, *def ? ">" : "");
   Str *r = str_new(t); free(t); return r;
 }
 static Str *prompt_num(UserIO *io, Str *p, double v, int angle, int raw) {
