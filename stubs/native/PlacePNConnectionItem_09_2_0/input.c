@@ -527,14 +527,19 @@ API void CSharp_CFxUserIO_SetPreviousSelectionSet(UserIO *io, OdArr *ids) {
 API SelSet *CSharp_CFxUserIO_GetFxCurrentSelectionSet(UserIO *io) { return own_set(&pstate(&io->points)->current, io->doc); }
 /* a zoom scale typed: n (of the drawing's limits), nX (of the view), or none (the scale given, of the view); nXP
    needs a paper space viewport, which the views here are not */
-API int CSharp_CFxUserIO_GetZoomScale(UserIO *io, double scale, Str *text, View *v) {
-  const char *t = S(text); char *end; double n = *t ? strtod(t, &end) : scale; v = v ? v : &io->doc->view;
-  if (*t && end == t) return RTERROR;
-  const char *rest = *t ? end : "x";
-  if (!(n > 0) || (*rest && !ieq(rest, "x"))) return RTERROR;
+static int zoom_scale(UserIO *io, double scale, const char *t, View *v) {
+  char *end; double n = *t ? strtod(t, &end) : scale; const char *rest = *t ? end : "x";
   Var *mx = var_get(io->doc->db, "LIMMAX"), *mn = var_get(io->doc->db, "LIMMIN");
+  if ((*t && end == t) || !(n > 0) || (*rest && !ieq(rest, "x"))) return RTERROR;
   v->height = *rest ? v->height / n : (mx && mn ? mx->p[1] - mn->p[1] : v->height) / n;
   return RTNORM;
+}
+/* the input context reactors are told of it as of a scale factor asked for */
+API int CSharp_CFxUserIO_GetZoomScale(UserIO *io, double scale, Str *text, View *v) {
+  EACH(io->points.reactors, 14, V_P, io)
+  int st = zoom_scale(io, scale, S(text), v ? v : &io->doc->view);
+  EACH(io->points.reactors, 15, void (*)(int, void *, double), st, io, scale)
+  return st;
 }
 /* the note editor and the message loop need a window: not served */
 #define NOTE_EDITOR(N, ...) API int CSharp_CFxUserIO_GetNoteEditor__SWIG_##N(UserIO *io, void **ent, __VA_ARGS__) { return RTERROR; }
@@ -779,11 +784,11 @@ API void CSharp_CFxTrackerContext_CacheMe(InputPoints *ip, void *d, BOOL b, int 
 DRAW(0, int a, int c) DRAW(1, int a) DRAW(2) DRAW(3, int a, int c) DRAW(4, int a) DRAW(5)
 API void CSharp_delete_CFxTrackerContext(InputPoints *ip) {}
 /* a tracker's base callbacks: nothing to draw or do, no name, not eager, no regeneration aborted */
-static Str no_name = {(char *)""};
+static Str *no_name(void) { static Str *s; if (!s) s = str_new(""); return s; }
 #define TRACKER_BASE(T, N, R, ...) API T CSharp_CFxTracker_##N(void *t, ##__VA_ARGS__) { R; } \
   API T CSharp_CFxTracker_##N##SwigExplicitCFxTracker(void *t, ##__VA_ARGS__) { R; }
 TRACKER_BASE(BOOL, CheckRegenAbort, return 0, void *ip) TRACKER_BASE(BOOL, DoAction, return 0, void *hit)
-TRACKER_BASE(BOOL, IsEager, return 0, void *hit) TRACKER_BASE(Str *, GetName, return &no_name)
+TRACKER_BASE(BOOL, IsEager, return 0, void *hit) TRACKER_BASE(Str *, GetName, return no_name())
 TRACKER_BASE(void, DrawDDTracker, , void *ctx, void *hit) TRACKER_BASE(void, OnMainSelectionSetChanged, , void *hit)
 API void CSharp_CFxTracker_DrawTracker(void *t, void *ctx, void *hit) {}
 API void CSharp_CFxTracker_Update(void *t, void *ctx, void *hit) {}
@@ -797,7 +802,7 @@ API void CSharp_CFxEdInputTracker_director_connect(EdTracker *t, P8(a), Fn b0, F
 #define ED_BASE(T, N, R, ...) API T CSharp_CFxEdInputTracker_##N(EdTracker *t, ##__VA_ARGS__) { R; } \
   API T CSharp_CFxEdInputTracker_##N##SwigExplicitCFxEdInputTracker(EdTracker *t, ##__VA_ARGS__) { R; }
 ED_BASE(void, EnablePreview, t->preview = on, BOOL on) ED_BASE(BOOL, IsPreviewEnabled, return t->preview)
-ED_BASE(int, GetDrawDecoration, return 0) ED_BASE(void *, GetFxDocument, return api_doc()) ED_BASE(Str *, GetName, return &no_name)
+ED_BASE(int, GetDrawDecoration, return 0) ED_BASE(void *, GetFxDocument, return api_doc()) ED_BASE(Str *, GetName, return no_name())
 ED_BASE(BOOL, IsDrawInAllViewports, return 0) ED_BASE(BOOL, IsSuitableForContext, return 1, void *view)
 ED_BASE(int, addDrawables, return 0, void *view) ED_BASE(void, removeDrawables, , void *view)
 ED_BASE(void, setValueFinal, , void *v) ED_BASE(unsigned, subSetAttributes, return 0, void *traits)
