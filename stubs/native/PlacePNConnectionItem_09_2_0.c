@@ -594,7 +594,7 @@ static char *director_text(Director *d, int slot) {
 }
 
 /* ---- documents, selection sets, views ------------------------------------------------------------------- */
-/* a set's reactors, the classes its selections take (none: any), its custom filter and number */
+/* a set: Ent*, EntData*, SsIter*; its reactors, the classes its selections take (none: any), custom filter, number */
 typedef struct SelSet { Vec ids; Doc *doc; Vec handed, iters, reactors, classes; void *custom; int no_highlight; unsigned number; } SelSet;
 /* what a set tells of a member (its entity data), kept with the set: the id names the entity, the layer id its
    layer */
