@@ -604,8 +604,16 @@ typedef struct { SelSet *s; int pos; } SsIter;
 typedef struct { Bag fields; Doc *doc; Vec reactors, trackers; int skip; } InputPoints;
 /* a document's user input: the Initget bits and keywords for the next prompt, and the last answer taken */
 typedef struct { Doc *doc; InputPoints points; int flags; StrArr kw_global, kw_local; Str *input; } UserIO;
-typedef struct { Doc *doc; double cx, cy, height, elevation; int width_px, height_px; } View;
-typedef struct { View *view; } Device;
+/* a view: model space seen from above, its centre and the height it shows (drawing units) on its device's pixels;
+   its plain flags in the bag, its reactors, the settings before its last change, a transaction's depth and whether
+   the view changed inside it, and its region's corners */
+typedef struct Snap Snap;
+typedef struct { Bag bag; Doc *doc; double cx, cy, height, elevation; int width_px, height_px;
+                 Vec reactors; Snap *prev; int tx, tx_changed; OdArr region; } View;
+/* a device shows a view: its plain flags in the bag, its reactors, draw contexts and draw hooks, the maximized view,
+   the palette and plot area set, and whether it has been updated */
+typedef struct { Bag bag; View *view; Vec reactors, contexts, hooks; View *maximized; unsigned palette[256];
+                 double plot[4]; int palette_set, plot_set, updated; } Device;
 typedef struct { int width, height; View *view; } Raster;
 struct Doc { Db *db; UserIO io; View view; Device vdev, ddev; SelSet *main_ss; Vec sets; unsigned short number; };
 typedef struct { Vec docs; Doc *active; unsigned short next_number; } DocMgr;
@@ -631,7 +639,7 @@ static BOOL ss_remove(SelSet *s, void *e) {
 static Doc *doc_new(const char *name) {
   Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
   d->io.points.doc = d;
-  d->view = (View){d, 0, 0, 100.0, 0, 800, 600}; d->vdev.view = d->ddev.view = &d->view;
+  d->view = (View){.doc = d, .height = 100.0, .width_px = 800, .height_px = 600}; d->vdev.view = d->ddev.view = &d->view;
   d->main_ss = ss_new(d); str_set(d->db->fd->name, name);
   vec_add(&docmgr.docs, d);
   EACH(docmgr_reactors, DM_CREATED, V_P, d);
@@ -3159,16 +3167,25 @@ API void CSharp_CFxUI_DestroyRibbonTabItem(void *ui, RibbonTab *r) { if (r) { ba
 /* ---- views and devices: model space shown on an 800 x 600 pixel device ------------------------------------ */
 /* screen y grows downwards; the view's height (in drawing units) fills the device's height */
 static double view_scale(View *v) { return v->height / v->height_px; }
-API void CSharp_CFxView_PointToSCS__SWIG_0(View *v, double *wcs, int *dc) {
+static void view_to_scs(View *v, const double *wcs, double *sc) {
   double s = view_scale(v);
-  dc[0] = (int)lround((wcs[0] - v->cx) / s + v->width_px / 2.0);
-  dc[1] = (int)lround(v->height_px / 2.0 - (wcs[1] - v->cy) / s);
+  sc[0] = (wcs[0] - v->cx) / s + v->width_px / 2.0; sc[1] = v->height_px / 2.0 - (wcs[1] - v->cy) / s;
 }
-API int CSharp_CFxView_PointToWCSOnUCS__SWIG_0(View *v, int *dc, double *wcs) {
+API void CSharp_CFxView_PointToSCS__SWIG_0(View *v, double *wcs, int *dc) {
+  double sc[2]; view_to_scs(v, wcs, sc); dc[0] = (int)lround(sc[0]); dc[1] = (int)lround(sc[1]);
+}
+/* a screen point to the world: under it on the plane (origin, normal), or at the view's elevation without one;
+   RTERROR for a plane the view looks along */
+static int view_to_wcs(View *v, double x, double y, const double *plane, double *wcs) {
   double s = view_scale(v);
-  wcs[0] = v->cx + (dc[0] - v->width_px / 2.0) * s; wcs[1] = v->cy + (v->height_px / 2.0 - dc[1]) * s; wcs[2] = v->elevation;
+  wcs[0] = v->cx + (x - v->width_px / 2.0) * s; wcs[1] = v->cy + (v->height_px / 2.0 - y) * s; wcs[2] = v->elevation;
+  if (!plane) return RTNORM;
+  const double *o = plane, *n = plane + 3;
+  if (fabs(n[2]) < 1e-12) return RTERROR;
+  wcs[2] = o[2] - (n[0] * (wcs[0] - o[0]) + n[1] * (wcs[1] - o[1])) / n[2];
   return RTNORM;
 }
+API int CSharp_CFxView_PointToWCSOnUCS__SWIG_0(View *v, int *dc, double *wcs) { return view_to_wcs(v, dc[0], dc[1], NULL, wcs); }
 API double CSharp_CFxView_screenWidth(View *v) { return v->width_px; }
 API double CSharp_CFxView_screenHeight(View *v) { return v->height_px; }
 API double CSharp_CFxView_visibleWidth(View *v) { return v->height * v->width_px / v->height_px; }
@@ -3179,11 +3196,6 @@ API BOOL CSharp_CFxView_IsActive(View *v) { return v->doc == docmgr.active; }
 API void *CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(View *v) { return &v->doc->vdev; }
 API double CSharp_CFxVectorizeDevice_GetDeviceWidth(Device *d) { return d->view->width_px; }
 API double CSharp_CFxVectorizeDevice_GetDeviceHeight(Device *d) { return d->view->height_px; }
-/* resizing the device keeps the view's centre and scale: more pixels show more of the drawing */
-API void CSharp_CFxVectorizeDevice_Update(Device *d, double w, double h, BOOL attach) {
-  View *v = d->view; double s = view_scale(v);
-  v->width_px = (int)w; v->height_px = (int)h; v->height = s * h;
-}
 /* a slide of a view: an image of the view's pixel size */
 API Raster *CSharp_CFxDisplayDevice_GetSlideImage(Device *d, View *v) {
   if (!v) { fail(E_NULLREF, "no view"); return NULL; }
@@ -3494,10 +3506,10 @@ API unsigned CSharp_CFxViewDrawInfo_GetBackground(DrawInfo *d) {
   Prefs *prefs = CSharp_CFxProfile_GetPreferences(CSharp_CFxProfileManager_ProfileGetCurrent(NULL));
   return CSharp_CFxPreferencesDisplay_GetGraphicsWinModelBackgrndColor(CSharp_CFxPreferences_Display(prefs));
 }
-API unsigned CSharp_CFxViewDrawInfo_GetForeground(DrawInfo *d) {
-  unsigned c = CSharp_CFxViewDrawInfo_GetBackground(d);
+static unsigned foreground_on(unsigned c) {
   return 299 * (c & 0xFF) + 587 * ((c >> 8) & 0xFF) + 114 * ((c >> 16) & 0xFF) < 128000 ? 0xFFFFFF : 0;
 }
+API unsigned CSharp_CFxViewDrawInfo_GetForeground(DrawInfo *d) { return foreground_on(CSharp_CFxViewDrawInfo_GetBackground(d)); }
 API void CSharp_CFxViewDrawInfo_InitializePalette(DrawInfo *d, const unsigned *p) {
   if (!p) { fail(E_NULLREF, "no palette"); return; }
   memcpy(d->palette, p, sizeof d->palette); d->palette_set = 1;
