@@ -615,7 +615,7 @@ typedef struct { Bag bag; Doc *doc; double cx, cy, height, elevation; int width_
 typedef struct { Bag bag; View *view; Vec reactors, contexts, hooks; View *maximized; unsigned palette[256];
                  double plot[4]; int palette_set, plot_set, updated; } Device;
 typedef struct { int width, height; View *view; } Raster;
-struct Doc { Db *db; UserIO io; View view; Device vdev, ddev; SelSet *main_ss; Vec sets; unsigned short number; };
+struct Doc { Db *db; UserIO io; View view; Device dev; SelSet *main_ss; Vec sets; unsigned short number; };
 typedef struct { Vec docs; Doc *active; unsigned short next_number; } DocMgr;
 static DocMgr docmgr;
 static Vec input;  /* the scripted user input: tokens still to be read */
@@ -639,7 +639,7 @@ static BOOL ss_remove(SelSet *s, void *e) {
 static Doc *doc_new(const char *name) {
   Doc *d = zalloc(sizeof(Doc)); d->db = db_new(); d->db->doc = d; d->io.doc = d; d->number = ++docmgr.next_number;
   d->io.points.doc = d;
-  d->view = (View){.doc = d, .height = 100.0, .width_px = 800, .height_px = 600}; d->vdev.view = d->ddev.view = &d->view;
+  d->view = (View){.doc = d, .height = 100.0, .width_px = 800, .height_px = 600}; d->dev.view = &d->view;
   d->main_ss = ss_new(d); str_set(d->db->fd->name, name);
   vec_add(&docmgr.docs, d);
   EACH(docmgr_reactors, DM_CREATED, V_P, d);
@@ -685,7 +685,7 @@ API void *CSharp_CFxDocument_GetFxInputPointManager(Doc *d) { return &d->io.poin
 API void *CSharp_CFxUserIO_GetUnitsFormatter(UserIO *io) { return &io->doc->db->units; }
 API void *CSharp_CFxDocument_GetActiveFxView(Doc *d) { return &d->view; }
 API void *CSharp_CFxDocument_GetFxMainSelectionSet(Doc *d) { return d->main_ss; }
-API void *CSharp_CFxDocument_GetFxDisplayDevice(Doc *d) { return &d->ddev; }
+API void *CSharp_CFxDocument_GetFxDisplayDevice(Doc *d) { return &d->dev; }
 API unsigned short CSharp_CFxDocument_GetFxNumber(Doc *d) { return d->number; }
 API void *CSharp_CFxDocument_SWIGUpcast(void *p) { return p; }
 API void *CSharp_CFxDatabase_SWIGUpcast(void *p) { return p; }
@@ -3193,7 +3193,7 @@ API double CSharp_CFxView_visibleHeight(View *v) { return v->height; }
 API void CSharp_CFxView_SetElevation(View *v, double e) { v->elevation = e; }
 API double CSharp_CFxView_Elevation(View *v) { return v->elevation; }
 API BOOL CSharp_CFxView_IsActive(View *v) { return v->doc == docmgr.active; }
-API void *CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(View *v) { return &v->doc->vdev; }
+API void *CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(View *v) { return &v->doc->dev; }
 API double CSharp_CFxVectorizeDevice_GetDeviceWidth(Device *d) { return d->view->width_px; }
 API double CSharp_CFxVectorizeDevice_GetDeviceHeight(Device *d) { return d->view->height_px; }
 /* a slide of a view: an image of the view's pixel size */

@@ -6,13 +6,14 @@
 /* ---- view and device reactors: made by C# subclasses, told once added to a view or a device ------------------- */
 enum { DEV_VIEWMODIFIED = 10, DEV_SIZECHANGED = 11 };
 typedef void (*V_II)(int, int);
-/* a deleted reactor leaves every view and device */
-static void drop_view_reactor(Director *r) {
-  for (int i = 0; i < docmgr.docs.n; i++) {
-    Doc *d = docmgr.docs.a[i];
-    vec_remove(&d->view.reactors, r); vec_remove(&d->vdev.reactors, r); vec_remove(&d->ddev.reactors, r);
-  }
+/* the reactor lists of the views and devices (of open or closed documents) that reactors were added to; a deleted
+   reactor leaves each */
+static Vec reactor_lists;
+static void reactor_add(Vec *list, Director *r) {
+  if (vec_find(&reactor_lists, list) < 0) vec_add(&reactor_lists, list);
+  if (r && vec_find(list, r) < 0) vec_add(list, r);
 }
+static void drop_view_reactor(Director *r) { for (int i = 0; i < reactor_lists.n; i++) vec_remove(reactor_lists.a[i], r); }
 #define VIEW_REACTOR_NEW(cls) \
   API Director *CSharp_new_##cls(void) { return zalloc(sizeof(Director)); } \
   API void CSharp_delete_##cls(Director *d) { drop_view_reactor(d); free(d); }
@@ -69,13 +70,12 @@ static void snap_from_info(Snap *s, DrawInfo *d) {
   di_world_to_eye(d, s->w2e); memcpy(s->visible, CSharp_CFxViewDrawInfo_GetVisibleScreenRect(d), sizeof s->visible);
 }
 static void snap_from_view(Snap *s, View *v) { DrawInfo d; snap_from_info(s, view_info(v, &d)); }
-/* a change of what the view shows: told to its reactors and its devices' reactors, or, inside a transaction, once at
+/* a change of what the view shows: told to its reactors and its device's reactors, or, inside a transaction, once at
    its end */
 static void view_changed(View *v) {
   if (v->tx) { v->tx_changed = 1; return; }
   EACH(v->reactors, 0, V_P, v);
-  Device *devs[2] = {&v->doc->vdev, &v->doc->ddev};
-  for (int k = 0; k < 2; k++) EACH(devs[k]->reactors, DEV_VIEWMODIFIED, V_P, v);
+  EACH(v->doc->dev.reactors, DEV_VIEWMODIFIED, V_P, v);
 }
 /* a view shows a snapshot's target (its centre) and field height; the settings it had become its previous ones */
 static void view_show(View *v, const double *centre, double height) {
@@ -85,7 +85,7 @@ static void view_show(View *v, const double *centre, double height) {
   v->cx = cx; v->cy = cy; if (height > 0) v->height = height;
   view_changed(v);
 }
-API void CSharp_CFxView_AddViewReactor(View *v, Director *r) { if (r && vec_find(&v->reactors, r) < 0) vec_add(&v->reactors, r); }
+API void CSharp_CFxView_AddViewReactor(View *v, Director *r) { reactor_add(&v->reactors, r); }
 API void CSharp_CFxView_RemoveViewReactor(View *v, Director *r) { vec_remove(&v->reactors, r); }
 API void CSharp_CFxView_StartTransaction(View *v) { v->tx++; }
 API BOOL CSharp_CFxView_InsideTransaction(View *v) { return v->tx > 0; }
@@ -292,7 +292,7 @@ SET_NUM(double, CFxViewDrawInfo_SetScalePixelSize, "ScalePixelSize", 1)
 /* no visual style objects: the 2D wireframe of the stand-in has none */
 API void *CSharp_CFxViewDrawInfo_GetVisualStyle(DrawInfo *d) { return NULL; }
 /* a drawing of a view before its device's first update is the initial one */
-API BOOL CSharp_CFxViewDrawInfo_IsInitialUpdate(DrawInfo *d) { return !d->view || !(d->view->doc->vdev.updated | d->view->doc->ddev.updated); }
+API BOOL CSharp_CFxViewDrawInfo_IsInitialUpdate(DrawInfo *d) { return !d->view || !d->view->doc->dev.updated; }
 
 /* ---- devices ----------------------------------------------------------------------------------------------------- */
 /* A draw context draws one view with a draw info: its own (from the device's view) or the one an update gives.
@@ -338,7 +338,7 @@ API void CSharp_CFxVectorizeDevice_Update(Device *d, double w, double h, BOOL at
   device_tell(d, DEV_UPDATE + 1);
 }
 API BOOL CSharp_CFxVectorizeDevice_IsInitialUpdate(Device *d) { return !d->updated; }
-API void CSharp_CFxVectorizeDevice_AddDeviceReactor(Device *d, Director *r) { if (r && vec_find(&d->reactors, r) < 0) vec_add(&d->reactors, r); }
+API void CSharp_CFxVectorizeDevice_AddDeviceReactor(Device *d, Director *r) { reactor_add(&d->reactors, r); }
 API void CSharp_CFxVectorizeDevice_RemoveDeviceReactor(Device *d, Director *r) { vec_remove(&d->reactors, r); }
 API void *CSharp_CFxVectorizeDevice_GetFxDatabase__SWIG_0(Device *d) { return d->view->doc->db; }
 API View *CSharp_CFxVectorizeDevice_GetActiveFxView__SWIG_0(Device *d) { return d->view; }
