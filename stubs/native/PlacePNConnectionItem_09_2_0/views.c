@@ -33,8 +33,8 @@ static void device_tell(Device *d, int slot) { EACH(d->reactors, slot, Fn, ); }
 #define BASE_CB(cls, name, ...) \
   API void CSharp_##cls##_##name(void *r, ##__VA_ARGS__) {} SAME_AS(cls##_##name##SwigExplicit##cls, cls##_##name)
 #define RX_BASE(cls) \
-  API void *CSharp_##cls##_desc(void) __attribute__((weak)); \
-  API void *CSharp_##cls##_isASwigExplicit##cls(void *r) { return CSharp_##cls##_desc ? CSharp_##cls##_desc() : NULL; } \
+  extern void *cls##_desc(void) __asm__("CSharp_" #cls "_desc") __attribute__((weak)); \
+  API void *CSharp_##cls##_isASwigExplicit##cls(void *r) { return cls##_desc ? cls##_desc() : NULL; } \
   API void *CSharp_##cls##_queryXSwigExplicit##cls(void *r, void *c) { \
     return c && c == CSharp_##cls##_isASwigExplicit##cls(r) ? r : NULL; \
   }
@@ -59,7 +59,9 @@ DEV_CB(UpdateFinished) BASE_CB(CFxDeviceReactor, SizeChanged, int w, int h)
 
 /* ---- views: conversions, extents, zoom, modes, transactions, reactors ------------------------------------------- */
 /* what a view shows, as a draw info made from it (see the view draw info section) */
-static DrawInfo *view_info(View *v, DrawInfo *d) { memset(d, 0, sizeof *d); CSharp_CFxViewDrawInfo_InitializeFromFxView(d, v); return d; }
+static DrawInfo *view_info(View *v, DrawInfo *d) {
+  memset(d, 0, sizeof *d); CSharp_CFxViewDrawInfo_InitializeFromFxView(d, v); return d;
+}
 /* a viewport snapshot: a camera, its field and output, the world-to-eye matrix and the visible screen rectangle */
 struct Snap { double position[3], target[3], eye[3], up[3], fw, fh, pw, ph, focal, w2e[16], visible[4]; };
 static void snap_from_info(Snap *s, DrawInfo *d) {
@@ -118,8 +120,12 @@ API void CSharp_delete_CFxView(View *v) {}
 
 /* screen points: the device's pixels (ints, floats or doubles), y growing downwards */
 typedef struct { float x, y; } PointF;
-API int CSharp_CFxView_PointToWCS__SWIG_0(View *v, int *dc, double *plane, double *wcs) { return view_to_wcs(v, dc[0], dc[1], plane, wcs); }
-API int CSharp_CFxView_PointToWCS__SWIG_1(View *v, PointF *p, double *plane, double *wcs) { return view_to_wcs(v, p->x, p->y, plane, wcs); }
+API int CSharp_CFxView_PointToWCS__SWIG_0(View *v, int *dc, double *plane, double *wcs) {
+  return view_to_wcs(v, dc[0], dc[1], plane, wcs);
+}
+API int CSharp_CFxView_PointToWCS__SWIG_1(View *v, PointF *p, double *plane, double *wcs) {
+  return view_to_wcs(v, p->x, p->y, plane, wcs);
+}
 API int CSharp_CFxView_PointToWCSOnUCS__SWIG_1(View *v, double *p, double *wcs) { return view_to_wcs(v, p[0], p[1], NULL, wcs); }
 SAME_AS(CFxView_PointToWCSOnUCS__SWIG_2, CFxView_PointToWCSOnUCS__SWIG_1)
 API void CSharp_CFxView_PointToSCS__SWIG_1(View *v, double *wcs, int *p) { CSharp_CFxView_PointToSCS__SWIG_0(v, wcs, p); }
@@ -133,13 +139,17 @@ static int view_point(View *v, double x, double y, double *e) {
 API int CSharp_CFxView_PointToView__SWIG_0(View *v, int *dc, double *e) { return view_point(v, dc[0], dc[1], e); }
 API int CSharp_CFxView_PointToView__SWIG_1(View *v, double *p, double *e) { return view_point(v, p[0], p[1], e); }
 /* the view's rectangle on the device: lower left (0, height) and upper right (width, 0) */
-API void CSharp_CFxView_screenRect__SWIG_0(View *v, int *ll, int *ur) { ll[0] = 0; ll[1] = v->height_px; ur[0] = v->width_px; ur[1] = 0; }
+API void CSharp_CFxView_screenRect__SWIG_0(View *v, int *ll, int *ur) {
+  ll[0] = 0; ll[1] = v->height_px; ur[0] = v->width_px; ur[1] = 0;
+}
 API void CSharp_CFxView_screenRect__SWIG_1(View *v, double *ll, double *ur) {
   ll[0] = 0; ll[1] = v->height_px; ur[0] = v->width_px; ur[1] = 0;
 }
 /* copies the caller owns */
-static double *copy_of(const double *p, int n) { double *r = malloc(n * sizeof(double)); return memcpy(r, p, n * sizeof(double)); }
-API double *CSharp_CFxView_visibleScreenRect(View *v) { DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetVisibleScreenRect(view_info(v, &d)), 4); }
+static double *copy_of(const double *p, int n) { return memcpy(malloc(n * sizeof(double)), p, n * sizeof(double)); }
+API double *CSharp_CFxView_visibleScreenRect(View *v) {
+  DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetVisibleScreenRect(view_info(v, &d)), 4);
+}
 API double *CSharp_CFxView_visibleScreenRectInViewCoordinates(View *v) {
   DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetVisibleScreenRectInViewCoordinates(view_info(v, &d)), 4);
 }
@@ -152,18 +162,23 @@ static void m4_invert_rigid(const double *m, double *r) {
   for (int i = 0; i < 3; i++) for (int j = 0; j < 3; j++) r[4 * i + j] = m[4 * j + i];
   for (int i = 0; i < 3; i++) r[4 * i + 3] = -(r[4 * i] * m[3] + r[4 * i + 1] * m[7] + r[4 * i + 2] * m[11]);
 }
-API double *CSharp_CFxView_getWorldToEyeTransform(View *v) { DrawInfo d; return di_matrix(view_info(v, &d), MX_WORLD_TO_EYE, 0, 0); }
+API double *CSharp_CFxView_getWorldToEyeTransform(View *v) {
+  DrawInfo d; return di_matrix(view_info(v, &d), MX_WORLD_TO_EYE, 0, 0);
+}
 API double *CSharp_CFxView_getEyeToWorldTransform(View *v) {
   double *w2e = CSharp_CFxView_getWorldToEyeTransform(v), *r = malloc(16 * sizeof(double));
   m4_invert_rigid(w2e, r); free(w2e); return r;
 }
-API double *CSharp_CFxView_getEyeToScreenMatrix(View *v) { DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetEyeToOutput(view_info(v, &d)), 16); }
+API double *CSharp_CFxView_getEyeToScreenMatrix(View *v) {
+  DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetEyeToOutput(view_info(v, &d)), 16);
+}
 /* square pixels: no correction */
 API double *CSharp_CFxView_GetCorrectionScreenMatrix(View *v) { return m4_identity(); }
 /* a viewport entity's view: world to its eye; anything else has none (the identity) */
 API double *CSharp_CFxView_WorldToView(intptr_t *id) {
   DrawInfo d; memset(&d, 0, sizeof d);
-  return CSharp_CFxViewDrawInfo_InitializeFromDbViewport(&d, id, 0, 0, 0) ? di_matrix(&d, MX_WORLD_TO_EYE, 0, 0) : m4_identity();
+  if (!CSharp_CFxViewDrawInfo_InitializeFromDbViewport(&d, id, 0, 0, 0)) return m4_identity();
+  return di_matrix(&d, MX_WORLD_TO_EYE, 0, 0);
 }
 /* A viewport entity's eye to paper space: scaled by its paper height (41) over the height it shows (45), moved to its
    centre on the paper (10); back again for the inverse. A document's view is no viewport: the identity. */
@@ -239,11 +254,14 @@ API BOOL CSharp_CFxView_SetPreviousData(View *v) {
 }
 /* the drawables a view shows: the drawing's entities */
 API unsigned CSharp_CFxView_numDrawables(View *v) { return (unsigned)v->doc->db->ents.n; }
-API void *CSharp_CFxView_drawableAt(View *v, unsigned i) { return i < (unsigned)v->doc->db->ents.n ? v->doc->db->ents.a[i] : NULL; }
+API void *CSharp_CFxView_drawableAt(View *v, unsigned i) {
+  Vec *e = &v->doc->db->ents; return i < (unsigned)e->n ? e->a[i] : NULL;
+}
 
 /* ---- viewport snapshots -------------------------------------------------------------------------------------- */
 API Snap *CSharp_new_CFxViewportSnapShot(void) {
-  Snap *s = zalloc(sizeof(Snap)); s->up[1] = s->eye[2] = s->focal = 1; s->w2e[0] = s->w2e[5] = s->w2e[10] = s->w2e[15] = 1; return s;
+  Snap *s = zalloc(sizeof(Snap)); s->up[1] = s->eye[2] = s->focal = 1;
+  s->w2e[0] = s->w2e[5] = s->w2e[10] = s->w2e[15] = 1; return s;
 }
 API void CSharp_delete_CFxViewportSnapShot(Snap *s) { free(s); }
 API BOOL CSharp_CFxViewportSnapShot_InitializeFromView(Snap *s, View *v) { if (!v) return 0; snap_from_view(s, v); return 1; }
@@ -274,7 +292,8 @@ API double *CSharp_CFxViewportSnapShot_GetNumPixelsInUnitSquare(Snap *s, double 
 API double CSharp_kMAX_VALID_DEPTH_RANGE_get(void) { return kMAX_VALID_DEPTH_RANGE; }
 /* a view shows a finite, non-empty field on some pixels; a viewport entity shows a height (45) */
 API BOOL CSharp_CFxViewportSnapShot_IsViewSettingsValid__SWIG_0(View *v) {
-  return v && v->height > 0 && isfinite(v->height) && isfinite(v->cx) && isfinite(v->cy) && v->width_px > 0 && v->height_px > 0;
+  return v && v->height > 0 && isfinite(v->height) && isfinite(v->cx) && isfinite(v->cy) && v->width_px > 0 &&
+         v->height_px > 0;
 }
 API BOOL CSharp_CFxViewportSnapShot_IsViewSettingsValid__SWIG_1(Ent *e) {
   return e && ieq(e->type, "VIEWPORT") && ent_real(e, 45) > 0 && isfinite(ent_real(e, 45));
@@ -321,7 +340,9 @@ API void CSharp_CFxVectorizeDevice_AdjustBeforeUpdate(Device *d, DrawCtx *c, Dra
 }
 /* an update of the context's drawing: its device's reactors are told of its start and end */
 enum { DEV_REDRAW = 4, DEV_REGEN = 6, DEV_UPDATE = 8 };
-API void CSharp_CFxViewDrawContext_BeginUpdate(DrawCtx *c, DrawInfo *di) { c->info = di ? di : c->own; device_tell(c->dev, DEV_UPDATE); }
+API void CSharp_CFxViewDrawContext_BeginUpdate(DrawCtx *c, DrawInfo *di) {
+  c->info = di ? di : c->own; device_tell(c->dev, DEV_UPDATE);
+}
 API void CSharp_CFxViewDrawContext_EndUpdate(DrawCtx *c) { device_tell(c->dev, DEV_UPDATE + 1); }
 API void CSharp_CFxViewDrawContext_ClearBackground(DrawCtx *c, unsigned color) {}
 API void CSharp_CFxViewDrawContext_DrawObject(DrawCtx *c, void *drawable) {}
@@ -345,7 +366,9 @@ API View *CSharp_CFxVectorizeDevice_GetActiveFxView__SWIG_0(Device *d) { return 
 API View *CSharp_CFxVectorizeDevice_GetFxViewByCadWindowId(Device *d, short n) {
   return CSharp_CFxView_GetCadWindowId(d->view) == n ? d->view : NULL;
 }
-API View *CSharp_CFxVectorizeDevice_GetPaperSpaceOverallView(Device *d) { return paper_current(d->view->doc->db) ? d->view : NULL; }
+API View *CSharp_CFxVectorizeDevice_GetPaperSpaceOverallView(Device *d) {
+  return paper_current(d->view->doc->db) ? d->view : NULL;
+}
 /* the view under a device point: the device's view covers its pixels */
 API View *CSharp_CFxVectorizeDevice_HitTest(Device *d, int *p) {
   View *v = d->view;
@@ -353,7 +376,8 @@ API View *CSharp_CFxVectorizeDevice_HitTest(Device *d, int *p) {
 }
 /* the layout shown: the one initialized (one of the drawing's two), else the current one; a copy the caller owns */
 API BOOL CSharp_CFxVectorizeDevice_InitializeLayout(Device *d, intptr_t *id) {
-  for (int i = 0; id && i < 2; i++) if (id[0] == layout_ids[i][0]) { slot(&d->bag, "Layout", 'i', 0, NULL)->i = i + 1; return 1; }
+  for (int i = 0; id && i < 2; i++)
+    if (id[0] == layout_ids[i][0]) { slot(&d->bag, "Layout", 'i', 0, NULL)->i = i + 1; return 1; }
   return 0;
 }
 API void CSharp_CFxVectorizeDevice_DestroyLayout(Device *d) { slot(&d->bag, "Layout", 'i', 0, NULL)->i = 0; }
@@ -370,14 +394,18 @@ API unsigned CSharp_CFxVectorizeDevice_GetForeground(Device *d) { return foregro
 API void CSharp_CFxVectorizeDevice_SetBackground__SWIG_1(Device *d, unsigned c, BOOL plot_palette) {
   slot(&d->bag, "Background", 'i', 0, NULL)->i = c; slot(&d->bag, "UsePlotPalette", 'i', 0, NULL)->i = plot_palette;
 }
-API void CSharp_CFxVectorizeDevice_SetBackground__SWIG_0(Device *d, unsigned c) { CSharp_CFxVectorizeDevice_SetBackground__SWIG_1(d, c, 0); }
+API void CSharp_CFxVectorizeDevice_SetBackground__SWIG_0(Device *d, unsigned c) {
+  CSharp_CFxVectorizeDevice_SetBackground__SWIG_1(d, c, 0);
+}
 SAME_AS(CFxDisplayDevice_GetEffectiveBackgroundColor, CFxVectorizeDevice_GetBackground)
 API void CSharp_CFxVectorizeDevice_SetPalette(Device *d, const unsigned *p) {
   d->palette_set = p != NULL; if (p) memcpy(d->palette, p, sizeof d->palette);
 }
 API unsigned *CSharp_CFxVectorizeDevice_GetPalette(Device *d) { return d->palette_set ? d->palette : NULL; }
 /* the plot area (a device rectangle): false until one is set; a null one clears it */
-API void CSharp_CFxVectorizeDevice_SetPlotArea(Device *d, const double *r) { d->plot_set = r != NULL; if (r) memcpy(d->plot, r, sizeof d->plot); }
+API void CSharp_CFxVectorizeDevice_SetPlotArea(Device *d, const double *r) {
+  d->plot_set = r != NULL; if (r) memcpy(d->plot, r, sizeof d->plot);
+}
 API BOOL CSharp_CFxVectorizeDevice_GetPlotArea__SWIG_0(Device *d, double *out) {
   if (d->plot_set && out) memcpy(out, d->plot, sizeof d->plot);
   return d->plot_set;
@@ -453,8 +481,8 @@ PLAIN_NEW(cursordef) FIELD_PT(cursordef, cursorpnt1) FIELD_PT(cursordef, cursorp
 PLAIN_NEW(DEVPOINT) FIELD(DEVPOINT, int, x) FIELD(DEVPOINT, int, y)
 
 /* the main frame's toolbars (the system part's object; none without it) */
-API void *CSharp_CFxMainFrame_GetToolBars(void *frame) __attribute__((weak));
-API void *CSharp_fxToolBars(void) { host(); return CSharp_CFxMainFrame_GetToolBars ? CSharp_CFxMainFrame_GetToolBars(&mainframe) : NULL; }
+extern void *mainframe_toolbars(void *frame) __asm__("CSharp_CFxMainFrame_GetToolBars") __attribute__((weak));
+API void *CSharp_fxToolBars(void) { host(); return mainframe_toolbars ? mainframe_toolbars(&mainframe) : NULL; }
 
 /* a layout's paper: the corners of the drawing's paper limits (PLIMMIN, PLIMMAX); the printable area within the
    margins is the whole paper, as no printer takes a margin */
@@ -469,7 +497,7 @@ API void CSharp_GetPaperProperties(void *layout, OdArr *points, OdArr *margins) 
   }
 }
 
-/* ---- flat shots: entities projected onto the plane through the target, facing the eye ------------------------------ */
+/* ---- flat shots: entities projected onto the plane through the target, facing the eye -------------------------- */
 /* A shot's result is one IHLData an entity: a copy of it with its points projected (along the view, or through the
    eye in perspective), its flags (0: visible) and its original, the entity itself (whole: no subentity). The
    output holds shared pointers (the object and its reference count). */
@@ -503,7 +531,10 @@ API int CSharp_FlatShotHL(OdArr *in, double *eye, double *target, BOOL persp, Od
       double *p = r->resval.rpoint, d[3], dn = 0, tn = 0;
       for (int k = 0; k < 3; k++) { d[k] = p[k] - eye[k]; dn += d[k] * n[k]; tn += (target[k] - eye[k]) * n[k]; }
       if (persp && fabs(dn) > 1e-12) for (int k = 0; k < 3; k++) p[k] = eye[k] + d[k] * tn / dn;
-      else { double off = 0; for (int k = 0; k < 3; k++) off += (p[k] - target[k]) * n[k]; for (int k = 0; k < 3; k++) p[k] -= off * n[k]; }
+      else {
+        double off = 0; for (int k = 0; k < 3; k++) off += (p[k] - target[k]) * n[k];
+        for (int k = 0; k < 3; k++) p[k] -= off * n[k];
+      }
     }
     HLOriginal *o = zalloc(sizeof(HLOriginal)); o->ent = e;
     *(SharedPtr *)odarr_add(&h->originals, sizeof(SharedPtr)) = shared(o);
