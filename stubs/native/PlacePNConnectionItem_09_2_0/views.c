@@ -440,8 +440,8 @@ typedef void (*DrawHook)(View *);
 API void *CSharp_CFxDisplayDevice_GetFxDocument(Device *d) { return d->view->doc; }
 API View *CSharp_CFxDisplayDevice_GetMaximizedView(Device *d) { return d->maximized; }
 API void CSharp_CFxDisplayDevice_SetMaximizedView(Device *d, View *v) { d->maximized = v; }
-API void CSharp_CFxDisplayDevice_AddDrawHook(Device *d, DrawHook *h) { if (h && *h) vec_add(&d->hooks, (void *)*h); }
-API void CSharp_CFxDisplayDevice_RemoveDrawHook(Device *d, DrawHook *h) { if (h) vec_remove(&d->hooks, (void *)*h); }
+API void CSharp_CFxDisplayDevice_AddDrawHook(Device *d, DrawHook h) { if (h) vec_add(&d->hooks, (void *)h); }
+API void CSharp_CFxDisplayDevice_RemoveDrawHook(Device *d, DrawHook h) { vec_remove(&d->hooks, (void *)h); }
 API void CSharp_CFxDisplayDevice_Redraw(Device *d) {
   device_tell(d, DEV_REDRAW);
   for (int i = 0; i < d->hooks.n; i++) ((DrawHook)d->hooks.a[i])(d->view);
