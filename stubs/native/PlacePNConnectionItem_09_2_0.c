@@ -2571,7 +2571,7 @@ typedef struct { Vec items; } Settings;
 #define PREF_GROUP_ID(G) PG_##G,
 enum { PREF_GROUPS(PREF_GROUP_ID) N_PREF_GROUPS };
 typedef struct { Bag group[N_PREF_GROUPS]; } Prefs;
-typedef struct { StrArr support; Str *template_path; } SysFiles;
+typedef struct { Bag bag; StrArr support; Str *template_path; } SysFiles;  /* bag: the paths and files, one line a pair (system.c) */
 typedef struct { Str *name, *desc; Settings settings; Prefs prefs; SysFiles files; } Profile;
 static Vec profiles; static Profile *current_profile;
 static Profile *profile_new(const char *name, const char *desc) {
@@ -2586,7 +2586,6 @@ static Profile *profile_get(const char *name) {
 }
 API void *CSharp_CFxProfileManager_ProfileGetCurrent(void *m) { profile_get(""); return current_profile; }
 API void *CSharp_CFxProfileManager_ProfileGet(void *m, void *name) { return profile_get(S(name)); }
-API int CSharp_CFxProfileManager_ProfileSetCurrent(void *m, void *name) { Profile *p = profile_get(S(name)); if (!p) return 0; current_profile = p; return 1; }
 /* copy: a new profile with the old one's preferences, settings and paths */
 API int CSharp_CFxProfileManager_ProfileCopy(void *m, void *newName, void *oldName, void *desc) {
   Profile *old = profile_get(S(oldName));
@@ -2594,6 +2593,7 @@ API int CSharp_CFxProfileManager_ProfileCopy(void *m, void *newName, void *oldNa
   Profile *p = profile_new(S(newName), S(desc));
   for (int g = 0; g < N_PREF_GROUPS; g++) bag_copy(&p->prefs.group[g], &old->prefs.group[g]);
   sa_copy(&p->files.support, &old->files.support); str_set(p->files.template_path, old->files.template_path->s);
+  bag_copy(&p->files.bag, &old->files.bag);
   for (int i = 0; i < old->settings.items.n; i++) {
     Setting *s = zalloc(sizeof(Setting)); *s = *(Setting *)old->settings.items.a[i]; if (s->s) s->s = dup(s->s); vec_add(&p->settings.items, s);
   }
@@ -2946,7 +2946,7 @@ API OdRb *CSharp_CFxSettings_Read(Settings *st, void *group, void *key, int defa
 API void CSharp_CFxSettings_RemoveKey(Settings *st, void *group, void *key) { Setting *s = setting_find(st, S(group), S(key)); if (s) { vec_remove(&st->items, s); free(s->s); free(s); } }
 
 /* ---- applications and modules --------------------------------------------------------------------------- */
-typedef struct { Str *file, *name; StrArr global; int status; Director *module; } AppInfo;
+typedef struct { Str *file, *name; StrArr global, local, groups; int status; Director *module; Bag bag; } AppInfo;
 enum { APP_UNLOADED = 1, APP_LOADED = 2, APP_NOTFOUND = 3 };
 static Vec apps_loaded;
 static AppInfo *app_find(const char *name) { for (int i = 0; i < apps_loaded.n; i++) { AppInfo *a = apps_loaded.a[i]; if (ieq(a->file->s, name) || ieq(a->name->s, name)) return a; } return NULL; }
