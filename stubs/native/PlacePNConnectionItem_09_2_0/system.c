@@ -5,6 +5,12 @@
 #include <dirent.h>
 #include <sys/stat.h>
 
+/* what only a screen, a window, OLE, VSTA or the network gives: none; a call that only shows or draws does nothing */
+#define NONE(C, N) API void *CSharp_##C##_##N(void *o) { return NULL; }
+#define NOTHING(C, N) API void CSharp_##C##_##N(void *o) {}
+/* the delete of what the host keeps (a singleton, a profile's part): the host keeps it */
+#define BORROWED(C) API void CSharp_delete_##C(void *o) {}
+
 /* ---- system files: the support paths and files of a profile, one line a pair ---------------------------- */
 /* a list lives in the bag as its string, its paths joined by ';' */
 static StrArr *list_of(const char *s) {
@@ -82,7 +88,7 @@ API Str *CSharp_CFxSystemFiles_GetProjectFilePath(Bag *b, Str *project) {
 API void CSharp_CFxSystemFiles_SetProjectFilePath(Bag *b, Str *project, Str *path) {
   char k[64]; snprintf(k, sizeof k, "Project\\%s", S(project)); set_str(b, slot(b, k, 's', 0, ""), S(path));
 }
-API void CSharp_delete_CFxSystemFiles(void *f) {}  /* a profile's own: the profile keeps it */
+BORROWED(CFxSystemFiles)
 
 /* ---- settings: groups under a group, removal ------------------------------------------------------------ */
 /* the groups directly under a group ("" the top): the first part of the key names that go on below it */
@@ -103,7 +109,7 @@ API StrArr *CSharp_CFxSettings_GetGroups(Settings *st, Str *group) {
 API void CSharp_CFxSettings_RemoveGroup(Settings *st, Str *group) {
   for (int i = st->items.n - 1; i >= 0; i--) { Setting *s = st->items.a[i]; if (in_group(s, S(group))) { vec_del(&st->items, i); free(s->s); free(s); } }
 }
-API void CSharp_delete_CFxSettings(void *s) {}  /* a profile's own */
+BORROWED(CFxSettings)  /* a profile's own */
 /* plain writes and reads of the settings, as Write and Read do them */
 static void setting_put(Settings *st, const char *group, const char *key, int type, long long i, double r, const char *s) {
   Str g = {(char *)group}, k = {(char *)key};
@@ -196,8 +202,8 @@ API Profile *CSharp_CFxProfileManager_ProfileGetFixed(void *m) {
   }
   return fixed;
 }
-API void CSharp_delete_CFxProfileManager(void *m) {}
-API void CSharp_delete_CFxProfile(void *p) {}  /* the manager's own */
+BORROWED(CFxProfileManager)
+BORROWED(CFxProfile)  /* the manager's own */
 
 /* A profile file: one line a value, tab separated; strings with tabs, newlines and backslashes escaped.
      P <name> <description>     V <bag> <name> <kind> <int> <real> <x> <y> <z> <string>
@@ -286,11 +292,11 @@ API int CSharp_CFxProfileStorage_DeleteNode(Settings *st, Str *path) {
 }
 API int CSharp_CFxProfileStorage_GetStorageFile(Settings *st, Str *file) { str_set(file, ""); return 0; }
 API int CSharp_CFxProfileStorage_Save(Settings *st) { return 1; }
-API void CSharp_delete_CFxProfileStorage(void *s) {}
-API void CSharp_CFxProfile_Flush(Profile *p) {}
+BORROWED(CFxProfileStorage)
+NOTHING(CFxProfile, Flush)
 /* the recent files are the profile's settings group "Recent Files" */
 API void *CSharp_CFxProfile_GetRecentFiles(Profile *p) { return &p->settings; }
-API void CSharp_delete_CFxRecentFiles(void *r) {}
+BORROWED(CFxRecentFiles)
 /* aliases: the file the system files name (AliasPath), lines "ALIAS, *COMMAND" (';' starts a comment), kept in the
    profile's settings group "Aliases" */
 API void CSharp_CFxProfile_LoadAliases(Profile *p) {
@@ -358,7 +364,7 @@ API BOOL CSharp_CFxAppInfo_Load(AppInfo *a, Settings *st, Str *key) {
   list_load(&a->groups, setting_get(st, g, "Groups"));
   return 1;
 }
-API void CSharp_delete_CFxAppInfo(void *a) {}  /* the host's: the applications keep them */
+BORROWED(CFxAppInfo)  /* the host's: the applications keep them */
 /* application information made for a file: not loaded; the host keeps it (the wrapper does not own it) */
 static Vec apps_made;
 API AppInfo *CSharp_CFxApplications_CreateAppInfo(void *apps, Str *file) {
@@ -404,7 +410,7 @@ API Str *CSharp_CFxApplications_DefaultFormat(void *apps) { return str_new("drx"
 API Str *CSharp_CFxApplications_FileDescription(void *apps, Str *file) {
   const char *dot = strrchr(S(file), '.'), *d = dot ? app_format(dot + 1) : NULL; return str_new(d ? d : "");
 }
-API void CSharp_delete_CFxApplications(void *a) {}
+BORROWED(CFxApplications)
 
 /* ---- modules: event data, events ------------------------------------------------------------------------ */
 typedef struct { void *db; int code; } EventData;
@@ -420,44 +426,36 @@ API void CSharp_CFxModule_CFxEventData_m_pDatabase_set(EventData *e, void *db) {
 API int CSharp_CFxModule_event___SWIG_0(Director *m, int ev, EventData *data) { return RTNORM; }
 API int CSharp_CFxModule_event___SWIG_1(Director *m, int ev) { return RTNORM; }
 /* the base module's RX answers: its class, and no protocol extensions */
-static RxClass cls_module = {"CFxModule"};
-API void *CSharp_CFxModule_isASwigExplicitCFxModule(void *m) { return &cls_module; }
-API void *CSharp_CFxModule_queryXSwigExplicitCFxModule(void *m, RxClass *c) { return c == &cls_module ? m : NULL; }
+static RxClass module_rx_class = {"CFxModule"};
+API void *CSharp_CFxModule_isASwigExplicitCFxModule(void *m) { return &module_rx_class; }
+API void *CSharp_CFxModule_queryXSwigExplicitCFxModule(void *m, RxClass *c) { return c == &module_rx_class ? m : NULL; }
 
 /* ---- plug-in module internals, script engine, VSTA: not modelled ----------------------------------------- */
 API void *CSharp_GetCFxPluginModuleInternal(void) { return NULL; }
-API void CSharp_CFxPluginModuleInternal_initApp(void *p, void *m) {}
-API void CSharp_CFxPluginModuleInternal_uninitApp(void *p, void *m) {}
-API void CSharp_CFxPluginModuleInternal_addGUID(void *p, void *g) {}
-API void CSharp_CFxPluginModuleInternal_addGUIDs(void *p, void *g) {}
+NOTHING(CFxPluginModuleInternal, initApp) NOTHING(CFxPluginModuleInternal, uninitApp)
+NOTHING(CFxPluginModuleInternal, addGUID) NOTHING(CFxPluginModuleInternal, addGUIDs)
 API void *CSharp_CFxPluginModuleInternal_nextGUID__SWIG_0(void *p, BOOL first) { return str_new(""); }
 API void *CSharp_CFxPluginModuleInternal_nextGUID__SWIG_1(void *p) { return str_new(""); }
-API void CSharp_CFxPluginModuleInternal_setEdition(void *p, void *e) {}
+NOTHING(CFxPluginModuleInternal, setEdition)
 API BOOL CSharp_CFxPluginModuleInternal_valid(void *p) { return 0; }
-API void CSharp_delete_CFxPluginModuleInternal(void *p) {}
+BORROWED(CFxPluginModuleInternal)
 API void *CSharp_GetFxScriptEngine(void) { return NULL; }
-API void CSharp_delete_CFxScriptEngine(void *p) {}
+BORROWED(CFxScriptEngine)
 API BOOL CSharp_CFxVSTA_IsVSTAStarted(void *v) { return 0; }
 API BOOL CSharp_CFxVSTA_Load(void *v) { return 0; }
-API void CSharp_CFxVSTA_SetContext(void *v, void *host, void *path, void *tmpl, int lang) {}
-API void *CSharp_CFxVSTA_GetMacros(void *v) { return NULL; }
-API void *CSharp_CFxVSTA_GenerateNewMacroName(void *v) { return NULL; }
-API void CSharp_CFxVSTA_ExecuteMacro(void *v, void *name, void *disp) {}
-API void CSharp_CFxVSTA_EditMacro(void *v, void *name) {}
-API void CSharp_CFxVSTA_DeleteMacro(void *v, void *name) {}
-API void CSharp_CFxVSTA_StartMacroRecording(void *v, void *name) {}
-API void CSharp_CFxVSTA_StopMacroRecording(void *v) {}
-API void CSharp_CFxVSTA_EmitCommands(void *v, void *list) {}
+NOTHING(CFxVSTA, SetContext)
+NONE(CFxVSTA, GetMacros) NONE(CFxVSTA, GenerateNewMacroName) NOTHING(CFxVSTA, ExecuteMacro)
+NOTHING(CFxVSTA, EditMacro) NOTHING(CFxVSTA, DeleteMacro) NOTHING(CFxVSTA, StartMacroRecording)
+NOTHING(CFxVSTA, StopMacroRecording) NOTHING(CFxVSTA, EmitCommands)
 API int CSharp_CFxVSTA_GetCurrentMacro(void *v) { return -1; }
-API void CSharp_CFxVSTA_SetCurrentMacro(void *v, int i) {}
+NOTHING(CFxVSTA, SetCurrentMacro)
 API int CSharp_CFxVSTA_GetLanguage(void *v) { return 0; }
-API void CSharp_delete_CFxVSTA(void *v) {}
+BORROWED(CFxVSTA)
 
 /* ---- licence queries: the unregistered copy, with no licensed option on ------------------------------------ */
 #define LIC_NO(N) API BOOL CSharp_CFxLicenseInfo_##N(void *l) { return 0; }
 #define LIC_ZERO(N) API int CSharp_CFxLicenseInfo_##N(void *l) { return 0; }
 #define LIC_NONE(N) API Str *CSharp_CFxLicenseInfo_##N(void *l) { return str_new(""); }
-#define LIC_NOTHING(N) API void CSharp_CFxLicenseInfo_##N(void *l) {}
 LIC_NO(AllowsDongleActivation) LIC_NO(InAppleSandbox) LIC_NO(IsDWFEnabled) LIC_NO(IsDWFSaveEnabled) LIC_NO(IsExtendedApiEnabled)
 LIC_NO(IsFibersEnabled) LIC_NO(IsLispEnabled) LIC_NO(IsMFCUIEnabled) LIC_NO(IsNetworkConnectionLost) LIC_NO(IsPrerelease)
 LIC_NO(IsRoaming) LIC_NO(IsSHPEnabled) LIC_NO(IsTrialExpired) LIC_NO(ValidateDongle)
@@ -465,18 +463,18 @@ LIC_ZERO(CheckInLicense) LIC_ZERO(GetError) LIC_ZERO(GetLicenseDays) LIC_ZERO(Ge
 LIC_ZERO(GetRoamingLicenseMaxDays) LIC_ZERO(GetRoamingLicenseMaxShares) LIC_ZERO(GetRoamingProductCurrentCount)
 LIC_ZERO(GetRoamingProductMaxCount)
 LIC_NONE(GetGde) LIC_NONE(GetLicenseHostId) LIC_NONE(GetLicenseOptions) LIC_NONE(GetLicensePath) LIC_NONE(GetVersion)
-LIC_NOTHING(CleanUp) LIC_NOTHING(DisableDWF) LIC_NOTHING(DisableLisp) LIC_NOTHING(EnableLisp)
+NOTHING(CFxLicenseInfo, CleanUp) NOTHING(CFxLicenseInfo, DisableDWF) NOTHING(CFxLicenseInfo, DisableLisp) NOTHING(CFxLicenseInfo, EnableLisp)
 /* the machine's host id is the OS's: none */
 API Str *CSharp_CFxLicenseInfo_GetHostID(void *l, BOOL all) { return str_new(""); }
 /* no activation code is valid, and none is kept */
 API int CSharp_CFxLicenseInfo_IsActivationCodeValid(void *l, Str *code) { return 0; }
 API int CSharp_CFxLicenseInfo_SaveActivationCode(void *l, Str *code) { return 0; }
-API void CSharp_delete_CFxLicenseInfo(void *l) {}
+BORROWED(CFxLicenseInfo)
 API BOOL CSharp_CFxLicenseManager_IsProductActivated__SWIG_0(void *m, BOOL check) { return CSharp_CFxLicenseManager_IsProductActivated__SWIG_1(m); }
-API void CSharp_CFxLicenseManager_ShowDashboard(void *m, BOOL modal) {}
+NOTHING(CFxLicenseManager, ShowDashboard)
 /* a licence message goes to the command line */
 API void CSharp_CFxLicenseManager_ShowMessage(void *m, Str *msg, int type) { cmdline_write(S(msg)); cmdline_write("\n"); }
-API void CSharp_delete_CFxLicenseManager(void *m) {}
+BORROWED(CFxLicenseManager)
 
 /* ---- the main frame: command window, text window, title, toolbars; the status bar ------------------------ */
 typedef struct { int linesCountMain, linesCountSecond; BOOL visibleMain, visibleSecond; } CmdWinInfo;
@@ -494,17 +492,14 @@ API void CSharp_CFxMainFrame_ShowTextWindow(void *m, BOOL show) { frame.text_win
 API BOOL CSharp_CFxMainFrame_IsTextWindowVisible(void *m) { return frame.text_window; }
 API void CSharp_CFxMainFrame_SetTitleSuffix(void *m, Str *s) { if (!frame.title_suffix) frame.title_suffix = str_new(""); str_set(frame.title_suffix, S(s)); }
 /* the history is the process's standard output, which cannot be taken back: clearing leaves it */
-API void CSharp_CFxMainFrame_ClearCommandWindow(void *m) {}
+NOTHING(CFxMainFrame, ClearCommandWindow)
 /* windows and widgets: there is no screen */
-API void *CSharp_CFxMainFrame_GetWindowHandle(void *m) { return NULL; }
-API void *CSharp_CFxMainFrame_GetCommandHistoryWindowHandle(void *m) { return NULL; }
-API void *CSharp_CFxMainFrame_GetCommandLineWindowHandle(void *m) { return NULL; }
-API void *CSharp_CFxMainFrame_GetFxWidget(void *m) { return NULL; }
+NONE(CFxMainFrame, GetWindowHandle) NONE(CFxMainFrame, GetCommandHistoryWindowHandle) NONE(CFxMainFrame, GetCommandLineWindowHandle)
+NONE(CFxMainFrame, GetFxWidget)
 API void *CSharp_CFxMainFrame_GetMainFrameWidget(void) { return NULL; }
-API void CSharp_CFxMainFrame_ShowPropertiesWindow(void *m, BOOL show) {}
-API void CSharp_CFxMainFrame_ShowMatrixToolbarWindow(void *m, BOOL show) {}
-API void CSharp_CFxMainFrame_hideApplicationWindows(void *m, BOOL hide) {}
-API void CSharp_delete_CFxMainFrame(void *m) {}
+NOTHING(CFxMainFrame, ShowPropertiesWindow) NOTHING(CFxMainFrame, ShowMatrixToolbarWindow)
+NOTHING(CFxMainFrame, hideApplicationWindows)
+BORROWED(CFxMainFrame)
 /* toolbars: a toolbar item's visibility is a field of its own bag; SaveState keeps it in the current profile's
    settings group "Toolbars", under the item's UID */
 static Singleton toolbars;
@@ -521,10 +516,10 @@ API void CSharp_CFxMainFrame_CFxToolBars_SaveState(void *t, TbItem *item) {
   profile_get(""); setting_put(&current_profile->settings, "Toolbars", slot(&item->bag, "UID", 's', 0, "")->s, RTLONG,
                                CSharp_CFxMainFrame_CFxToolBars_IsVisible(t, item), 0, NULL);
 }
-API void CSharp_delete_CFxMainFrame_CFxToolBars(void *t) {}
+BORROWED(CFxMainFrame_CFxToolBars)
 /* the status bar: a progress meter (its label in the left text), coordinates shown in the right text */
 API void CSharp_CFxStatusBar_StartProgressor(StatusBar *sb, Str *label) { str_set(sb->left, S(label)); }
-API void CSharp_CFxStatusBar_MeterProgress(StatusBar *sb, double pos) {}
+NOTHING(CFxStatusBar, MeterProgress)
 API void CSharp_CFxStatusBar_StopProgressor(StatusBar *sb) { str_set(sb->left, ""); }
 API void CSharp_CFxStatusBar_RefreshCoords__SWIG_0(StatusBar *sb, const double *p, BOOL in_cmd, const double *base) {
   char s[128]; if (!p) return;
@@ -533,10 +528,9 @@ API void CSharp_CFxStatusBar_RefreshCoords__SWIG_0(StatusBar *sb, const double *
   str_set(sb->right, s);
 }
 API void CSharp_CFxStatusBar_RefreshCoords__SWIG_1(StatusBar *sb, const double *p, BOOL in_cmd) { CSharp_CFxStatusBar_RefreshCoords__SWIG_0(sb, p, in_cmd, NULL); }
-API void *CSharp_CFxStatusBar_GetFxWidget(void *sb) { return NULL; }
-API void *CSharp_CFxStatusBar_GetWindowHandle(void *sb) { return NULL; }
+NONE(CFxStatusBar, GetFxWidget) NONE(CFxStatusBar, GetWindowHandle)
 API void *CSharp_CFxStatusBar_GetSubControl(void *sb, int id) { return NULL; }
-API void CSharp_delete_CFxStatusBar(void *sb) {}
+BORROWED(CFxStatusBar)
 
 /* ---- system services ------------------------------------------------------------------------------------ */
 /* the expression parser data: its flags, one line each */
@@ -582,7 +576,7 @@ API void *CSharp_CFxSystemServices_ExecuteStringOnPause__SWIG_1(void *s, Doc *do
 }
 /* queued: the expression's text waits at the end of the input, for the next run */
 API void CSharp_CFxSystemServices_QueueExpr__SWIG_0(void *s, ParserData *d, OdRb *r) { if (odrb_text(r)) tokenize(odrb_text(r)); }
-API void CSharp_CFxSystemServices_QueueExpr__SWIG_1(void *s, ParserData *d, int rtype) {}
+NOTHING(CFxSystemServices, QueueExpr__SWIG_1)
 /* output to the command line; a document's output is the command line's too */
 API void CSharp_CFxSystemServices_Write__SWIG_0(void *s, Str *str, Doc *doc) { cmdline_write(S(str)); }
 API void CSharp_CFxSystemServices_WriteLine__SWIG_0(void *s, Str *str, Doc *doc, BOOL show) { cmdline_write(S(str)); cmdline_write("\n"); }
@@ -687,17 +681,13 @@ API int CSharp_CFxSystemServices_MessageBox(void *s, Str *text, Str *caption, un
 }
 /* a password is asked in a window: none is given */
 API BOOL CSharp_CFxSystemServices_GetPassword(void *s, Str *dwg, BOOL xref, void **pw) { return 0; }
-API void CSharp_CFxSystemServices_Help(void *s, Str *topic) {}
-API void CSharp_CFxSystemServices_ActivateRibbon(void *s, BOOL on) {}
-API void CSharp_CFxSystemServices_DisableUI__SWIG_0(void *s, BOOL d, BOOL cw, BOOL docs, BOOL sb) {}
-API void CSharp_CFxSystemServices_DisableUI__SWIG_1(void *s, BOOL d, BOOL cw, BOOL docs) {}
-API void CSharp_CFxSystemServices_DisableUI__SWIG_2(void *s, BOOL d, BOOL cw) {}
-API void CSharp_CFxSystemServices_DisableUI__SWIG_3(void *s, BOOL d) {}
+NOTHING(CFxSystemServices, Help) NOTHING(CFxSystemServices, ActivateRibbon)
+NOTHING(CFxSystemServices, DisableUI__SWIG_0) NOTHING(CFxSystemServices, DisableUI__SWIG_1)
+NOTHING(CFxSystemServices, DisableUI__SWIG_2) NOTHING(CFxSystemServices, DisableUI__SWIG_3)
 API BOOL CSharp_CFxSystemServices_AddOleDataToClipboard(void *s, void *a, void *b, int c, int d) { return 0; }
 API BOOL CSharp_CFxSystemServices_DoVerb(void *s, void *id) { return 0; }
-API void CSharp_CFxSystemServices_AddOutputDevice(void *s, void *dev) {}
-API void CSharp_CFxSystemServices_RemoveOutputDevice(void *s, void *dev) {}
-API void CSharp_CFxSystemServices_StopATFBomb(void *s) {}
+NOTHING(CFxSystemServices, AddOutputDevice) NOTHING(CFxSystemServices, RemoveOutputDevice)
+NOTHING(CFxSystemServices, StopATFBomb)
 /* an audit report line goes to the command line */
 API void CSharp_CFxSystemServices_AuditPrintReport(void *s, void *info, Str *line) { cmdline_write(S(line)); cmdline_write("\n"); }
 /* exiting: the host marks itself as going; the process stays with its caller */
@@ -705,15 +695,10 @@ API void CSharp_CFxSystemServices_ExitApplication__SWIG_0(void *s, int code) { s
 API void CSharp_CFxSystemServices_ExitApplication__SWIG_1(void *s) { sys.exiting = 1; }
 API BOOL CSharp_CFxSystemServices_IsApplicationExiting(void *s) { return sys.exiting; }
 /* what only a screen, OLE, the network or a modeler gives: none */
-API void *CSharp_CFxSystemServices_GetFxGDIDevice(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_GetFxNetworkAccessManager(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_GetIApplication(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_GetObjectManager(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_GetVSTA(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_GetSystemServices(void *s) { return NULL; }
+NONE(CFxSystemServices, GetFxGDIDevice) NONE(CFxSystemServices, GetFxNetworkAccessManager) NONE(CFxSystemServices, GetIApplication)
+NONE(CFxSystemServices, GetObjectManager) NONE(CFxSystemServices, GetVSTA) NONE(CFxSystemServices, GetSystemServices)
+NONE(CFxSystemServices, CreateGeometryClipper) NONE(CFxSystemServices, CreateRasterImage)
 API void *CSharp_CFxSystemServices_CreateDrawablePreview(void *s, unsigned w, unsigned h, void *db, void *d, void *info) { return NULL; }
-API void *CSharp_CFxSystemServices_CreateGeometryClipper(void *s) { return NULL; }
-API void *CSharp_CFxSystemServices_CreateRasterImage(void *s) { return NULL; }
 /* the host's services: the C API, the active document's user IO, the geometry utilities, the host app services */
 static Singleton geomutils, hostapp, evalmode;
 API void *CSharp_CFxSystemServices_GetFxAPI(void *s, Doc *doc) { host(); return &api; }
@@ -721,11 +706,11 @@ API void *CSharp_CFxSystemServices_GetFxIO(void *s) { host(); return &docmgr.act
 API void *CSharp_CFxSystemServices_GetGeomUtils(void *s) { return &geomutils; }
 API void *CSharp_CFxSystemServices_GetHostAppServices(void *s) { return &hostapp; }
 API void *CSharp_CFxSystemServices_GetFxEvalModeHandler(void *s) { return &evalmode; }
-API void CSharp_delete_CFxSystemServices(void *s) {}
+BORROWED(CFxSystemServices)
 /* evaluation mode: not a trial, nothing to switch */
 API BOOL CSharp_CFxEvalModeHandler_DoEvalMode(void *e) { return 0; }
 API BOOL CSharp_CFxEvalModeHandler_UndoEvalMode(void *e) { return 0; }
-API void CSharp_delete_CFxEvalModeHandler(void *e) {}
+BORROWED(CFxEvalModeHandler)
 
 /* a bag filer: the result buffer list it files from (the caller's, lent), for a database */
 typedef struct { void *db; Rb *rb; } BagFiler;
@@ -747,7 +732,7 @@ API void CSharp_delete_CFxTrace(Trace *t) { free(t->file); free(t); }
 
 /* ---- host app services: on the current profile and the active drawing ------------------------------------ */
 API void *CSharp_CFxHostAppServices_SWIGUpcast(void *p) { return p; }
-API void CSharp_delete_CFxHostAppServices(void *h) {}
+BORROWED(CFxHostAppServices)
 static Bag *cur_prefs(int group) { profile_get(""); return &current_profile->prefs.group[group]; }
 API BOOL CSharp_CFxHostAppServices_doFullCRCCheck(void *h) { return slot(cur_prefs(PG_OpenSave), "FullCRCValidation", 'i', 0, NULL)->i != 0; }
 /* a font's substitute: from the font map file (lines "font;substitute") when asked, else the alternate font
