@@ -285,7 +285,7 @@ API int CSharp_CFxProfileManager_ProfileImport(void *m, Str *name, Str *file, St
 /* the storage is the profile's settings; it is kept in the host, not in a file */
 API void *CSharp_CFxProfile_GetStorage(Profile *p, BOOL create) { return &p->settings; }
 API int CSharp_CFxProfileStorage_DeleteNode(Settings *st, Str *path) {
-  int had = CSharp_CFxSettings_HasGroup(st, path) || st->items.n > 0;
+  int had = *S(path) ? CSharp_CFxSettings_HasGroup(st, path) : st->items.n > 0;  /* 1 when there was a node to delete */
   if (!*S(path)) { for (int i = 0; i < st->items.n; i++) { free(((Setting *)st->items.a[i])->s); free(st->items.a[i]); } st->items.n = 0; }
   else CSharp_CFxSettings_RemoveGroup(st, path);
   return had;
@@ -294,7 +294,7 @@ API int CSharp_CFxProfileStorage_GetStorageFile(Settings *st, Str *file) { str_s
 API int CSharp_CFxProfileStorage_Save(Settings *st) { return 1; }
 BORROWED(CFxProfileStorage)
 NOTHING(CFxProfile, Flush)
-/* the recent files are the profile's settings group "Recent Files" */
+/* the recent files are kept with the profile's settings */
 API void *CSharp_CFxProfile_GetRecentFiles(Profile *p) { return &p->settings; }
 BORROWED(CFxRecentFiles)
 /* aliases: the file the system files name (AliasPath), lines "ALIAS, *COMMAND" (';' starts a comment), kept in the
