@@ -115,7 +115,6 @@ static void setting_put(Settings *st, const char *group, const char *key, int ty
   Str g = {(char *)group}, k = {(char *)key};
   OdRb v = {type, 0, i, r, (char *)s}; CSharp_CFxSettings_Write(st, &g, &k, &v);
 }
-static Setting *setting_get(Settings *st, const char *group, const char *key) { return setting_find(st, group, key); }
 
 /* ---- profile manager reactors, told of the profile changes the stand-in makes ----------------------------- */
 typedef void (*V_PP)(void *, void *);
@@ -317,7 +316,7 @@ API void CSharp_CFxProfile_LoadAliases(Profile *p) {
 }
 /* an alias's command; the name itself when it is no alias */
 API Str *CSharp_CFxProfile_ResolveAlias(Profile *p, Str *alias) {
-  Setting *s = setting_get(&p->settings, "Aliases", S(alias)); return str_new(s && s->s ? s->s : S(alias));
+  Setting *s = setting_find(&p->settings, "Aliases", S(alias)); return str_new(s && s->s ? s->s : S(alias));
 }
 
 /* ---- applications: the information kept of each, and the lists of them --------------------------------- */
@@ -354,14 +353,14 @@ API BOOL CSharp_CFxAppInfo_Load(AppInfo *a, Settings *st, Str *key) {
   const char *g = S(key); Str k = {(char *)g};
   if (!st || !CSharp_CFxSettings_HasGroup(st, &k)) return 0;
   Setting *s;
-  if ((s = setting_get(st, g, "FileName"))) str_set(a->file, s->s);
-  if ((s = setting_get(st, g, "AppName"))) str_set(a->name, s->s);
-  if ((s = setting_get(st, g, "AppDesc"))) set_str(&a->bag, slot(&a->bag, "AppDesc", 's', 0, ""), s->s);
-  if ((s = setting_get(st, g, "Type"))) CSharp_CFxAppInfo_SetType(a, (int)s->i);
-  if ((s = setting_get(st, g, "LoadReasons"))) CSharp_CFxAppInfo_SetLoadReasons(a, (int)s->i);
-  if ((s = setting_get(st, g, "Managed"))) CSharp_CFxAppInfo_SetManaged(a, s->i != 0);
-  list_load(&a->global, setting_get(st, g, "GlobalCommands")); list_load(&a->local, setting_get(st, g, "LocalCommands"));
-  list_load(&a->groups, setting_get(st, g, "Groups"));
+  if ((s = setting_find(st, g, "FileName"))) str_set(a->file, s->s);
+  if ((s = setting_find(st, g, "AppName"))) str_set(a->name, s->s);
+  if ((s = setting_find(st, g, "AppDesc"))) set_str(&a->bag, slot(&a->bag, "AppDesc", 's', 0, ""), s->s);
+  if ((s = setting_find(st, g, "Type"))) CSharp_CFxAppInfo_SetType(a, (int)s->i);
+  if ((s = setting_find(st, g, "LoadReasons"))) CSharp_CFxAppInfo_SetLoadReasons(a, (int)s->i);
+  if ((s = setting_find(st, g, "Managed"))) CSharp_CFxAppInfo_SetManaged(a, s->i != 0);
+  list_load(&a->global, setting_find(st, g, "GlobalCommands")); list_load(&a->local, setting_find(st, g, "LocalCommands"));
+  list_load(&a->groups, setting_find(st, g, "Groups"));
   return 1;
 }
 BORROWED(CFxAppInfo)  /* the host's: the applications keep them */
@@ -778,7 +777,7 @@ API void CSharp_CFxHostAppServices_SaveVariables(void *h, Settings *st) {
 API void CSharp_CFxHostAppServices_LoadVariables(void *h, Settings *st) {
   host(); Bag *b = &docmgr.active->db->hdr;
   for (int i = 0; st && i < b->vars.n; i++) {
-    Var *v = b->vars.a[i]; Setting *s = setting_get(st, "Variables", v->name);
+    Var *v = b->vars.a[i]; Setting *s = setting_find(st, "Variables", v->name);
     if (!s) continue;
     if (v->kind == 's' && s->type == REG_STRING) set_str(b, v, s->s);
     else if (v->kind == 'r' && s->type == REG_DOUBLE) set_num(b, v, (long long)s->r, s->r);
