@@ -1616,8 +1616,6 @@ API int CSharp_CFxAPI_fdt_cmdA(void *a, Rb *rb) {
   else for (int i = 0; i < toks.n; i++) free(toks.a[i]);
   free(toks.a); return ok ? RTNORM : RTERROR;
 }
-/* the wide result buffer crosses its strings as the narrow one does (its rstring is a plain string): one list */
-API int CSharp_CFxAPI_fdt_cmdW(void *a, Rb *rb) { return CSharp_CFxAPI_fdt_cmdA(a, rb); }
 API Rb *CSharp_CFxAPI_fdt_newrbA(void *a, int type) { return rb_new(type); }
 API int CSharp_CFxAPI_fdt_relrbA(void *a, Rb *rb) { rb_free(rb); return RTNORM; }
 /* entmake: an entity (type in group 0) on an existing layer (group 8, "0" when absent), or a LAYER record
@@ -1759,6 +1757,7 @@ API int CSharp_CFxAPI_fdt_setvarW(void *a, const uint16_t *name, Rb *rb) {
 }
 API int CSharp_CFxAPI_fdt_entmakeW(void *a, Rb *rb) { return narrow(CSharp_CFxAPI_fdt_entmakeA, a, rb); }
 API int CSharp_CFxAPI_fdt_entmodW(void *a, Rb *rb) { return narrow(CSharp_CFxAPI_fdt_entmodA, a, rb); }
+API int CSharp_CFxAPI_fdt_cmdW(void *a, Rb *rb) { return narrow(CSharp_CFxAPI_fdt_cmdA, a, rb); }
 API Rb *CSharp_CFxAPI_fdt_entgetW__SWIG_0(void *a, intptr_t *name, BOOL open_erased) {
   return wide(CSharp_CFxAPI_fdt_entgetA__SWIG_0(a, name, open_erased));
 }
@@ -1827,7 +1826,7 @@ API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]
    that runs out cancels it; start gives the status that ended it, and the handle is spent. The dcl_ and dlg_
    families are one set of bodies. */
 typedef void (*Action)(void *packet, void *data);
-typedef struct { char *key, *value; StrArr list; int disabled; Action action; } Tile;
+typedef struct { char *key, *value; StrArr list; int disabled; Action action; Bag attrs; } Tile;  /* attrs: kept by key */
 typedef struct { char name[64]; Action def; Vec tiles; int x, y, started, ended, status; } Dialog;
 typedef struct { void *dialog, *tile; char *key, *value; uint16_t *wkey; int reason; } Packet;
 enum { DLG_ALLDONE = -1, DLG_CANCEL = 0, DLG_OK = 1, CTRL_SELECT = 1, LIST_CHANGE = 1, LIST_APPEND, LIST_NEW };
@@ -1901,7 +1900,7 @@ static void dialog_free(Dialog *d) {
   for (int i = 0; i < d->tiles.n; i++) {
     Tile *t = d->tiles.a[i];
     if (list_edit.tile == t) list_edit.tile = NULL;
-    sa_clear(&t->list); free(t->list.v.a); free(t->key); free(t->value); free(t);
+    sa_clear(&t->list); free(t->list.v.a); free(t->key); free(t->value); bag_free(&t->attrs); free(t);
   }
   free(d->tiles.a); free(d);
 }
