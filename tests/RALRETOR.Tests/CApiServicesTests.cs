@@ -73,6 +73,10 @@ public class CApiServicesTests {
       Assert.Equal(RALVENORGlobals.RTREAL, value.restype);
       Assert.Equal(2.5, value.resval.rreal);
       Api.fdt_relrbA(value);
+      Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_invoke_lispA("(SUMUP 4 0.25)", result));
+      value = new fdt_resbufA(Marshal.ReadIntPtr(slot), false);
+      Assert.Equal(4.25, value.resval.rreal);
+      Api.fdt_relrbA(value);
       Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_unregisterA("SUMUP"));
       Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_invokeA(Rb(RALVENORGlobals.RTSTR, "SUMUP"), result));
     } finally {

@@ -91,7 +91,9 @@ API int CSharp_CFxAPI_fdt_wcmatchW(void *a, const uint16_t *s, const uint16_t *p
 /* ---- files and file names ------------------------------------------------------------------------------- */
 static SysFiles *support(void) { profile_get(""); return &current_profile->files; }
 static int exists(const char *p) { struct stat st; return p && !stat(p, &st); }
-static int is_file(const char *p, int dir) { struct stat st; return p && !stat(p, &st) && (dir ? S_ISDIR(st.st_mode) : S_ISREG(st.st_mode)); }
+static int is_file(const char *p, int dir) {
+  struct stat st; return p && !stat(p, &st) && (dir ? S_ISDIR(st.st_mode) : S_ISREG(st.st_mode));
+}
 /* findfile: a name with a folder as it is; else in the current folder, then on the support paths */
 static int find_path(const char *name, char *path, size_t n) {
   char cwd[PATH_MAX]; StrArr *sp = &support()->support;
@@ -104,7 +106,9 @@ static int find_path(const char *name, char *path, size_t n) {
   }
   return 1;
 }
-static int findfile(const char *name, void *buf, int w) { char p[4096]; return find_path(name, p, sizeof p) ? put_out(p, buf, w) : RTERROR; }
+static int findfile(const char *name, void *buf, int w) {
+  char p[4096]; return find_path(name, p, sizeof p) ? put_out(p, buf, w) : RTERROR;
+}
 /* the support paths of the current profile (CFxSystemFiles reads the same list) */
 static int support_path(const char *p, int add) {
   StrArr *sp = &support()->support;
@@ -176,7 +180,8 @@ static int directory_files(const char *dir, const char *filter, int mode, Rb **o
   for (struct dirent *e; (e = readdir(d));) {
     snprintf(path, sizeof path, "%s/%s", dir, e->d_name);
     int isdir = is_file(path, 1);
-    if ((mode < 0 && !isdir) || (mode > 0 && isdir) || wcmatch(e->d_name, filter && *filter ? filter : "*") != RTNORM) continue;
+    if ((mode < 0 && !isdir) || (mode > 0 && isdir)) continue;
+    if (wcmatch(e->d_name, filter && *filter ? filter : "*") != RTNORM) continue;
     vec_add(&names, dup(e->d_name));
   }
   closedir(d);
@@ -190,7 +195,9 @@ API int CSharp_CFxAPI_fdt_add_support_pathA(void *a, const char *p) { return sup
 API int CSharp_CFxAPI_fdt_add_support_pathW(void *a, const uint16_t *p) { return support_path(u8(p), 1); }
 API int CSharp_CFxAPI_fdt_remove_support_pathA(void *a, const char *p) { return support_path(p, 0); }
 API int CSharp_CFxAPI_fdt_remove_support_pathW(void *a, const uint16_t *p) { return support_path(u8(p), 0); }
-API int CSharp_CFxAPI_fdt_file_copyA(void *a, const char *f, const char *t, int app, int *n) { return file_copy(f, t, app, n); }
+API int CSharp_CFxAPI_fdt_file_copyA(void *a, const char *f, const char *t, int app, int *n) {
+  return file_copy(f, t, app, n);
+}
 API int CSharp_CFxAPI_fdt_file_copyW(void *a, const uint16_t *f, const uint16_t *t, int app, int *n) {
   return file_copy(u8(f), u8(t), app, n);
 }
@@ -199,17 +206,25 @@ API int CSharp_CFxAPI_fdt_file_deleteW(void *a, const uint16_t *f) { return CSha
 API int CSharp_CFxAPI_fdt_file_renameA(void *a, const char *f, const char *t) {
   return exists(f) && t && !exists(t) && !rename(f, t) ? RTNORM : RTERROR;
 }
-API int CSharp_CFxAPI_fdt_file_renameW(void *a, const uint16_t *f, const uint16_t *t) { return CSharp_CFxAPI_fdt_file_renameA(a, u8(f), u8(t)); }
+API int CSharp_CFxAPI_fdt_file_renameW(void *a, const uint16_t *f, const uint16_t *t) {
+  return CSharp_CFxAPI_fdt_file_renameA(a, u8(f), u8(t));
+}
 API int CSharp_CFxAPI_fdt_file_directory_pA(void *a, const char *f) { return is_file(f, 1) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_file_directory_pW(void *a, const uint16_t *f) { return is_file(u8(f), 1) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_file_sizeA(void *a, const char *f, int *v) { return file_size(f, v); }
 API int CSharp_CFxAPI_fdt_file_sizeW(void *a, const uint16_t *f, int *v) { return file_size(u8(f), v); }
 #define SYSTIME_ARGS int *yr, int *mo, int *wd, int *md, int *h, int *mi, int *s, int *ms
-API int CSharp_CFxAPI_fdt_file_systimeA(void *a, const char *f, SYSTIME_ARGS) { return file_systime(f, yr, mo, wd, md, h, mi, s, ms); }
-API int CSharp_CFxAPI_fdt_file_systimeW(void *a, const uint16_t *f, SYSTIME_ARGS) { return file_systime(u8(f), yr, mo, wd, md, h, mi, s, ms); }
+API int CSharp_CFxAPI_fdt_file_systimeA(void *a, const char *f, SYSTIME_ARGS) {
+  return file_systime(f, yr, mo, wd, md, h, mi, s, ms);
+}
+API int CSharp_CFxAPI_fdt_file_systimeW(void *a, const uint16_t *f, SYSTIME_ARGS) {
+  return file_systime(u8(f), yr, mo, wd, md, h, mi, s, ms);
+}
 #define FILENAME_PART(F, part) \
   API int CSharp_CFxAPI_fdt_filename_##F##A(void *a, const char *f, char *b, int n) { return filename_part(f, part, b, n, 0); } \
-  API int CSharp_CFxAPI_fdt_filename_##F##W(void *a, const uint16_t *f, uint16_t *b, int n) { return filename_part(u8(f), part, b, n, 1); }
+  API int CSharp_CFxAPI_fdt_filename_##F##W(void *a, const uint16_t *f, uint16_t *b, int n) { \
+    return filename_part(u8(f), part, b, n, 1); \
+  }
 FILENAME_PART(directory, FN_DIRECTORY) FILENAME_PART(base, FN_BASE) FILENAME_PART(extension, FN_EXTENSION)
 API int CSharp_CFxAPI_fdt_filename_mktempA(void *a, const char *p, const char *d, const char *e, char *b, int n) {
   return filename_mktemp(p, d, e, b, n, 0);
@@ -217,7 +232,9 @@ API int CSharp_CFxAPI_fdt_filename_mktempA(void *a, const char *p, const char *d
 API int CSharp_CFxAPI_fdt_filename_mktempW(void *a, const uint16_t *p, const uint16_t *d, const uint16_t *e, uint16_t *b, int n) {
   return filename_mktemp(u8(p), u8(d), u8(e), b, n, 1);
 }
-API int CSharp_CFxAPI_fdt_directory_filesA(void *a, const char *d, const char *f, int m, Rb **out) { return directory_files(d, f, m, out, 0); }
+API int CSharp_CFxAPI_fdt_directory_filesA(void *a, const char *d, const char *f, int m, Rb **out) {
+  return directory_files(d, f, m, out, 0);
+}
 API int CSharp_CFxAPI_fdt_directory_filesW(void *a, const uint16_t *d, const uint16_t *f, int m, Rb **out) {
   return directory_files(u8(d), u8(f), m, out, 1);
 }
@@ -230,7 +247,9 @@ static int getfiled(const char *title, const char *def, Rb *res, int w) {
   if (res) { res->restype = RTSTR; if (w) res->resval.rwstring = to16(name); else res->resval.rstring = dup(name); }
   free(t); return res ? RTNORM : RTERROR;
 }
-API int CSharp_CFxAPI_fdt_getfiledA(void *a, const char *t, const char *d, const char *e, int f, Rb *r) { return getfiled(t, d, r, 0); }
+API int CSharp_CFxAPI_fdt_getfiledA(void *a, const char *t, const char *d, const char *e, int f, Rb *r) {
+  return getfiled(t, d, r, 0);
+}
 API int CSharp_CFxAPI_fdt_getfiledW(void *a, const uint16_t *t, const uint16_t *d, const uint16_t *e, int f, Rb *r) {
   return getfiled(u8(t), u8(d), r, 1);
 }
@@ -239,36 +258,56 @@ API int CSharp_CFxAPI_fdt_getfiledW(void *a, const uint16_t *t, const uint16_t *
 /* The host's environment (else the process's), its configuration values (getcfg), its ini values by section
    and key (getconf*) and its registry keys ("key\name", a key's default value under name "") are stores of
    their own. */
-static Bag api_env, api_cfg, api_ini, api_registry;
-static const char *store_get(Bag *b, const char *key) { Var *v = bag_find(b, key ? key : ""); return v ? v->s : NULL; }
-static void store_set(Bag *b, const char *key, const char *value) { set_str(b, slot(b, key ? key : "", 's', 0, ""), value); }
-static int store_drop(Bag *b, const char *key, int below) {  /* the value, or with below every value under the key */
+typedef struct { char *key, *value; } Entry;
+typedef struct { Vec e; } Store;
+static Store api_env, api_cfg, api_ini, api_registry;
+static Entry *store_find(Store *s, const char *key) {
+  for (int i = 0; i < s->e.n; i++) if (ieq(((Entry *)s->e.a[i])->key, key)) return s->e.a[i];
+  return NULL;
+}
+static const char *store_get(Store *s, const char *key) {
+  Entry *e = store_find(s, key ? key : ""); return e ? e->value : NULL;
+}
+static void store_set(Store *s, const char *key, const char *value) {
+  Entry *e = store_find(s, key ? key : ""); char *v = dup(value);
+  if (!e) { e = zalloc(sizeof(Entry)); e->key = dup(key); vec_add(&s->e, e); }
+  free(e->value); e->value = v;
+}
+static int store_drop(Store *s, const char *key, int below) {  /* the value, or with below every value under the key */
   int n = 0; size_t k = strlen(key);
-  for (int i = b->vars.n - 1; i >= 0; i--) {
-    Var *v = b->vars.a[i];
-    if (!(below ? !strncasecmp(v->name, key, k) && v->name[k] == '\\' : ieq(v->name, key))) continue;
-    free(v->s); free(v); vec_del(&b->vars, i); n++;
+  for (int i = s->e.n - 1; i >= 0; i--) {
+    Entry *e = s->e.a[i];
+    if (!(below ? !strncasecmp(e->key, key, k) && e->key[k] == '\\' : ieq(e->key, key))) continue;
+    free(e->key); free(e->value); free(e); vec_del(&s->e, i); n++;
   }
   return n ? RTNORM : RTERROR;
+}
+/* "a\b": a name in a section or key */
+static const char *key2(const char *a, const char *b) {
+  static char k[1024]; snprintf(k, sizeof k, "%s\\%s", a ? a : "", b ? b : ""); return k;
 }
 static int env_get(const char *name, void *buf, int size, int w) {
   const char *v = store_get(&api_env, name);
   if (!v && name) v = getenv(name);
   return v ? put_buffer(v, buf, size > 0 ? (unsigned)size : 0, w) : RTERROR;
 }
-static char *ini_key(const char *section, const char *key) {
-  static char k[64]; snprintf(k, sizeof k, "%s\\%s", section ? section : "", key ? key : ""); return k;
-}
 static int conf_string(const char *sec, const char *key, const char *def, void *buf, unsigned size, int w) {
-  const char *v = store_get(&api_ini, ini_key(sec, key)); v = v ? v : def ? def : "";
+  const char *v = store_get(&api_ini, key2(sec, key)); v = v ? v : def ? def : "";
   return put_buffer(v, buf, size, w) == RTNORM ? u8_chars(v, strlen(v)) : 0;
 }
-API int CSharp_CFxAPI_fdt_getenvA(void *a, const char *n, const char *sec, const char *ini, int len, char *r) { return env_get(n, r, len, 0); }
+API int CSharp_CFxAPI_fdt_getenvA(void *a, const char *n, const char *sec, const char *ini, int len, char *r) {
+  return env_get(n, r, len, 0);
+}
 API int CSharp_CFxAPI_fdt_getenvW(void *a, const uint16_t *n, const uint16_t *sec, const uint16_t *ini, int len, uint16_t *r) {
   return env_get(u8(n), r, len, 1);
 }
-API int CSharp_CFxAPI_fdt_setenvA(void *a, const char *n, const char *v) { if (!n || !*n) return RTERROR; store_set(&api_env, n, v); return RTNORM; }
-API int CSharp_CFxAPI_fdt_setenvW(void *a, const uint16_t *n, const uint16_t *v) { return CSharp_CFxAPI_fdt_setenvA(a, u8(n), u8(v)); }
+API int CSharp_CFxAPI_fdt_setenvA(void *a, const char *n, const char *v) {
+  if (!n || !*n) return RTERROR;
+  store_set(&api_env, n, v); return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_setenvW(void *a, const uint16_t *n, const uint16_t *v) {
+  return CSharp_CFxAPI_fdt_setenvA(a, u8(n), u8(v));
+}
 API int CSharp_CFxAPI_fdt_fgetenvA(void *a, const char *n, char *r) { return env_get(n, r, INT_MAX, 0); }
 API int CSharp_CFxAPI_fdt_fgetenvW(void *a, const uint16_t *n, uint16_t *r) { return env_get(u8(n), r, INT_MAX, 1); }
 static int cfg_get(const char *n, void *buf, int len, int w) {
@@ -276,17 +315,22 @@ static int cfg_get(const char *n, void *buf, int len, int w) {
 }
 API int CSharp_CFxAPI_fdt_getcfgA(void *a, const char *n, char *r, int len) { return cfg_get(n, r, len, 0); }
 API int CSharp_CFxAPI_fdt_getcfgW(void *a, const uint16_t *n, uint16_t *r, int len) { return cfg_get(u8(n), r, len, 1); }
-API int CSharp_CFxAPI_fdt_setcfgA(void *a, const char *n, const char *v) { if (!n || !*n) return RTERROR; store_set(&api_cfg, n, v); return RTNORM; }
-API int CSharp_CFxAPI_fdt_setcfgW(void *a, const uint16_t *n, const uint16_t *v) { return CSharp_CFxAPI_fdt_setcfgA(a, u8(n), u8(v)); }
+API int CSharp_CFxAPI_fdt_setcfgA(void *a, const char *n, const char *v) {
+  if (!n || !*n) return RTERROR;
+  store_set(&api_cfg, n, v); return RTNORM;
+}
+API int CSharp_CFxAPI_fdt_setcfgW(void *a, const uint16_t *n, const uint16_t *v) {
+  return CSharp_CFxAPI_fdt_setcfgA(a, u8(n), u8(v));
+}
 /* getconfint gives the value or the default; getconfstring the length of the text it gives */
 API int CSharp_CFxAPI_fdt_getconfintA(void *a, const char *sec, const char *key, int def) {
-  const char *v = store_get(&api_ini, ini_key(sec, key)); int i; return v && int_read(v, &i) ? i : def;
+  const char *v = store_get(&api_ini, key2(sec, key)); int i; return v && int_read(v, &i) ? i : def;
 }
 API int CSharp_CFxAPI_fdt_getconfintW(void *a, const uint16_t *sec, const uint16_t *key, int def) {
   return CSharp_CFxAPI_fdt_getconfintA(a, u8(sec), u8(key), def);
 }
 API int CSharp_CFxAPI_fdt_setconfstringA(void *a, const char *sec, const char *key, const char *v) {
-  store_set(&api_ini, ini_key(sec, key), v); return RTNORM;
+  store_set(&api_ini, key2(sec, key), v); return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_setconfstringW(void *a, const uint16_t *sec, const uint16_t *key, const uint16_t *v) {
   return CSharp_CFxAPI_fdt_setconfstringA(a, u8(sec), u8(key), u8(v));
@@ -316,8 +360,12 @@ static int profiles_list(void *buf, Rb **out, unsigned size, int w) {
   for (int i = 0; i < profiles.n; i++, t = &(*t)->rbnext) *t = rb_str(((Profile *)profiles.a[i])->name->s);
   put_buffer(current_profile->name->s, buf, size, w); return put_list(out, list, w);
 }
-API int CSharp_CFxAPI_fdt_getprofileslistA(void *a, char *cur, Rb **out, unsigned n) { return profiles_list(cur, out, n, 0); }
-API int CSharp_CFxAPI_fdt_getprofileslistW(void *a, uint16_t *cur, Rb **out, unsigned n) { return profiles_list(cur, out, n, 1); }
+API int CSharp_CFxAPI_fdt_getprofileslistA(void *a, char *cur, Rb **out, unsigned n) {
+  return profiles_list(cur, out, n, 0);
+}
+API int CSharp_CFxAPI_fdt_getprofileslistW(void *a, uint16_t *cur, Rb **out, unsigned n) {
+  return profiles_list(cur, out, n, 1);
+}
 /* getpreference and setpreference: a value of the current profile's preference group (as CFxPreferences names
    it); a preference read is one the profile holds, a string keeps to strings and a number to numbers */
 #define PREF_GROUP_NAME(G) #G,
@@ -345,11 +393,17 @@ static int setpreference(const char *g, const char *n, const Rb *r) {
   if ((v->kind == 's') != (k == 's') || (v->kind == 'p') != (k == 'p')) return RTREJ;
   if (k == 's') set_str(b, v, r->resval.rstring);
   else if (k == 'p') set_pt(b, v, r->resval.rpoint, 3);
-  else { double x = k == 'r' ? r->resval.rreal : k == 'l' ? r->resval.rlong : r->resval.rint; set_num(b, v, (long long)x, x); }
+  else {
+    double x = k == 'r' ? r->resval.rreal : k == 'l' ? r->resval.rlong : r->resval.rint; set_num(b, v, (long long)x, x);
+  }
   return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_getpreferenceA(void *a, const char *g, const char *n, Rb **out) { return getpreference(g, n, out, 0); }
-API int CSharp_CFxAPI_fdt_getpreferenceW(void *a, const uint16_t *g, const uint16_t *n, Rb **out) { return getpreference(u8(g), u8(n), out, 1); }
+API int CSharp_CFxAPI_fdt_getpreferenceA(void *a, const char *g, const char *n, Rb **out) {
+  return getpreference(g, n, out, 0);
+}
+API int CSharp_CFxAPI_fdt_getpreferenceW(void *a, const uint16_t *g, const uint16_t *n, Rb **out) {
+  return getpreference(u8(g), u8(n), out, 1);
+}
 API int CSharp_CFxAPI_fdt_setpreferenceA(void *a, const char *g, const char *n, Rb *r) { return setpreference(g, n, r); }
 API int CSharp_CFxAPI_fdt_setpreferenceW(void *a, const uint16_t *g, const uint16_t *n, Rb *r) {
   Rb *t = rb_conv(r, 0); int st = setpreference(u8(g), u8(n), t); rb_free(t); return st;
@@ -359,14 +413,13 @@ API int CSharp_CFxAPI_fdt_setpreferenceW(void *a, const uint16_t *g, const uint1
    the key with all below it. */
 static Rb *reg_read_kept[2], *reg_desc_kept[2];
 static Rb *registry_read(const char *key, const char *name, int w) {
-  char k[64]; snprintf(k, sizeof k, "%s\\%s", key ? key : "", name ? name : "");
-  const char *v = store_get(&api_registry, k); Rb *r = v ? rb_str(v) : NULL;
+  const char *v = store_get(&api_registry, key2(key, name)); Rb *r = v ? rb_str(v) : NULL;
   return kept(&reg_read_kept[w], w ? wide(r) : r);
 }
 static Rb *registry_descendents(const char *key, int values, int w) {
   Rb *list = NULL, **t = &list; size_t n = strlen(key ? key : "");
-  for (int i = 0; i < api_registry.vars.n; i++) {
-    const char *name = ((Var *)api_registry.vars.a[i])->name, *rest = name + n + 1, *sep = strchr(rest, '\\');
+  for (int i = 0; i < api_registry.e.n; i++) {
+    const char *name = ((Entry *)api_registry.e.a[i])->key, *rest = name + n + 1, *sep = strchr(rest, '\\');
     if (strncasecmp(name, key ? key : "", n) || name[n] != '\\' || (values ? !!sep || !*rest : !sep)) continue;
     char *sub = strndup(rest, values ? strlen(rest) : (size_t)(sep - rest)); int seen = 0;
     for (Rb *r = list; r; r = r->rbnext) seen |= ieq(r->resval.rstring, sub);
@@ -376,24 +429,31 @@ static Rb *registry_descendents(const char *key, int values, int w) {
   return kept(&reg_desc_kept[w], w ? wide(list) : list);
 }
 static int registry_write(const char *key, const char *name, const char *v) {
-  char k[64]; if (!key || !*key) return RTERROR;
-  snprintf(k, sizeof k, "%s\\%s", key, name ? name : ""); store_set(&api_registry, k, v); return RTNORM;
+  if (!key || !*key) return RTERROR;
+  store_set(&api_registry, key2(key, name), v); return RTNORM;
 }
 static int registry_delete(const char *key, const char *name) {
-  char k[64]; if (!key || !*key) return RTERROR;
-  snprintf(k, sizeof k, "%s\\%s", key, name ? name : "");
-  return name && *name ? store_drop(&api_registry, k, 0) : store_drop(&api_registry, key, 1);
+  if (!key || !*key) return RTERROR;
+  return name && *name ? store_drop(&api_registry, key2(key, name), 0) : store_drop(&api_registry, key, 1);
 }
 API Rb *CSharp_CFxAPI_fdt_registry_readA(void *a, const char *k, const char *n) { return registry_read(k, n, 0); }
-API Rb *CSharp_CFxAPI_fdt_registry_readW(void *a, const uint16_t *k, const uint16_t *n) { return registry_read(u8(k), u8(n), 1); }
+API Rb *CSharp_CFxAPI_fdt_registry_readW(void *a, const uint16_t *k, const uint16_t *n) {
+  return registry_read(u8(k), u8(n), 1);
+}
 API Rb *CSharp_CFxAPI_fdt_registry_descendentsA(void *a, const char *k, short v) { return registry_descendents(k, v, 0); }
-API Rb *CSharp_CFxAPI_fdt_registry_descendentsW(void *a, const uint16_t *k, short v) { return registry_descendents(u8(k), v, 1); }
-API int CSharp_CFxAPI_fdt_registry_writeA(void *a, const char *k, const char *n, const char *v) { return registry_write(k, n, v); }
+API Rb *CSharp_CFxAPI_fdt_registry_descendentsW(void *a, const uint16_t *k, short v) {
+  return registry_descendents(u8(k), v, 1);
+}
+API int CSharp_CFxAPI_fdt_registry_writeA(void *a, const char *k, const char *n, const char *v) {
+  return registry_write(k, n, v);
+}
 API int CSharp_CFxAPI_fdt_registry_writeW(void *a, const uint16_t *k, const uint16_t *n, const uint16_t *v) {
   return registry_write(u8(k), u8(n), u8(v));
 }
 API int CSharp_CFxAPI_fdt_registry_deleteA(void *a, const char *k, const char *n) { return registry_delete(k, n); }
-API int CSharp_CFxAPI_fdt_registry_deleteW(void *a, const uint16_t *k, const uint16_t *n) { return registry_delete(u8(k), u8(n)); }
+API int CSharp_CFxAPI_fdt_registry_deleteW(void *a, const uint16_t *k, const uint16_t *n) {
+  return registry_delete(u8(k), u8(n));
+}
 
 /* ---- result buffers, memory, selection sets ------------------------------------------------------------- */
 API int CSharp_CFxAPI_fdt_copyresbufA(void *a, Rb *src, Rb **out) { return put_list(out, rb_copy(src), 0); }
@@ -415,7 +475,8 @@ API void CSharp_CFxAPI_fdt_strfreeW(void *a, const uint16_t *s) {}
 /* remove: the selection set goes; removeall: every set of the active drawing but its main one; remdelall: the
    deleted entities leave every set */
 static SelSet *api_set(const intptr_t *ss) {
-  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++) if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
+  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++)
+    if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
   return NULL;
 }
 API int CSharp_CFxAPI_fdt_remove(void *a, intptr_t *ss) {
@@ -455,8 +516,14 @@ typedef struct { char name[64]; Rb *value; } Sym;
 typedef struct { char name[64]; int (*fn)(void); void *param; char help[2][128]; } Func;
 static Vec syms, funcs;
 static Rb *call_args, *call_ret, *call_args_wide;
-static Sym *sym_find(const char *n) { for (int i = 0; i < syms.n; i++) if (ieq(((Sym *)syms.a[i])->name, n)) return syms.a[i]; return NULL; }
-static Func *func_find(const char *n) { for (int i = 0; i < funcs.n; i++) if (ieq(((Func *)funcs.a[i])->name, n)) return funcs.a[i]; return NULL; }
+static Sym *sym_find(const char *n) {
+  for (int i = 0; i < syms.n; i++) if (ieq(((Sym *)syms.a[i])->name, n)) return syms.a[i];
+  return NULL;
+}
+static Func *func_find(const char *n) {
+  for (int i = 0; i < funcs.n; i++) if (ieq(((Func *)funcs.a[i])->name, n)) return funcs.a[i];
+  return NULL;
+}
 static int putsym(const char *n, const Rb *v) {
   Sym *s = n && *n ? sym_find(n) : NULL;
   if (!n || !*n) return RTERROR;
@@ -469,7 +536,9 @@ static int getsym(const char *n, Rb **out, int w) {
   return s ? put_list(out, rb_copy(s->value), w) : RTERROR;
 }
 API int CSharp_CFxAPI_fdt_putsymA(void *a, const char *n, Rb *v) { return putsym(n, v); }
-API int CSharp_CFxAPI_fdt_putsymW(void *a, const uint16_t *n, Rb *v) { Rb *t = rb_conv(v, 0); int r = putsym(u8(n), t); rb_free(t); return r; }
+API int CSharp_CFxAPI_fdt_putsymW(void *a, const uint16_t *n, Rb *v) {
+  Rb *t = rb_conv(v, 0); int r = putsym(u8(n), t); rb_free(t); return r;
+}
 API int CSharp_CFxAPI_fdt_getsymA(void *a, const char *n, Rb **out) { return getsym(n, out, 0); }
 API int CSharp_CFxAPI_fdt_getsymW(void *a, const uint16_t *n, Rb **out) { return getsym(u8(n), out, 1); }
 /* register_func: the name calls the function; register and register_param: the name calls the function
@@ -493,7 +562,8 @@ static int delcmd(const char *n) { char c[80]; snprintf(c, sizeof c, "C:%s", n ?
 static int setfunhelp(const char *n, const char *file, const char *topic) {
   Func *f = n ? func_find(n) : NULL;
   if (!f) return RTERROR;
-  snprintf(f->help[0], sizeof f->help[0], "%s", file ? file : ""); snprintf(f->help[1], sizeof f->help[1], "%s", topic ? topic : "");
+  snprintf(f->help[0], sizeof f->help[0], "%s", file ? file : "");
+  snprintf(f->help[1], sizeof f->help[1], "%s", topic ? topic : "");
   return RTNORM;
 }
 /* invoke: the list's first string names the function, the rest are its arguments; a call within a call keeps
@@ -512,39 +582,50 @@ static int invoke(const Rb *args, Rb **out, int w) {
   return put_list(out, value, w);
 }
 API int CSharp_CFxAPI_fdt_invokeA(void *a, Rb *args, Rb **out) { return invoke(args, out, 0); }
-API int CSharp_CFxAPI_fdt_invokeW(void *a, Rb *args, Rb **out) { Rb *t = rb_conv(args, 0); int r = invoke(t, out, 1); rb_free(t); return r; }
+API int CSharp_CFxAPI_fdt_invokeW(void *a, Rb *args, Rb **out) {
+  Rb *t = rb_conv(args, 0); int r = invoke(t, out, 1); rb_free(t); return r;
+}
 API Rb *CSharp_CFxAPI_fdt_getargsA(void *a) { return call_args; }
 API Rb *CSharp_CFxAPI_fdt_getargsW(void *a) { return kept(&call_args_wide, rb_conv(call_args, 1)); }
 /* invoke_lisp: a symbol's value, or "(name arg ...)" calling a registered function with numbers, "strings" and
-   symbols' values as its arguments */
+   symbols' values (nil when unbound) as its arguments */
+static Rb *lisp_atom(char *t) {
+  double x; int i; size_t n = strlen(t); Sym *s; Rb *r;
+  if (*t == '"') { if (n > 1 && t[n - 1] == '"') t[n - 1] = 0; return rb_str(t + 1); }
+  if (int_read(t, &i) && i >= SHRT_MIN && i <= SHRT_MAX) { r = rb_new(RTSHORT); r->resval.rint = (short)i; return r; }
+  if (plain_read(t, &x)) { r = rb_new(RTREAL); r->resval.rreal = x; return r; }
+  return (s = sym_find(t)) && s->value ? rb_copy1(s->value) : rb_new(RTNIL);
+}
 static int invoke_lisp(const char *expr, Rb **out, int w) {
-  char *e = dup(expr), *p = e, *save = NULL; int st = RTERROR; Sym *s;
-  while (isspace((unsigned char)*p)) p++;
-  if (*p != '(') { s = *p ? sym_find(strtok_r(p, " \t\r\n", &save)) : NULL; free(e); return s ? put_list(out, rb_copy(s->value), w) : RTERROR; }
-  char *close = strrchr(p, ')');
-  if (close) {
-    *close = 0; Rb *args = NULL, **t = &args; double x; int i;
-    for (char *tok = strtok_r(p + 1, " \t\r\n", &save); tok; tok = strtok_r(NULL, " \t\r\n", &save), t = &(*t)->rbnext) {
-      size_t n = strlen(tok);
-      if (*tok == '"' && n > 1 && tok[n - 1] == '"') { tok[n - 1] = 0; *t = rb_str(tok + 1); }
-      else if (t != &args && int_read(tok, &i) && i >= SHRT_MIN && i <= SHRT_MAX) { *t = rb_new(RTSHORT); (*t)->resval.rint = (short)i; }
-      else if (t != &args && plain_read(tok, &x)) { *t = rb_new(RTREAL); (*t)->resval.rreal = x; }
-      else if (t != &args && (s = sym_find(tok)) && s->value) *t = rb_copy1(s->value);
-      else if (t == &args) *t = rb_str(tok);
-      else *t = rb_new(RTNIL);
-    }
-    st = invoke(args, out, w); rb_free(args);
+  char *e = dup(expr), *p = e + strspn(e, " \t\r\n"), *end; Rb *args = NULL, **t = &args; Sym *s; int st = RTERROR;
+  if (*p != '(') {
+    p[strcspn(p, " \t\r\n")] = 0; s = sym_find(p); free(e);
+    return s ? put_list(out, rb_copy(s->value), w) : RTERROR;
   }
-  free(e); return st;
+  for (p++; *(p += strspn(p, " \t\r\n")) && *p != ')'; p = end, t = &(*t)->rbnext) {
+    if (*p == '"') { end = strchr(p + 1, '"'); end = end ? end + 1 : p + strlen(p); }
+    else end = p + strcspn(p, " \t\r\n)");
+    char keep = *end; *end = 0;
+    *t = t == &args ? rb_str(p) : lisp_atom(p);
+    *end = keep;
+  }
+  if (*p == ')') st = invoke(args, out, w);
+  rb_free(args); free(e); return st;
 }
 API int CSharp_CFxAPI_fdt_invoke_lispA(void *a, const char *e, Rb **out) { return invoke_lisp(e, out, 0); }
 API int CSharp_CFxAPI_fdt_invoke_lispW(void *a, const uint16_t *e, Rb **out) { return invoke_lisp(u8(e), out, 1); }
 API int CSharp_CFxAPI_fdt_register_funcA(void *a, const char *n, int (*fn)(void)) { return register_fn(n, fn, NULL); }
-API int CSharp_CFxAPI_fdt_register_funcW(void *a, const uint16_t *n, int (*fn)(void)) { return register_fn(u8(n), fn, NULL); }
+API int CSharp_CFxAPI_fdt_register_funcW(void *a, const uint16_t *n, int (*fn)(void)) {
+  return register_fn(u8(n), fn, NULL);
+}
 API int CSharp_CFxAPI_fdt_registerA(void *a, const char *n, const char *c) { return register_as(n, c, NULL); }
-API int CSharp_CFxAPI_fdt_registerW(void *a, const uint16_t *n, const uint16_t *c) { return register_as(u8(n), u8(c), NULL); }
+API int CSharp_CFxAPI_fdt_registerW(void *a, const uint16_t *n, const uint16_t *c) {
+  return register_as(u8(n), u8(c), NULL);
+}
 API int CSharp_CFxAPI_fdt_register_paramA(void *a, const char *n, const char *c, void *p) { return register_as(n, c, p); }
-API int CSharp_CFxAPI_fdt_register_paramW(void *a, const uint16_t *n, const uint16_t *c, void *p) { return register_as(u8(n), u8(c), p); }
+API int CSharp_CFxAPI_fdt_register_paramW(void *a, const uint16_t *n, const uint16_t *c, void *p) {
+  return register_as(u8(n), u8(c), p);
+}
 API int CSharp_CFxAPI_fdt_unregisterA(void *a, const char *n) { return unregister(n); }
 API int CSharp_CFxAPI_fdt_unregisterW(void *a, const uint16_t *n) { return unregister(u8(n)); }
 API int CSharp_CFxAPI_fdt_delcmdA(void *a, const char *n) { return delcmd(n); }
@@ -554,7 +635,9 @@ API int CSharp_CFxAPI_fdt_setfunhelpW(void *a, const uint16_t *n, const uint16_t
   return setfunhelp(u8(n), u8(f), u8(t));
 }
 /* fail: the function's error, told on the command line */
-API void CSharp_CFxAPI_fdt_failA(void *a, const char *m) { cmdline_write("; error: "); cmdline_write(m ? m : ""); cmdline_write("\n"); }
+API void CSharp_CFxAPI_fdt_failA(void *a, const char *m) {
+  cmdline_write("; error: "); cmdline_write(m ? m : ""); cmdline_write("\n");
+}
 API void CSharp_CFxAPI_fdt_failW(void *a, const uint16_t *m) { CSharp_CFxAPI_fdt_failA(a, u8(m)); }
 /* the ret* calls: the value the running function hands back; an integer that fits a short is one */
 static int ret(Rb *r) { rb_free(call_ret); call_ret = r; return RTNORM; }
@@ -626,7 +709,9 @@ static int active_document(Rb **out, int w) {
 API int CSharp_CFxAPI_fdt_getactivedocumentA(void *a, Rb **out) { return active_document(out, 0); }
 API int CSharp_CFxAPI_fdt_getactivedocumentW(void *a, Rb **out) { return active_document(out, 1); }
 /* actcmd: RTNORM while the command named runs */
-static int actcmd(const char *n) { return active_command && n && ieq(active_command->s, n + (*n == '_')) ? RTNORM : RTERROR; }
+static int actcmd(const char *n) {
+  return active_command && n && ieq(active_command->s, n + (*n == '_')) ? RTNORM : RTERROR;
+}
 API int CSharp_CFxAPI_fdt_actcmdA(void *a, const char *n) { return actcmd(n); }
 API int CSharp_CFxAPI_fdt_actcmdW(void *a, const uint16_t *n) { return actcmd(u8(n)); }
 /* getcname: the global name of a registered command, typed as it is or after "_" */
@@ -646,7 +731,9 @@ API int CSharp_CFxAPI_fdt_getcnameW(void *a, const uint16_t *n, uint16_t **out) 
 /* alert: the message on the command line; translate: the stand-in has no other language, the text is its own */
 API int CSharp_CFxAPI_fdt_alertA(void *a, const char *m) { cmdline_write(m ? m : ""); cmdline_write("\n"); return RTNORM; }
 API int CSharp_CFxAPI_fdt_alertW(void *a, const uint16_t *m) { return CSharp_CFxAPI_fdt_alertA(a, u8(m)); }
-API int CSharp_CFxAPI_fdt_translateA(void *a, const char *c, const char *s, char *r, unsigned n) { return put_buffer(s ? s : "", r, n, 0); }
+API int CSharp_CFxAPI_fdt_translateA(void *a, const char *c, const char *s, char *r, unsigned n) {
+  return put_buffer(s ? s : "", r, n, 0);
+}
 API int CSharp_CFxAPI_fdt_translateW(void *a, const uint16_t *c, const uint16_t *s, uint16_t *r, unsigned n) {
   return put_buffer(u8(s), r, n, 1);
 }
@@ -679,9 +766,15 @@ static int attr_get(Tile *t, const char *name, void *buf, int max, int w) {
   if (v->kind != 's') snprintf(num, sizeof num, "%lld", v->i);
   return put_str(buf, max, v->kind == 's' ? v->s : num, w);
 }
-static int attr_num(Tile *t, const char *name, long long x) { return t ? set_num(&t->attrs, slot(&t->attrs, name, 'i', 0, NULL), x, (double)x), RTNORM : RTERROR; }
-static int attr_str(Tile *t, const char *name, const char *s) { return t ? set_str(&t->attrs, slot(&t->attrs, name, 's', 0, ""), s), RTNORM : RTERROR; }
-static long long attr_i(Tile *t, const char *name) { Var *v = bag_find(&t->attrs, name); return v && v->kind == 'i' ? v->i : 0; }
+static int attr_num(Tile *t, const char *name, long long x) {
+  return t ? set_num(&t->attrs, slot(&t->attrs, name, 'i', 0, NULL), x, (double)x), RTNORM : RTERROR;
+}
+static int attr_str(Tile *t, const char *name, const char *s) {
+  return t ? set_str(&t->attrs, slot(&t->attrs, name, 's', 0, ""), s), RTNORM : RTERROR;
+}
+static long long attr_i(Tile *t, const char *name) {
+  Var *v = bag_find(&t->attrs, name); return v && v->kind == 'i' ? v->i : 0;
+}
 static int dimensions(Tile *t, int *w, int *h) {
   if (!t) return RTERROR;
   long long x = attr_i(t, "width"), y = attr_i(t, "height");
@@ -705,34 +798,67 @@ static int list_get(int *pos, void *buf, int max, int w) {
   if (!t || list_edit.at < 0 || list_edit.at >= t->list.v.n) return RTERROR;
   *pos = list_edit.at; return put_str(buf, max, S(t->list.v.a[list_edit.at]), w);
 }
-API int CSharp_CFxAPI_dcl_get_attrA(void *a, void *d, const char *k, const char *n, char *b, int m) { return attr_get(dlg_tile(d, k), n, b, m, 0); }
+API int CSharp_CFxAPI_dcl_get_attrA(void *a, void *d, const char *k, const char *n, char *b, int m) {
+  return attr_get(dlg_tile(d, k), n, b, m, 0);
+}
 API int CSharp_CFxAPI_dcl_get_attrW(void *a, void *d, const uint16_t *k, const uint16_t *n, uint16_t *b, int m) {
   return attr_get(dlg_tile(d, u8(k)), u8(n), b, m, 1);
 }
-API int CSharp_CFxAPI_dcl_get_attr_stringA(void *a, Tile *t, const char *n, char *b, int m) { return attr_get(tile_key(t) ? t : NULL, n, b, m, 0); }
+API int CSharp_CFxAPI_dcl_get_attr_stringA(void *a, Tile *t, const char *n, char *b, int m) {
+  return attr_get(tile_key(t) ? t : NULL, n, b, m, 0);
+}
 API int CSharp_CFxAPI_dcl_get_attr_stringW(void *a, Tile *t, const uint16_t *n, uint16_t *b, int m) {
   return attr_get(tile_key(t) ? t : NULL, u8(n), b, m, 1);
 }
-API int CSharp_CFxAPI_dcl_client_data_tileA(void *a, void *d, const char *k, void *p) { return attr_num(dlg_tile(d, k), "client_data", (intptr_t)p); }
-API int CSharp_CFxAPI_dcl_client_data_tileW(void *a, void *d, const uint16_t *k, void *p) { return attr_num(dlg_tile(d, u8(k)), "client_data", (intptr_t)p); }
-API int CSharp_CFxAPI_dcl_dimensions_tileA(void *a, void *d, const char *k, int *w, int *h) { return dimensions(dlg_tile(d, k), w, h); }
-API int CSharp_CFxAPI_dcl_dimensions_tileW(void *a, void *d, const uint16_t *k, int *w, int *h) { return dimensions(dlg_tile(d, u8(k)), w, h); }
-SAME_AS(CFxAPI_dlg_TileClientDataA, CFxAPI_dcl_client_data_tileA) SAME_AS(CFxAPI_dlg_TileClientDataW, CFxAPI_dcl_client_data_tileW)
-static int dims_short(Tile *t, short *w, short *h) { int x, y, r = dimensions(t, &x, &y); *w = (short)x; *h = (short)y; return r; }
-API int CSharp_CFxAPI_dlg_TileDimensionsA(void *a, void *d, const char *k, short *w, short *h) { return dims_short(dlg_tile(d, k), w, h); }
-API int CSharp_CFxAPI_dlg_TileDimensionsW(void *a, void *d, const uint16_t *k, short *w, short *h) { return dims_short(dlg_tile(d, u8(k)), w, h); }
-API int CSharp_CFxAPI_dlg_TileSetFontA(void *a, void *d, const char *k, short f) { return attr_num(dlg_tile(d, k), "font", f); }
-API int CSharp_CFxAPI_dlg_TileSetFontW(void *a, void *d, const uint16_t *k, short f) { return attr_num(dlg_tile(d, u8(k)), "font", f); }
+API int CSharp_CFxAPI_dcl_client_data_tileA(void *a, void *d, const char *k, void *p) {
+  return attr_num(dlg_tile(d, k), "client_data", (intptr_t)p);
+}
+API int CSharp_CFxAPI_dcl_client_data_tileW(void *a, void *d, const uint16_t *k, void *p) {
+  return attr_num(dlg_tile(d, u8(k)), "client_data", (intptr_t)p);
+}
+API int CSharp_CFxAPI_dcl_dimensions_tileA(void *a, void *d, const char *k, int *w, int *h) {
+  return dimensions(dlg_tile(d, k), w, h);
+}
+API int CSharp_CFxAPI_dcl_dimensions_tileW(void *a, void *d, const uint16_t *k, int *w, int *h) {
+  return dimensions(dlg_tile(d, u8(k)), w, h);
+}
+SAME_AS(CFxAPI_dlg_TileClientDataA, CFxAPI_dcl_client_data_tileA)
+SAME_AS(CFxAPI_dlg_TileClientDataW, CFxAPI_dcl_client_data_tileW)
+static int dims_short(Tile *t, short *w, short *h) {
+  int x, y, r = dimensions(t, &x, &y); *w = (short)x; *h = (short)y; return r;
+}
+API int CSharp_CFxAPI_dlg_TileDimensionsA(void *a, void *d, const char *k, short *w, short *h) {
+  return dims_short(dlg_tile(d, k), w, h);
+}
+API int CSharp_CFxAPI_dlg_TileDimensionsW(void *a, void *d, const uint16_t *k, short *w, short *h) {
+  return dims_short(dlg_tile(d, u8(k)), w, h);
+}
+API int CSharp_CFxAPI_dlg_TileSetFontA(void *a, void *d, const char *k, short f) {
+  return attr_num(dlg_tile(d, k), "font", f);
+}
+API int CSharp_CFxAPI_dlg_TileSetFontW(void *a, void *d, const uint16_t *k, short f) {
+  return attr_num(dlg_tile(d, u8(k)), "font", f);
+}
 #define LIST_ATTR(F, name) \
   API int CSharp_CFxAPI_dlg_List##F##A(void *a, void *d, const char *k, const char *v) { return attr_str(dlg_tile(d, k), name, v); } \
-  API int CSharp_CFxAPI_dlg_List##F##W(void *a, void *d, const uint16_t *k, const uint16_t *v) { return attr_str(dlg_tile(d, u8(k)), name, u8(v)); }
+  API int CSharp_CFxAPI_dlg_List##F##W(void *a, void *d, const uint16_t *k, const uint16_t *v) { \
+    return attr_str(dlg_tile(d, u8(k)), name, u8(v)); \
+  }
 LIST_ATTR(SetColumnWidth, "column_widths") LIST_ATTR(SetTabStops, "tabs")
 #define SLIDER_ARGS int p, int lo, int hi, int s, int b
-API int CSharp_CFxAPI_dlg_SliderSetA(void *a, void *d, const char *k, SLIDER_ARGS) { int v[] = {p, lo, hi, s, b}; return slider_set(dlg_tile(d, k), v); }
-API int CSharp_CFxAPI_dlg_SliderSetW(void *a, void *d, const uint16_t *k, SLIDER_ARGS) { int v[] = {p, lo, hi, s, b}; return slider_set(dlg_tile(d, u8(k)), v); }
+API int CSharp_CFxAPI_dlg_SliderSetA(void *a, void *d, const char *k, SLIDER_ARGS) {
+  int v[] = {p, lo, hi, s, b}; return slider_set(dlg_tile(d, k), v);
+}
+API int CSharp_CFxAPI_dlg_SliderSetW(void *a, void *d, const uint16_t *k, SLIDER_ARGS) {
+  int v[] = {p, lo, hi, s, b}; return slider_set(dlg_tile(d, u8(k)), v);
+}
 #define SLIDER_OUT int *p, int *lo, int *hi, int *s, int *b
-API int CSharp_CFxAPI_dlg_SliderGetA(void *a, void *d, const char *k, SLIDER_OUT) { int *v[] = {p, lo, hi, s, b}; return slider_get(dlg_tile(d, k), v); }
-API int CSharp_CFxAPI_dlg_SliderGetW(void *a, void *d, const uint16_t *k, SLIDER_OUT) { int *v[] = {p, lo, hi, s, b}; return slider_get(dlg_tile(d, u8(k)), v); }
+API int CSharp_CFxAPI_dlg_SliderGetA(void *a, void *d, const char *k, SLIDER_OUT) {
+  int *v[] = {p, lo, hi, s, b}; return slider_get(dlg_tile(d, k), v);
+}
+API int CSharp_CFxAPI_dlg_SliderGetW(void *a, void *d, const uint16_t *k, SLIDER_OUT) {
+  int *v[] = {p, lo, hi, s, b}; return slider_get(dlg_tile(d, u8(k)), v);
+}
 API int CSharp_CFxAPI_dlg_ListGetA(void *a, int *pos, char *b, int m) { return list_get(pos, b, m, 0); }
 API int CSharp_CFxAPI_dlg_ListGetW(void *a, int *pos, uint16_t *b, int m) { return list_get(pos, b, m, 1); }
 /* images in image tiles: started on a tile of a live dialog; what is drawn in them has no screen to go to */
@@ -742,9 +868,12 @@ SAME_AS(CFxAPI_dlg_ImageStartA, CFxAPI_dcl_start_imageA) SAME_AS(CFxAPI_dlg_Imag
 #define DRAWN(F, ...) API int CSharp_CFxAPI_##F(void *a, ##__VA_ARGS__) { return RTNORM; }
 #define DRAWN_AW(F, ...) DRAWN(F##A, ##__VA_ARGS__) DRAWN(F##W, ##__VA_ARGS__)
 #define SHORT4 short x, short y, short w, short h
-DRAWN(dcl_end_image) DRAWN(dcl_fill_image, int x, int y, int w, int h, int c) DRAWN(dcl_vector_image, int x, int y, int x2, int y2, int c)
-DRAWN_AW(dcl_slide_image, int x, int y, int w, int h, const void *s) DRAWN(dlg_ImageEnd) DRAWN(dlg_ImageFill, SHORT4, short c)
-DRAWN(dlg_ImageVector, SHORT4, short c) DRAWN_AW(dlg_ImageBmp, SHORT4, const void *s) DRAWN_AW(dlg_ImageSlide, SHORT4, const void *s)
+DRAWN(dcl_end_image) DRAWN(dcl_fill_image, int x, int y, int w, int h, int c)
+DRAWN(dcl_vector_image, int x, int y, int x2, int y2, int c)
+DRAWN_AW(dcl_slide_image, int x, int y, int w, int h, const void *s)
+DRAWN(dlg_ImageEnd) DRAWN(dlg_ImageFill, SHORT4, short c)
+DRAWN(dlg_ImageVector, SHORT4, short c) DRAWN_AW(dlg_ImageBmp, SHORT4, const void *s)
+DRAWN_AW(dlg_ImageSlide, SHORT4, const void *s)
 DRAWN_AW(dlg_ImagePreviewBmp, SHORT4, const void *s) DRAWN_AW(dlg_ImageWmf, SHORT4, const void *s)
 DRAWN_AW(dlg_ImageLibrary, SHORT4, const void *l, const void *s)
 
@@ -783,7 +912,7 @@ API int CSharp_CFxAPI_fdt_setcolorref(void *a, int i, const uint32_t *to, uint32
   aci_set[i] = *to; aci_changed[i] = 1; return RTNORM;
 }
 /* the desktop's elements' colour indexes: the background (element 0) dark grey, the others white */
-static short desktop[32] = {250, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7, 7};
+static short desktop[32] = {250, [1 ... 31] = 7};
 API int CSharp_CFxAPI_fdt_getdesktopcolor(void *a, short e, short *i) {
   if (e < 0 || e >= 32) return RTERROR;
   *i = desktop[e]; return RTNORM;
@@ -792,7 +921,9 @@ API int CSharp_CFxAPI_fdt_setdesktopcolor(void *a, short e, short i) {
   if (e < 0 || e >= 32 || i < 0 || i > 256) return RTERROR;
   desktop[e] = i; return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_getbackgroundcolorref(void *a, uint32_t *ref) { return CSharp_CFxAPI_fdt_getcolorref(a, desktop[0], ref); }
+API int CSharp_CFxAPI_fdt_getbackgroundcolorref(void *a, uint32_t *ref) {
+  return CSharp_CFxAPI_fdt_getcolorref(a, desktop[0], ref);
+}
 /* getcolorindex: the colour dialog answered from the scripted input (an index 0-256; an empty answer keeps the
    default); an input run out cancels it */
 API int CSharp_CFxAPI_fdt_getcolorindex(void *a, void *parent, int def, int mode, int *result) {
@@ -813,7 +944,8 @@ API int CSharp_CFxAPI_fdt_getcolorindex(void *a, void *parent, int def, int mode
 typedef const void *cstr;  /* a string no one reads */
 /* drawing on the screen, its text and graphics screens, the input device */
 DRAWN(fdt_grdraw, const double *f, const double *t, int c, int hl) DRAWN_AW(fdt_grvecs, void *v, void *m) DRAWN(fdt_grclear)
-DRAWN(fdt_graphscr) DRAWN(fdt_textscr) DRAWN(fdt_textpage) DRAWN(fdt_cleartextscr) DRAWN(fdt_capture_grread) DRAWN(fdt_release_grread)
+DRAWN(fdt_graphscr) DRAWN(fdt_textscr) DRAWN(fdt_textpage)
+DRAWN(fdt_cleartextscr) DRAWN(fdt_capture_grread) DRAWN(fdt_release_grread)
 DRAWN(fdt_grtextA__SWIG_2, cstr s) DRAWN(fdt_grtextW__SWIG_2, cstr s)
 OUT0(fdt_grtextA__SWIG_1, cstr s, int *box) { *box = 0; return RTNORM; }
 OUT0(fdt_grtextW__SWIG_1, cstr s, int *box) { *box = 0; return RTNORM; }
@@ -827,20 +959,26 @@ OUT0(fdt_getcurr_mousepos, double *p) { return RTERROR; }
 NONE(fdt_getcursor, int, RTERROR, short db, void *c) DRAWN(fdt_setcursor, short db, void *c)
 NONE_AW(fdt_tabletinfo, int, RTERROR, void *t)
 /* snapping and dragging on the screen's aperture */
-NONE(fdt_osnap_mode, int, RTERROR, const double *p, int mode, double *r) API void CSharp_CFxAPI_fdt_setosnapinactive(void *a) {}
-NONE_AW(fdt_draggen, int, RTERROR, intptr_t *ss, cstr p, int c, void *fn, double *pt) NONE_AW(fdt_init_dragmode, int, RTERROR, int m, void *p)
+NONE(fdt_osnap_mode, int, RTERROR, const double *p, int mode, double *r)
+API void CSharp_CFxAPI_fdt_setosnapinactive(void *a) {}
+NONE_AW(fdt_draggen, int, RTERROR, intptr_t *ss, cstr p, int c, void *fn, double *pt)
+NONE_AW(fdt_init_dragmode, int, RTERROR, int m, void *p)
 NONE(fdt_exit_dragmode, int, RTERROR)
 /* progress bars, menus, palettes, toolbars, the start dialog, modeless hooks, resource handles, notifications */
 DRAWN_AW(fdt_activate_progress_bar, cstr m) DRAWN(fdt_set_progress_state, int p) DRAWN(fdt_hide_progress_bar)
-DRAWN_AW(fdt_menucmd, cstr m) DRAWN(fdt_initdialog, int show) DRAWN(fdti_notify, int r, cstr m) DRAWN(fdti_notify_short, int r, int m)
+DRAWN_AW(fdt_menucmd, cstr m) DRAWN(fdt_initdialog, int show)
+DRAWN(fdti_notify, int r, cstr m) DRAWN(fdti_notify_short, int r, int m)
 DRAWN(fdt_install_modeless_hook, void *h, void *d) DRAWN(fdt_uninstall_modeless_hook, void *h)
-API void CSharp_CFxAPI_fdt_push_resource_handle(void *a, void *h) {} API void CSharp_CFxAPI_fdt_pop_resource_handle(void *a) {}
+API void CSharp_CFxAPI_fdt_push_resource_handle(void *a, void *h)
+{} API void CSharp_CFxAPI_fdt_pop_resource_handle(void *a) {}
 EMPTY_AW(fdt_palgetnameslist) NONE(fdt_palopendlg, int, RTERROR)
-NONE_AW(fdt_palload, int, RTERROR, cstr n) NONE_AW(fdt_palunload, int, RTERROR, cstr n) NONE_AW(fdt_palshow, int, RTERROR, cstr n)
+NONE_AW(fdt_palload, int, RTERROR, cstr n) NONE_AW(fdt_palunload, int, RTERROR, cstr n)
+NONE_AW(fdt_palshow, int, RTERROR, cstr n)
 NONE_AW(fdt_palhide, int, RTERROR, cstr n)
 DRAWN_AW(fdt_all_toolbars_visible, BOOL v) NONE_AW(fdt_toolbar_exists, int, 0, cstr n, BOOL v)
 NONE_AW(fdt_toolbarstate, int, RTERROR, cstr n, int s, int x, int y, int r, int c)
-NONE_AW(fdt_toolbarstateset, int, RTERROR, cstr n, int s) NONE_AW(fdt_toolbarmatrixtoolbarstateset, int, RTERROR, cstr n, int s)
+NONE_AW(fdt_toolbarstateset, int, RTERROR, cstr n, int s)
+NONE_AW(fdt_toolbarmatrixtoolbarstateset, int, RTERROR, cstr n, int s)
 OUT0(fdt_toolbarstategetA, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarstategetW, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixtoolbarstategetA, cstr n, int *s) { *s = 0; return RTERROR; }
@@ -848,19 +986,23 @@ OUT0(fdt_toolbarmatrixtoolbarstategetW, cstr n, int *s) { *s = 0; return RTERROR
 OUT0(fdt_toolbarmatrixstategetA, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixstategetW, int *s) { *s = 0; return RTERROR; }
 NONE_AW(fdt_toolbarmatrixstateset, int, RTERROR, int s) NONE_AW(fdt_toolbarmatrixtoolbarremove, int, RTERROR, cstr n)
-NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_0, int, RTERROR, cstr n, int at) NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_1, int, RTERROR, cstr n)
-NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_0, int, RTERROR, cstr n, int at) NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_1, int, RTERROR, cstr n)
+NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_0, int, RTERROR, cstr n, int at)
+NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_1, int, RTERROR, cstr n)
+NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_0, int, RTERROR, cstr n, int at)
+NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_1, int, RTERROR, cstr n)
 EMPTY_AW(fdt_toolbarmatrixgetnameslist)
 /* printers, print and redraw hooks */
 EMPTY_AW(fdt_getprinterlist) OUT0(fdt_getprinterpapersizesA, cstr p, Rb **out) { if (out) *out = NULL; return RTERROR; }
 OUT0(fdt_getprinterpapersizesW, cstr p, Rb **out) { if (out) *out = NULL; return RTERROR; }
 OUT0(fdt_Vcs2PrinterPnt, double x, double y, int *px, int *py) { *px = *py = 0; return RTERROR; }
-NONE(fdt_GetPrintExtInfo, int, RTERROR, void *info) DRAWN(fdt_SetPrintHook, void *h) DRAWN(fdt_SetRedrawHook, void *h, short m)
+NONE(fdt_GetPrintExtInfo, int, RTERROR, void *info)
+DRAWN(fdt_SetPrintHook, void *h) DRAWN(fdt_SetRedrawHook, void *h, short m)
 API void CSharp_CFxAPI_fdt_DelPrintHook(void *a) {} API void CSharp_CFxAPI_fdt_DelRedrawHook(void *a, short m) {}
 /* images, previews, resources and image libraries, window and entity output, fonts, drawing files of FLX form */
 NONE(GetFXImages, void *, NULL) NONE(fdt_AddUserImage, void *, NULL, void *ll, void *ur, int sp, void *fn, void *u)
 NONE(fdt_DeleteUserImage, int, RTERROR, void *h) NONE_AW(fdt_getpreviewbitmap, int, RTERROR, cstr f, void *b, void *p)
-NONE_AW(fdt_getresourceimage, int, RTERROR, cstr n, void *i) NONE_AW(fdt_addimage2lib, int, RTERROR, cstr l, cstr n, cstr p, unsigned short t)
+NONE_AW(fdt_getresourceimage, int, RTERROR, cstr n, void *i)
+NONE_AW(fdt_addimage2lib, int, RTERROR, cstr l, cstr n, cstr p, unsigned short t)
 NONE_AW(fdt_delimagefromlib, int, RTERROR, cstr l, cstr n) NONE_AW(fdt_getimagetype, unsigned short, 0, cstr l, cstr n)
 NONE_AW(fdt_wmfout, int, RTERROR, cstr f, int db, int wnd, char m, const double *lo, const double *hi, int bg, int fg)
 NONE(fdt_genout, int, RTERROR, intptr_t *e, short m, void *u, void *fn) NONE_AW(fdt_genout_enames, int, RTERROR, Rb **out)
@@ -869,4 +1011,5 @@ NONE_AW(fdt_flxnew, int, RTERROR, cstr f, cstr t) NONE_AW(fdt_flxrnew, int, RTER
 NONE_AW(fdt_flxopen, int, RTERROR, cstr f, int m) NONE_AW(fdt_flxropen, int, RTERROR, cstr f, int m)
 NONE_AW(fdt_flxsaveas, int, RTERROR, cstr f) NONE(fdt_flxsave, int, RTERROR) NONE(fdt_flxclose, int, RTERROR, int m)
 NONE(fdt_flxclosevport, int, RTERROR) EMPTY_AW(fdt_flxnames)
-NONE_AW(fdt_getflxinfo, int, RTERROR, cstr f, void *info, unsigned n, void *bmp) NONE_AW(fdt_setflxinfo, int, RTERROR, cstr f, void *info)
+NONE_AW(fdt_getflxinfo, int, RTERROR, cstr f, void *info, unsigned n, void *bmp)
+NONE_AW(fdt_setflxinfo, int, RTERROR, cstr f, void *info)
