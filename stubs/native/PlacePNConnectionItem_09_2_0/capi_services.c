@@ -90,17 +90,17 @@ API int CSharp_CFxAPI_fdt_wcmatchW(void *a, const uint16_t *s, const uint16_t *p
 
 /* ---- files and file names ------------------------------------------------------------------------------- */
 static SysFiles *support(void) { profile_get(""); return &current_profile->files; }
-static int exists(const char *p) { struct stat st; return p && !stat(p, &st); }
-static int is_file(const char *p, int dir) {
+static int path_exists(const char *p) { struct stat st; return p && !stat(p, &st); }
+static int path_is(const char *p, int dir) {
   struct stat st; return p && !stat(p, &st) && (dir ? S_ISDIR(st.st_mode) : S_ISREG(st.st_mode));
 }
 /* findfile: a name with a folder as it is; else in the current folder, then on the support paths */
 static int find_path(const char *name, char *path, size_t n) {
   char cwd[PATH_MAX]; StrArr *sp = &support()->support;
   if (!name || !*name) return 0;
-  if (strpbrk(name, "/\\")) { snprintf(path, n, "%s", name); return is_file(path, 0); }
+  if (strpbrk(name, "/\\")) { snprintf(path, n, "%s", name); return path_is(path, 0); }
   snprintf(path, n, "%s/%s", realpath(".", cwd) ? cwd : ".", name);
-  for (int i = 0; !is_file(path, 0); i++) {
+  for (int i = 0; !path_is(path, 0); i++) {
     if (i == sp->v.n) return 0;
     snprintf(path, n, "%s/%s", S(sp->v.a[i]), name);
   }
@@ -123,7 +123,7 @@ static int support_path(const char *p, int add) {
 static int file_copy(const char *from, const char *to, int append, int *size) {
   char *t; FILE *in = NULL, *out = NULL; int ok = 0; size_t n, total = 0;
   if (size) *size = 0;
-  if (!from || !to || !is_file(from, 0) || !(in = fopen(from, "rb"))) return RTERROR;
+  if (!from || !to || !path_is(from, 0) || !(in = fopen(from, "rb"))) return RTERROR;
   if ((out = fopen(to, append ? "ab" : "wb"))) {
     t = malloc(65536);
     while ((n = fread(t, 1, 65536, in)) > 0 && fwrite(t, 1, n, out) == n) total += n;
@@ -135,7 +135,7 @@ static int file_copy(const char *from, const char *to, int append, int *size) {
 }
 static int file_size(const char *p, int *v) {
   struct stat st;
-  if (!is_file(p, 0) || stat(p, &st)) return RTERROR;
+  if (!path_is(p, 0) || stat(p, &st)) return RTERROR;
   if (v) v[0] = (int)st.st_size;
   return RTNORM;
 }
@@ -167,7 +167,7 @@ static int filename_mktemp(const char *pat, const char *dir, const char *ext, vo
   pat = pat && *pat ? pat : "$TMP~"; dir = dir && *dir ? dir : tmp && *tmp ? tmp : "/tmp"; ext = ext ? ext : "";
   for (int i = 1; i < 4096; i++) {
     snprintf(path, sizeof path, "%s/%s%03x%s", dir, pat, i, ext);
-    if (!exists(path)) return put_buffer(path, buf, size > 0 ? (unsigned)size : 0, w);
+    if (!path_exists(path)) return put_buffer(path, buf, size > 0 ? (unsigned)size : 0, w);
   }
   return RTERROR;
 }
@@ -179,7 +179,7 @@ static int directory_files(const char *dir, const char *filter, int mode, Rb **o
   if (!d) return RTERROR;
   for (struct dirent *e; (e = readdir(d));) {
     snprintf(path, sizeof path, "%s/%s", dir, e->d_name);
-    int isdir = is_file(path, 1);
+    int isdir = path_is(path, 1);
     if ((mode < 0 && !isdir) || (mode > 0 && isdir)) continue;
     if (wcmatch(e->d_name, filter && *filter ? filter : "*") != RTNORM) continue;
     vec_add(&names, dup(e->d_name));
@@ -201,16 +201,16 @@ API int CSharp_CFxAPI_fdt_file_copyA(void *a, const char *f, const char *t, int 
 API int CSharp_CFxAPI_fdt_file_copyW(void *a, const uint16_t *f, const uint16_t *t, int app, int *n) {
   return file_copy(u8(f), u8(t), app, n);
 }
-API int CSharp_CFxAPI_fdt_file_deleteA(void *a, const char *f) { return is_file(f, 0) && !remove(f) ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_file_deleteA(void *a, const char *f) { return path_is(f, 0) && !remove(f) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_file_deleteW(void *a, const uint16_t *f) { return CSharp_CFxAPI_fdt_file_deleteA(a, u8(f)); }
 API int CSharp_CFxAPI_fdt_file_renameA(void *a, const char *f, const char *t) {
-  return exists(f) && t && !exists(t) && !rename(f, t) ? RTNORM : RTERROR;
+  return path_exists(f) && t && !path_exists(t) && !rename(f, t) ? RTNORM : RTERROR;
 }
 API int CSharp_CFxAPI_fdt_file_renameW(void *a, const uint16_t *f, const uint16_t *t) {
   return CSharp_CFxAPI_fdt_file_renameA(a, u8(f), u8(t));
 }
-API int CSharp_CFxAPI_fdt_file_directory_pA(void *a, const char *f) { return is_file(f, 1) ? RTNORM : RTERROR; }
-API int CSharp_CFxAPI_fdt_file_directory_pW(void *a, const uint16_t *f) { return is_file(u8(f), 1) ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_file_directory_pA(void *a, const char *f) { return path_is(f, 1) ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_file_directory_pW(void *a, const uint16_t *f) { return path_is(u8(f), 1) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_file_sizeA(void *a, const char *f, int *v) { return file_size(f, v); }
 API int CSharp_CFxAPI_fdt_file_sizeW(void *a, const uint16_t *f, int *v) { return file_size(u8(f), v); }
 #define SYSTIME_ARGS int *yr, int *mo, int *wd, int *md, int *h, int *mi, int *s, int *ms
@@ -936,8 +936,8 @@ API int CSharp_CFxAPI_fdt_getcolorindex(void *a, void *parent, int def, int mode
 /* There is none here: drawing and refreshing report success and draw nothing; a query gives nothing (RTERROR, a
    null handle, false); a list of what there is (printers, palettes, toolbars, drawing files) is empty. One line
    a family; the A and W forms alike read no string. */
-#define NONE(F, R, V, ...) API R CSharp_CFxAPI_##F(void *a, ##__VA_ARGS__) { return V; }
-#define NONE_AW(F, R, V, ...) NONE(F##A, R, V, ##__VA_ARGS__) NONE(F##W, R, V, ##__VA_ARGS__)
+#define NO_HOST(F, R, V, ...) API R CSharp_CFxAPI_##F(void *a, ##__VA_ARGS__) { return V; }
+#define NO_HOST_AW(F, R, V, ...) NO_HOST(F##A, R, V, ##__VA_ARGS__) NO_HOST(F##W, R, V, ##__VA_ARGS__)
 #define EMPTY(F) API int CSharp_CFxAPI_##F(void *a, Rb **out) { if (out) *out = NULL; return RTNORM; }
 #define EMPTY_AW(F) EMPTY(F##A) EMPTY(F##W)
 #define OUT0(F, ...) API int CSharp_CFxAPI_##F(void *a, __VA_ARGS__)  /* out values zeroed */
@@ -956,14 +956,14 @@ OUT0(fdt_grreadW__SWIG_0, int f, int *type, Rb *r, BOOL track) { *type = 0; retu
 OUT0(fdt_grreadA__SWIG_1, int f, int *type, Rb *r) { *type = 0; return RTERROR; }
 OUT0(fdt_grreadW__SWIG_1, int f, int *type, Rb *r) { *type = 0; return RTERROR; }
 OUT0(fdt_getcurr_mousepos, double *p) { return RTERROR; }
-NONE(fdt_getcursor, int, RTERROR, short db, void *c) DRAWN(fdt_setcursor, short db, void *c)
-NONE_AW(fdt_tabletinfo, int, RTERROR, void *t)
+NO_HOST(fdt_getcursor, int, RTERROR, short db, void *c) DRAWN(fdt_setcursor, short db, void *c)
+NO_HOST_AW(fdt_tabletinfo, int, RTERROR, void *t)
 /* snapping and dragging on the screen's aperture */
-NONE(fdt_osnap_mode, int, RTERROR, const double *p, int mode, double *r)
+NO_HOST(fdt_osnap_mode, int, RTERROR, const double *p, int mode, double *r)
 API void CSharp_CFxAPI_fdt_setosnapinactive(void *a) {}
-NONE_AW(fdt_draggen, int, RTERROR, intptr_t *ss, cstr p, int c, void *fn, double *pt)
-NONE_AW(fdt_init_dragmode, int, RTERROR, int m, void *p)
-NONE(fdt_exit_dragmode, int, RTERROR)
+NO_HOST_AW(fdt_draggen, int, RTERROR, intptr_t *ss, cstr p, int c, void *fn, double *pt)
+NO_HOST_AW(fdt_init_dragmode, int, RTERROR, int m, void *p)
+NO_HOST(fdt_exit_dragmode, int, RTERROR)
 /* progress bars, menus, palettes, toolbars, the start dialog, modeless hooks, resource handles, notifications */
 DRAWN_AW(fdt_activate_progress_bar, cstr m) DRAWN(fdt_set_progress_state, int p) DRAWN(fdt_hide_progress_bar)
 DRAWN_AW(fdt_menucmd, cstr m) DRAWN(fdt_initdialog, int show)
@@ -971,45 +971,45 @@ DRAWN(fdti_notify, int r, cstr m) DRAWN(fdti_notify_short, int r, int m)
 DRAWN(fdt_install_modeless_hook, void *h, void *d) DRAWN(fdt_uninstall_modeless_hook, void *h)
 API void CSharp_CFxAPI_fdt_push_resource_handle(void *a, void *h)
 {} API void CSharp_CFxAPI_fdt_pop_resource_handle(void *a) {}
-EMPTY_AW(fdt_palgetnameslist) NONE(fdt_palopendlg, int, RTERROR)
-NONE_AW(fdt_palload, int, RTERROR, cstr n) NONE_AW(fdt_palunload, int, RTERROR, cstr n)
-NONE_AW(fdt_palshow, int, RTERROR, cstr n)
-NONE_AW(fdt_palhide, int, RTERROR, cstr n)
-DRAWN_AW(fdt_all_toolbars_visible, BOOL v) NONE_AW(fdt_toolbar_exists, int, 0, cstr n, BOOL v)
-NONE_AW(fdt_toolbarstate, int, RTERROR, cstr n, int s, int x, int y, int r, int c)
-NONE_AW(fdt_toolbarstateset, int, RTERROR, cstr n, int s)
-NONE_AW(fdt_toolbarmatrixtoolbarstateset, int, RTERROR, cstr n, int s)
+EMPTY_AW(fdt_palgetnameslist) NO_HOST(fdt_palopendlg, int, RTERROR)
+NO_HOST_AW(fdt_palload, int, RTERROR, cstr n) NO_HOST_AW(fdt_palunload, int, RTERROR, cstr n)
+NO_HOST_AW(fdt_palshow, int, RTERROR, cstr n)
+NO_HOST_AW(fdt_palhide, int, RTERROR, cstr n)
+DRAWN_AW(fdt_all_toolbars_visible, BOOL v) NO_HOST_AW(fdt_toolbar_exists, int, 0, cstr n, BOOL v)
+NO_HOST_AW(fdt_toolbarstate, int, RTERROR, cstr n, int s, int x, int y, int r, int c)
+NO_HOST_AW(fdt_toolbarstateset, int, RTERROR, cstr n, int s)
+NO_HOST_AW(fdt_toolbarmatrixtoolbarstateset, int, RTERROR, cstr n, int s)
 OUT0(fdt_toolbarstategetA, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarstategetW, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixtoolbarstategetA, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixtoolbarstategetW, cstr n, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixstategetA, int *s) { *s = 0; return RTERROR; }
 OUT0(fdt_toolbarmatrixstategetW, int *s) { *s = 0; return RTERROR; }
-NONE_AW(fdt_toolbarmatrixstateset, int, RTERROR, int s) NONE_AW(fdt_toolbarmatrixtoolbarremove, int, RTERROR, cstr n)
-NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_0, int, RTERROR, cstr n, int at)
-NONE(fdt_toolbarmatrixtoolbaraddA__SWIG_1, int, RTERROR, cstr n)
-NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_0, int, RTERROR, cstr n, int at)
-NONE(fdt_toolbarmatrixtoolbaraddW__SWIG_1, int, RTERROR, cstr n)
+NO_HOST_AW(fdt_toolbarmatrixstateset, int, RTERROR, int s) NO_HOST_AW(fdt_toolbarmatrixtoolbarremove, int, RTERROR, cstr n)
+NO_HOST(fdt_toolbarmatrixtoolbaraddA__SWIG_0, int, RTERROR, cstr n, int at)
+NO_HOST(fdt_toolbarmatrixtoolbaraddA__SWIG_1, int, RTERROR, cstr n)
+NO_HOST(fdt_toolbarmatrixtoolbaraddW__SWIG_0, int, RTERROR, cstr n, int at)
+NO_HOST(fdt_toolbarmatrixtoolbaraddW__SWIG_1, int, RTERROR, cstr n)
 EMPTY_AW(fdt_toolbarmatrixgetnameslist)
 /* printers, print and redraw hooks */
 EMPTY_AW(fdt_getprinterlist) OUT0(fdt_getprinterpapersizesA, cstr p, Rb **out) { if (out) *out = NULL; return RTERROR; }
 OUT0(fdt_getprinterpapersizesW, cstr p, Rb **out) { if (out) *out = NULL; return RTERROR; }
 OUT0(fdt_Vcs2PrinterPnt, double x, double y, int *px, int *py) { *px = *py = 0; return RTERROR; }
-NONE(fdt_GetPrintExtInfo, int, RTERROR, void *info)
+NO_HOST(fdt_GetPrintExtInfo, int, RTERROR, void *info)
 DRAWN(fdt_SetPrintHook, void *h) DRAWN(fdt_SetRedrawHook, void *h, short m)
 API void CSharp_CFxAPI_fdt_DelPrintHook(void *a) {} API void CSharp_CFxAPI_fdt_DelRedrawHook(void *a, short m) {}
 /* images, previews, resources and image libraries, window and entity output, fonts, drawing files of FLX form */
-NONE(GetFXImages, void *, NULL) NONE(fdt_AddUserImage, void *, NULL, void *ll, void *ur, int sp, void *fn, void *u)
-NONE(fdt_DeleteUserImage, int, RTERROR, void *h) NONE_AW(fdt_getpreviewbitmap, int, RTERROR, cstr f, void *b, void *p)
-NONE_AW(fdt_getresourceimage, int, RTERROR, cstr n, void *i)
-NONE_AW(fdt_addimage2lib, int, RTERROR, cstr l, cstr n, cstr p, unsigned short t)
-NONE_AW(fdt_delimagefromlib, int, RTERROR, cstr l, cstr n) NONE_AW(fdt_getimagetype, unsigned short, 0, cstr l, cstr n)
-NONE_AW(fdt_wmfout, int, RTERROR, cstr f, int db, int wnd, char m, const double *lo, const double *hi, int bg, int fg)
-NONE(fdt_genout, int, RTERROR, intptr_t *e, short m, void *u, void *fn) NONE_AW(fdt_genout_enames, int, RTERROR, Rb **out)
-NONE_AW(fdt_compfont, int, RTERROR, cstr from, cstr to)
-NONE_AW(fdt_flxnew, int, RTERROR, cstr f, cstr t) NONE_AW(fdt_flxrnew, int, RTERROR, cstr f, cstr t)
-NONE_AW(fdt_flxopen, int, RTERROR, cstr f, int m) NONE_AW(fdt_flxropen, int, RTERROR, cstr f, int m)
-NONE_AW(fdt_flxsaveas, int, RTERROR, cstr f) NONE(fdt_flxsave, int, RTERROR) NONE(fdt_flxclose, int, RTERROR, int m)
-NONE(fdt_flxclosevport, int, RTERROR) EMPTY_AW(fdt_flxnames)
-NONE_AW(fdt_getflxinfo, int, RTERROR, cstr f, void *info, unsigned n, void *bmp)
-NONE_AW(fdt_setflxinfo, int, RTERROR, cstr f, void *info)
+NO_HOST(GetFXImages, void *, NULL) NO_HOST(fdt_AddUserImage, void *, NULL, void *ll, void *ur, int sp, void *fn, void *u)
+NO_HOST(fdt_DeleteUserImage, int, RTERROR, void *h) NO_HOST_AW(fdt_getpreviewbitmap, int, RTERROR, cstr f, void *b, void *p)
+NO_HOST_AW(fdt_getresourceimage, int, RTERROR, cstr n, void *i)
+NO_HOST_AW(fdt_addimage2lib, int, RTERROR, cstr l, cstr n, cstr p, unsigned short t)
+NO_HOST_AW(fdt_delimagefromlib, int, RTERROR, cstr l, cstr n) NO_HOST_AW(fdt_getimagetype, unsigned short, 0, cstr l, cstr n)
+NO_HOST_AW(fdt_wmfout, int, RTERROR, cstr f, int db, int wnd, char m, const double *lo, const double *hi, int bg, int fg)
+NO_HOST(fdt_genout, int, RTERROR, intptr_t *e, short m, void *u, void *fn) NO_HOST_AW(fdt_genout_enames, int, RTERROR, Rb **out)
+NO_HOST_AW(fdt_compfont, int, RTERROR, cstr from, cstr to)
+NO_HOST_AW(fdt_flxnew, int, RTERROR, cstr f, cstr t) NO_HOST_AW(fdt_flxrnew, int, RTERROR, cstr f, cstr t)
+NO_HOST_AW(fdt_flxopen, int, RTERROR, cstr f, int m) NO_HOST_AW(fdt_flxropen, int, RTERROR, cstr f, int m)
+NO_HOST_AW(fdt_flxsaveas, int, RTERROR, cstr f) NO_HOST(fdt_flxsave, int, RTERROR) NO_HOST(fdt_flxclose, int, RTERROR, int m)
+NO_HOST(fdt_flxclosevport, int, RTERROR) EMPTY_AW(fdt_flxnames)
+NO_HOST_AW(fdt_getflxinfo, int, RTERROR, cstr f, void *info, unsigned n, void *bmp)
+NO_HOST_AW(fdt_setflxinfo, int, RTERROR, cstr f, void *info)
