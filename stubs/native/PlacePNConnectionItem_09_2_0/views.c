@@ -480,9 +480,8 @@ typedef struct { int x, y; } DEVPOINT;
 PLAIN_NEW(cursordef) FIELD_PT(cursordef, cursorpnt1) FIELD_PT(cursordef, cursorpnt2) FIELD(cursordef, short, cursorstyle)
 PLAIN_NEW(DEVPOINT) FIELD(DEVPOINT, int, x) FIELD(DEVPOINT, int, y)
 
-/* the main frame's toolbars (the system part's object; none without it) */
-extern void *mainframe_toolbars(void *frame) __asm__("CSharp_CFxMainFrame_GetToolBars") __attribute__((weak));
-API void *CSharp_fxToolBars(void) { host(); return mainframe_toolbars ? mainframe_toolbars(&mainframe) : NULL; }
+/* the main frame's toolbars */
+API void *CSharp_fxToolBars(void) { host(); return CSharp_CFxMainFrame_GetToolBars(&mainframe); }
 
 /* a layout's paper: the corners of the drawing's paper limits (PLIMMIN, PLIMMAX); the printable area within the
    margins is the whole paper, as no printer takes a margin */
