@@ -4927,7 +4927,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_SplitW__SWIG_0")]
   public static extern IntPtr CFxString_SplitW__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_SplitW__SWIG_1")]
-  public static extern IntPtr CFxString_SplitW__SWIG_1(HandleRef jarg1, char jarg2);
+  public static extern IntPtr CFxString_SplitW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_ansi_str")]
   public static extern string CFxString_ansi_str(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_arg__SWIG_0")]
@@ -5069,11 +5069,11 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_findW__SWIG_0")]
   public static extern int CFxString_findW__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_findW__SWIG_1")]
-  public static extern int CFxString_findW__SWIG_1(HandleRef jarg1, char jarg2);
+  public static extern int CFxString_findW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_findW__SWIG_2")]
   public static extern int CFxString_findW__SWIG_2(HandleRef jarg1, HandleRef jarg2, int jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_findW__SWIG_3")]
-  public static extern int CFxString_findW__SWIG_3(HandleRef jarg1, char jarg2, int jarg3);
+  public static extern int CFxString_findW__SWIG_3(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2, int jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_find__SWIG_0")]
   public static extern int CFxString_find__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_find__SWIG_1")]
@@ -5107,6 +5107,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_getAtA")]
   public static extern char CFxString_getAtA(HandleRef jarg1, int jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_getAtWU")]
+  [return: MarshalAs(UnmanagedType.U2)]
   public static extern char CFxString_getAtWU(HandleRef jarg1, int jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_getAtWW")]
   public static extern IntPtr CFxString_getAtWW(HandleRef jarg1, int jarg2);
@@ -5119,7 +5120,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_insertW__SWIG_0")]
   public static extern int CFxString_insertW__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_insertW__SWIG_1")]
-  public static extern int CFxString_insertW__SWIG_1(HandleRef jarg1, int jarg2, char jarg3);
+  public static extern int CFxString_insertW__SWIG_1(HandleRef jarg1, int jarg2, [MarshalAs(UnmanagedType.U2)] char jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_insert__SWIG_0")]
   public static extern int CFxString_insert__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_insert__SWIG_1")]
@@ -5145,7 +5146,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_removeW__SWIG_0")]
   public static extern int CFxString_removeW__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_removeW__SWIG_1")]
-  public static extern int CFxString_removeW__SWIG_1(HandleRef jarg1, char jarg2);
+  public static extern int CFxString_removeW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replaceA__SWIG_0")]
   public static extern IntPtr CFxString_replaceA__SWIG_0(HandleRef jarg1, char jarg2, char jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replaceA__SWIG_1")]
@@ -5153,7 +5154,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replaceW__SWIG_0")]
   public static extern IntPtr CFxString_replaceW__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replaceW__SWIG_1")]
-  public static extern IntPtr CFxString_replaceW__SWIG_1(HandleRef jarg1, char jarg2, char jarg3);
+  public static extern IntPtr CFxString_replaceW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2, [MarshalAs(UnmanagedType.U2)] char jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replace__SWIG_0")]
   public static extern IntPtr CFxString_replace__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_replace__SWIG_1")]
@@ -5173,7 +5174,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimLeftW__SWIG_0")]
   public static extern IntPtr CFxString_trimLeftW__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimLeftW__SWIG_1")]
-  public static extern IntPtr CFxString_trimLeftW__SWIG_1(HandleRef jarg1, char jarg2);
+  public static extern IntPtr CFxString_trimLeftW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimLeft__SWIG_0")]
   public static extern IntPtr CFxString_trimLeft__SWIG_0(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimLeft__SWIG_1")]
@@ -5187,7 +5188,7 @@ partial class RALVENORGlobalsPINVOKE {
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimRightW__SWIG_0")]
   public static extern IntPtr CFxString_trimRightW__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimRightW__SWIG_1")]
-  public static extern IntPtr CFxString_trimRightW__SWIG_1(HandleRef jarg1, char jarg2);
+  public static extern IntPtr CFxString_trimRightW__SWIG_1(HandleRef jarg1, [MarshalAs(UnmanagedType.U2)] char jarg2);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimRight__SWIG_0")]
   public static extern IntPtr CFxString_trimRight__SWIG_0(HandleRef jarg1);
   [DllImport("PlacePNConnectionItem_09_2_0.dll", EntryPoint="CSharp_CFxString_trimRight__SWIG_1")]

@@ -127,7 +127,8 @@ static size_t u8_bytes(const char *s, int chars) {
 API void *CSharp_new_CFxString__SWIG_0(void) { return str_new(""); }
 API void *CSharp_new_CFxString__SWIG_1(void *src) { return str_new(S(src)); }
 API void *CSharp_new_CFxString__SWIG_5(const char *s) { return str_new(s); }
-API void CSharp_delete_CFxString(Str *p) { free(p->s); free(p); }
+static void str_forget(Str *p);  /* a string's code page and wide copy (strings part) */
+API void CSharp_delete_CFxString(Str *p) { str_forget(p); free(p->s); free(p); }
 API char *CSharp_CFxString_AsString(Str *p) { return ret_str(p->s); }
 API int CSharp_CFxString_getLength(Str *p) { return u8_chars(p->s, strlen(p->s)); }
 API BOOL CSharp_CFxString_isEmpty(Str *p) { return !*p->s; }
@@ -162,21 +163,6 @@ API void *CSharp_CFxString_mid__SWIG_0(Str *p, int first, int count) {
 API void *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
   int n = snprintf(NULL, 0, fmt, arg); char *r = malloc(n + 1); snprintf(r, n + 1, fmt, arg); free(p->s); p->s = r; return p;
 }
-/* arg(int): a copy with the lowest-numbered %n marker replaced by the number */
-API void *CSharp_CFxString_arg__SWIG_11(Str *p, int a) {
-  int low = 100; char *at = NULL;
-  for (char *s = strchr(p->s, '%'); s; s = strchr(s + 1, '%'))
-    if (isdigit((unsigned char)s[1]) && s[1] - '0' < low && s[1] != '0') { low = s[1] - '0'; at = s; }
-  Str *r = str_new(p->s);
-  if (!at) return r;
-  char num[16]; snprintf(num, sizeof num, "%d", a);
-  char marker[3] = {'%', (char)('0' + low), 0};
-  free(r->s); r->s = malloc(strlen(p->s) + strlen(num) + 1);
-  char *o = r->s, *s = p->s;
-  for (char *f; (f = strstr(s, marker)); s = f + 2) { memcpy(o, s, f - s); o += f - s; strcpy(o, num); o += strlen(num); }
-  strcpy(o, s); return r;
-}
-
 typedef struct { Vec v; } StrArr;
 static StrArr *sa_new(void) { return zalloc(sizeof(StrArr)); }
 static void sa_add(StrArr *a, const char *s) { vec_add(&a->v, str_new(s)); }
@@ -1829,7 +1815,7 @@ API int CSharp_CFxAPI_GetADSName(intptr_t *id, intptr_t *name) { name[0] = id[0]
 typedef void (*Action)(void *packet, void *data);
 typedef struct { char *key, *value; StrArr list; int disabled; Action action; } Tile;
 typedef struct { char name[64]; Action def; Vec tiles; int x, y, started, ended, status; } Dialog;
-typedef struct { void *dialog, *tile; char *key, *value; uint16_t *wkey; int reason; } Packet;
+typedef struct { void *dialog, *tile; char *key, *value; uint16_t *wkey; int reason, x, y; void *client_data; } Packet;
 enum { DLG_ALLDONE = -1, DLG_CANCEL = 0, DLG_OK = 1, CTRL_SELECT = 1, LIST_CHANGE = 1, LIST_APPEND, LIST_NEW };
 static Vec dcl_files, dialogs;  /* a file is a StrArr of dialog names; its id is its place + 1 (unloaded: NULL) */
 static struct { Tile *tile; int op, at; } list_edit;
