@@ -456,7 +456,7 @@ F_COPY(fdt_VPORT_EXT_INFO, VportExt, hPalette) F_LENT(fdt_VPORT_EXT_INFO, VportE
 F_LENT(fdt_VPORT_EXT_INFO, VportExt, MatVcsToWcs) F_LENT(fdt_VPORT_EXT_INFO, VportExt, VportMin)
 F_LENT(fdt_VPORT_EXT_INFO, VportExt, VportMax) F_NUM(fdt_VPORT_EXT_INFO, VportExt, WinWidth, int)
 F_NUM(fdt_VPORT_EXT_INFO, VportExt, WinHeight, int)
-STRUCT(PRINT_EXT_INFO, char)  /* the caller's print data, which the stand-in never fills */
+API void CSharp_delete_PRINT_EXT_INFO(void *p) { free(p); }  /* the caller's print data, which the stand-in never fills */
 
 /* the result buffers' values (the dcl_ lists are the fdt_ A lists): binary data, the value union, the node */
 #define BINARY(cls) STRUCT(cls, Binary) F_NUM(cls, Binary, clen, short) F_CSTR(cls, Binary, buf)
