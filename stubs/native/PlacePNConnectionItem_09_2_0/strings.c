@@ -70,7 +70,7 @@ API int CSharp_CFxString_GetCadCodePage(Str *p, unsigned cp) { return (cp ? cp :
 API Str *CSharp_new_CFxString__SWIG_2(const char *s, unsigned cp) { Str *r = str_new(s); CSharp_CFxString_SetCodePage(r, cp); return r; }
 API Str *CSharp_new_CFxString__SWIG_4(Str *w, unsigned cp) { return CSharp_new_CFxString__SWIG_2(S(w), cp); }
 API Str *CSharp_new_CFxString__SWIG_6(const uint16_t *w) { return str_new(u8(w)); }
-/* the text as UTF-16, lent until the string changes again through this call or is deleted */
+/* the text as UTF-16, lent until the next wide_strW of the string or its delete */
 API uint16_t *CSharp_CFxString_wide_strW(Str *p) { StrX *x = strx(p, 1); free(x->wide); return x->wide = to16(p->s); }
 /* from ANSI or UTF-8 text and back: the marshalled text is UTF-8 already; a std::string is a copy of the text */
 SAME_AS(CFxString_from_ansi_str__SWIG_0, new_CFxString__SWIG_5) SAME_AS(CFxString_from_utf8_str__SWIG_0, new_CFxString__SWIG_5)
@@ -140,7 +140,7 @@ API int CSharp_CFxString_findOneOf__SWIG_1(Str *p, const char *set) {
 }
 API int CSharp_CFxString_findOneOf__SWIG_0(Str *p, const uint16_t *set) { return CSharp_CFxString_findOneOf__SWIG_1(p, u8(set)); }
 SAME_AS(CFxString_findOneOfA, CFxString_findOneOf__SWIG_1)
-/* replace: of characters or texts, every occurrence (the existing text body) */
+/* replace: characters or texts, every occurrence */
 API Str *CSharp_CFxString_replace__SWIG_0(Str *p, const uint16_t *a, const uint16_t *b) { return CSharp_CFxString_replace__SWIG_1(p, u8(a), u8(b)); }
 API Str *CSharp_CFxString_replaceW__SWIG_1(Str *p, uint16_t a, uint16_t b) { return CSharp_CFxString_replace__SWIG_1(p, C8(a), C8(b)); }
 API Str *CSharp_CFxString_replaceW__SWIG_0(Str *p, const uint16_t *a, const uint16_t *b) {
