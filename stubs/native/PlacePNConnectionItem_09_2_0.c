@@ -1907,7 +1907,7 @@ static void dialog_free(Dialog *d) {
   }
   free(d->tiles.a); free(d);
 }
-/* a picked tile: a disabled one does nothing; the action gets a packet with the tile's key and value */
+/* a picked tile: a disabled one does nothing; the action gets a packet with the tile's key, value and client data */
 static void pick(Dialog *d, Tile *t) {
   Action act = t->action ? t->action : d->def;
   if (t->disabled) { cmdline_write("The tile is disabled.\n"); return; }
@@ -1915,7 +1915,8 @@ static void pick(Dialog *d, Tile *t) {
     d->ended = 1; d->status = *t->key == 'a' ? DLG_OK : DLG_CANCEL;
   }
   if (!act) return;
-  Packet p = {d, t, dup(t->key), dup(t->value), to16(t->key), CTRL_SELECT};
+  Var *data = bag_find(&t->attrs, "client_data");
+  Packet p = {d, t, dup(t->key), dup(t->value), to16(t->key), CTRL_SELECT, .client_data = data ? (void *)(intptr_t)data->i : NULL};
   act(&p, NULL); free(p.key); free(p.value); free(p.wkey);
 }
 static int dialog_start(Dialog *d, int *status, void (*init)(void *, void *)) {
