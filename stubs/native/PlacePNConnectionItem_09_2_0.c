@@ -3006,9 +3006,9 @@ API BOOL CSharp_CFxLicenseManager_StartActivation(void *m) { return 0; }
 
 /* ---- user interface customization ------------------------------------------------------------------------ */
 typedef struct { Str *id; } ItemDef;
-typedef struct { Str *name, *file; } UIGroup;
-typedef struct { Str *name, *file; } UIWorkspace;
-typedef struct { int type; Str *name, *command, *uid; ItemDef *def; } MenuItem;
+struct UIParts;  /* a group's or workspace's collections and plain fields (see the UI part) */
+typedef struct { Str *name, *file; struct UIParts *parts; } UIGroup;
+typedef struct { Str *name, *file; struct UIParts *parts; } UIWorkspace;
 static Vec ui_groups, ui_workspaces;
 API void *CSharp_CFxUI_CreateItemDefinition(void *ui, void *id, void *ctx) { ItemDef *d = zalloc(sizeof(ItemDef)); d->id = str_new(S(id)); return d; }
 API void *CSharp_CFxUI_CreateGroup(void *ui, void *name, void *file) { UIGroup *g = zalloc(sizeof(UIGroup)); g->name = str_new(S(name)); g->file = str_new(S(file)); return g; }
@@ -3034,16 +3034,6 @@ API BOOL CSharp_CFxUI_AddWorkspace(void *ui, UIWorkspace *w) {
 API void *CSharp_CFxUI_GetWorkspace(void *ui, void *name) { for (int i = 0; i < ui_workspaces.n; i++) if (ieq(((UIWorkspace *)ui_workspaces.a[i])->name->s, S(name))) return ui_workspaces.a[i]; return NULL; }
 API void *CSharp_CFxUIWorkspace_GetName(UIWorkspace *w) { return w->name; }
 API void CSharp_CFxUIWorkspace_SetName(UIWorkspace *w, void *s) { str_set(w->name, S(s)); }
-API void *CSharp_CFxUI_CreateMenuItem__SWIG_0(void *ui, int type, void *cls, void *command, void *id) {
-  MenuItem *m = zalloc(sizeof(MenuItem)); m->type = type; m->name = str_new(""); m->command = str_new(S(command)); m->uid = str_new(S(id)); return m;
-}
-API void *CSharp_CFxUIMenuItem_GetName(MenuItem *m) { return m->name; }
-API void CSharp_CFxUIMenuItem_SetName(MenuItem *m, void *s) { str_set(m->name, S(s)); }
-API void *CSharp_CFxUIMenuItem_GetUID(MenuItem *m) { return m->uid; }
-API int CSharp_CFxUIMenuItem_GetType(MenuItem *m) { return m->type; }
-API void CSharp_CFxUIMenuItem_SetDefinition(MenuItem *m, ItemDef *d) { m->def = d; }
-API void *CSharp_CFxUIMenuItem_GetDefinition(MenuItem *m) { return m->def; }
-
 /* an array of strings keeps CFxStrings in place: each element is a string the caller may wrap */
 static void odarr_strs_clear(OdArr *a) { for (int i = 0; i < odarr_len(a); i++) free(((Str *)a->data)[i].s); odarr_clear(a); }
 
@@ -3092,7 +3082,7 @@ TBI(BOOL, Is, Obsolete, 0)
 TBI(int, Get, DockRow, 0)
 TBI(int, Get, DockColumn, 0)
 API int CSharp_CFxUIToolbarItem_GetType(TbItem *t) { return t->type; }
-API BOOL CSharp_CFxUIToolbarItem_IsRuntime(TbItem *t) { return 0; }
+GET_NUM(BOOL, CFxUIToolbarItem_IsRuntime, "Runtime", 0)
 API void *CSharp_CFxUIToolbarItem_GetParent(TbItem *t) { return t->parent; }
 API void *CSharp_CFxUIToolbarItem_GetChildren(TbItem *t) { return &t->children; }
 /* a separator runs nothing: it is no action and has no definition; a definition makes the item an action again */
