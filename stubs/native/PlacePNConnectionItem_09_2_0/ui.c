@@ -441,15 +441,8 @@ API Str *CSharp_CFxUI_CreateUniqueID(void *ui) {
 /* ---- saving and loading groups: a plain text file, one line an item ---------------------------------------- */
 /* "group<TAB>name", then per item: collection, depth (a tree item's children follow it one deeper), its
    definition ("+id" or "-"), type, separator, and its fields as name=<kind><value>; "~" fields are aliases,
-   "#row,col" a tablet cell's definition. Tabs, line ends and backslashes in text are escaped. */
-static void put_esc(FILE *f, const char *s) {
-  for (; *s; s++) if (*s == '\t') fputs("\\t", f); else if (*s == '\n') fputs("\\n", f); else if (*s == '\\') fputs("\\\\", f); else fputc(*s, f);
-}
-static void unesc(char *s) {
-  char *o = s;
-  for (; *s; s++) *o++ = *s == '\\' && s[1] ? (++s, *s == 't' ? '\t' : *s == 'n' ? '\n' : *s) : *s;
-  *o = 0;
-}
+   "#row,col" a tablet cell's definition. Tabs, line ends and backslashes in text are escaped (put_esc, unesc), as
+   in a profile file. */
 static void save_field(FILE *f, const char *name, char kind, const char *s) { fprintf(f, "\t%s=%c", name, kind); put_esc(f, s); }
 static void save_items(FILE *f, int k, Vec *items, int depth) {
   for (int i = 0; i < items->n; i++) {
