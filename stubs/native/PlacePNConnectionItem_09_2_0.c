@@ -1234,6 +1234,7 @@ typedef struct {
   const double *def, *base; double pt[3];                 /* points; the base a distance or angle is picked from */
   double num, defnum; const int *irange; Bag *range;      /* numbers */
   Str *str; const char *defstr; BOOL spaces; StrArr *kw_global, *kw_local;  /* strings and keywords */
+  BOOL none;                                              /* no default: an empty answer is RTNONE */
 } Ask;
 static Str *user_input(UserIO *io) { if (!io->input) io->input = str_new(""); return io->input; }
 
@@ -1326,6 +1327,7 @@ static int answer(Ask *a, char *t, int flags) {
   str_set(user_input(a->io), t);
   if (!*t && a->kind != K_STRING) {
     if (flags & RSG_NONULL) return refuse(a, "Requires a value.");
+    if (a->none) return RTNONE;
     if (a->kind <= K_CORNER) { if (!a->def) return RTNONE; memcpy(a->pt, a->def, sizeof a->pt); return RTNORM; }
     if (a->kind == K_KEYWORD) { if (!*a->defstr) return RTNONE; str_set(a->str, a->defstr); return RTNORM; }
     a->num = a->defnum; return RTNORM;
@@ -1511,6 +1513,15 @@ API void CSharp_CFxRangeInt_m_Max_set(RangeInt *r, int v) { r->max = v; }
 
 /* ---- the C API (CFxAPI): system variables, geometry, entities, tables, selection sets -------------------- */
 static Doc *api_doc(void) { host(); return docmgr.active; }
+/* from the C API's data part (extended data, handles, other tables, database hooks) */
+static int xdata_ok(Db *db, const Rb *list);
+static Rb *xdata_keep(Rb *data, const Rb *old);
+static Rb *ent_out(const Ent *e);
+static void dbmod_told(void *obj, int kind);
+enum { MOD_MADE = 1, MOD_CHANGED, MOD_DELETED };
+static Rb *rec_search(Db *db, const char *table, const char *name, int setnext);
+static Rb *rec_next(Db *db, const char *table, int rewind);
+static int rec_name(Db *db, const char *table, const char *name, intptr_t *ename);
 static const char *LAYOUTS[] = {"Model", "Layout1"};
 static intptr_t layout_ids[2][1] = {{1}, {2}};  /* the layouts' object ids (their stubs) */
 /* switching the current layout tells the layout manager and editor reactors, in their order */
@@ -1631,11 +1642,11 @@ API int CSharp_CFxAPI_fdt_entmakeA(void *a, Rb *rb) {
     layer_add(db, name->resval.rstring, flags ? flags->resval.rint : 0, color ? color->resval.rint : 7);
     return RTNORM;
   }
-  if (layer && !layer_get(db, layer->resval.rstring)) return RTREJ;
+  if ((layer && !layer_get(db, layer->resval.rstring)) || !xdata_ok(db, rb)) return RTREJ;
   Ent *e = zalloc(sizeof(Ent)); e->db = db;
   snprintf(e->type, sizeof e->type, "%s", type->resval.rstring);
   snprintf(e->layer, sizeof e->layer, "%s", layer ? layer->resval.rstring : var_get(db, "CLAYER")->s);
-  e->data = rb_copy(rb); vec_add(&db->ents, e);
+  e->data = rb_copy(rb); vec_add(&db->ents, e); dbmod_told(e, MOD_MADE);
   return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_entlast(void *a, intptr_t *name) {
@@ -1670,7 +1681,7 @@ API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_0(void *a, intptr_t *name, BOOL open_era
   if (!l && !e) return NULL;
   Rb *head = rb_new(-1); head->resval.rlname[0] = name[0];
   if (l) { head->rbnext = layer_record(l); return head; }
-  head->rbnext = rb_copy(e->data);
+  head->rbnext = ent_out(e);
   Rb *lr = (Rb *)rb_find(head, 8);
   if (!lr) { lr = rb_new(8); lr->resval.rstring = dup(e->layer); lr->rbnext = head->rbnext->rbnext; head->rbnext->rbnext = lr; }
   return head;
@@ -1691,12 +1702,12 @@ API int CSharp_CFxAPI_fdt_entmodA(void *a, Rb *rb) {
   }
   if (!e) return RTERROR;
   Layer *on = layer_get(db, e->layer), *to = layer ? layer_get(db, layer->resval.rstring) : on;
-  if ((type && !ieq(type->resval.rstring, e->type)) || !to || (on && on->flags & 4)) return RTREJ;
+  if ((type && !ieq(type->resval.rstring, e->type)) || !to || (on && on->flags & 4) || !xdata_ok(db, rb)) return RTREJ;
   Rb *data = NULL, **t = &data;
   if (!type) { *t = rb_new(0); (*t)->resval.rstring = dup(e->type); t = &(*t)->rbnext; }
   for (const Rb *s = rb; s; s = s->rbnext) if (s != h) { *t = rb_copy1(s); t = &(*t)->rbnext; }
-  rb_free(e->data); e->data = data; snprintf(e->layer, sizeof e->layer, "%s", to->name);
-  return RTNORM;
+  data = xdata_keep(data, e->data); rb_free(e->data); e->data = data; snprintf(e->layer, sizeof e->layer, "%s", to->name);
+  dbmod_told(e, MOD_CHANGED); return RTNORM;
 }
 /* entdel: a live entity leaves its drawing, unless its layer is locked; layers are not deleted this way. The
    entity is kept among the erased ones, so that an old name never names another entity. */
@@ -1705,7 +1716,7 @@ API int CSharp_CFxAPI_fdt_entdel(void *a, intptr_t *name) {
   if (!e) return named(name, 1, NULL) ? RTREJ : RTERROR;
   Layer *on = layer_get(db, e->layer);
   if (on && on->flags & 4) return RTREJ;
-  vec_remove(&db->ents, e); vec_add(&erased, e); return RTNORM;
+  vec_remove(&db->ents, e); vec_add(&erased, e); dbmod_told(e, MOD_DELETED); return RTNORM;
 }
 /* entnext: the entity after the one named, in its drawing's order; the active drawing's first when no name is given */
 API int CSharp_CFxAPI_fdt_entnext(void *a, intptr_t *name, intptr_t *next) {
@@ -1727,19 +1738,21 @@ API int CSharp_CFxAPI_fdt_entupd(void *a, intptr_t *name) {
 static struct { Db *db; int at; } layer_walk;
 API Rb *CSharp_CFxAPI_fdt_tblsearchA(void *a, const char *table, const char *name, int setnext) {
   Db *db = api_doc()->db; Layer *l = ieq(table, "LAYER") ? layer_get(db, name) : NULL;
+  if (!ieq(table, "LAYER")) return rec_search(db, table, name, setnext);
   if (!l) return NULL;
   if (setnext) { layer_walk.db = db; layer_walk.at = vec_find(&db->layers, l) + 1; }
   return layer_record(l);
 }
 API Rb *CSharp_CFxAPI_fdt_tblnextA(void *a, const char *table, int rewind) {
   Db *db = api_doc()->db;
-  if (!ieq(table, "LAYER")) return NULL;
+  if (!ieq(table, "LAYER")) return rec_next(db, table, rewind);
   if (rewind || layer_walk.db != db) { layer_walk.db = db; layer_walk.at = 0; }
   return layer_walk.at < db->layers.n ? layer_record(db->layers.a[layer_walk.at++]) : NULL;
 }
 /* tblobjname: a layer's entity name is its record, which entget, entmod and entupd accept */
 API int CSharp_CFxAPI_fdt_tblobjnameA(void *a, const char *table, const char *name, intptr_t *ename) {
   Layer *l = ieq(table, "LAYER") ? layer_get(api_doc()->db, name) : NULL;
+  if (!ieq(table, "LAYER")) return rec_name(api_doc()->db, table, name, ename);
   if (!l) return RTERROR;
   ename[0] = (intptr_t)l; ename[1] = 0; return RTNORM;
 }
