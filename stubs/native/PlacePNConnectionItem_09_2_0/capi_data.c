@@ -38,20 +38,20 @@ API int CSharp_CFxAPI_AddResBuf(void *a, Rb *list, int type, UVal *v) {
 }
 /* the lists in the other string form: the first depth nodes (all of them for none); the caller's node takes the
    first one and the rest follow it */
-static Rb *convert(const Rb *s, int depth, int wide) {
+static Rb *rb_convert(const Rb *s, int depth, int wide) {
   Rb *h = NULL, **t = &h;
   for (int i = 0; s && (depth <= 0 || i < depth); s = s->rbnext, i++, t = &(*t)->rbnext) { *t = rb_new(0); rb_put(*t, s, wide); }
   return h;
 }
 static void convert_into(const Rb *s, Rb *to, int wide) {
   if (!s || !to) return;
-  Rb *c = convert(s, 0, wide); *to = *c; free(c);
+  Rb *c = rb_convert(s, 0, wide); *to = *c; free(c);
 }
-API Rb *CSharp_CFxAPI_ConvertToA__SWIG_0(void *a, Rb *w, int depth) { return convert(w, depth, 0); }
-API Rb *CSharp_CFxAPI_ConvertToA__SWIG_1(void *a, Rb *w) { return convert(w, 0, 0); }
+API Rb *CSharp_CFxAPI_ConvertToA__SWIG_0(void *a, Rb *w, int depth) { return rb_convert(w, depth, 0); }
+API Rb *CSharp_CFxAPI_ConvertToA__SWIG_1(void *a, Rb *w) { return rb_convert(w, 0, 0); }
 API void CSharp_CFxAPI_ConvertToA__SWIG_2(void *a, Rb *w, Rb *to) { convert_into(w, to, 0); }
-API Rb *CSharp_CFxAPI_ConvertToW__SWIG_0(void *a, Rb *n, int depth) { return convert(n, depth, 1); }
-API Rb *CSharp_CFxAPI_ConvertToW__SWIG_1(void *a, Rb *n) { return convert(n, 0, 1); }
+API Rb *CSharp_CFxAPI_ConvertToW__SWIG_0(void *a, Rb *n, int depth) { return rb_convert(n, depth, 1); }
+API Rb *CSharp_CFxAPI_ConvertToW__SWIG_1(void *a, Rb *n) { return rb_convert(n, 0, 1); }
 API void CSharp_CFxAPI_ConvertToW__SWIG_2(void *a, Rb *n, Rb *to) { convert_into(n, to, 1); }
 /* The SDK's result buffer (one value: type, int64, double, string) to a wide node and back; with bAddXData and
    bAddMinus3 the node follows a -3 (extended data) node. */
@@ -71,7 +71,7 @@ API int CSharp_CFxAPI_GetResBufFDTW(void *a, OdRb *od, Rb **res, BOOL xdata, BOO
 }
 static int to_od(Rb *w, OdRb **res) {
   if (!w || !res) return RTERROR;
-  OdRb *od = zalloc(32); od->type = w->restype;
+  OdRb *od = zalloc(sizeof(OdRb)); od->type = w->restype;
   switch (rb_kind(w->restype)) {
     case 's': od->s = from16(w->resval.rwstring); break;
     case 'r': case 'p': od->r = w->resval.rpoint[0]; break;
@@ -95,7 +95,7 @@ API BOOL CSharp_CFxAPI_CheckFilter(void *a, intptr_t *n, Rb *filter) {
 static Vec handled;
 typedef struct { Db *db; char table[16], name[64]; Rb *data; int fixed; } Rec;  /* a record of a table */
 static Vec recs, dicts;
-static int alive(void *o) {
+static int obj_alive(void *o) {
   intptr_t n[2] = {(intptr_t)o, 0};
   return o && (named(n, 0, NULL) || named(n, 1, NULL) || vec_find(&recs, o) >= 0 || vec_find(&dicts, o) >= 0);
 }
@@ -106,7 +106,7 @@ static void handle_of(void *o, char *h, size_t n) {
 }
 API int CSharp_CFxAPI_fdt_handentA(void *a, const char *h, intptr_t *ename) {
   char *end; unsigned long i = h ? strtoul(h, &end, 16) : 0;
-  if (!i || *end || i > (unsigned long)handled.n || !alive(handled.a[i - 1])) return RTERROR;
+  if (!i || *end || i > (unsigned long)handled.n || !obj_alive(handled.a[i - 1])) return RTERROR;
   ename[0] = (intptr_t)handled.a[i - 1]; ename[1] = 0; return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_handentW(void *a, const uint16_t *h, intptr_t *ename) { return CSharp_CFxAPI_fdt_handentA(a, u8(h), ename); }
@@ -131,7 +131,7 @@ static Rb *app_block(const Rb *x) {
   do { *t = rb_copy1(x); t = &(*t)->rbnext; x = x->rbnext; } while (x && x->restype != 1001);
   return h;
 }
-static Rb **tail(Rb **t) { while (*t) t = &(*t)->rbnext; return t; }
+static Rb **rb_tail(Rb **t) { while (*t) t = &(*t)->rbnext; return t; }
 static int has_app(const Rb *x, const char *app) {
   for (; x; x = x->rbnext) if (x->restype == 1001 && ieq(x->resval.rstring, app)) return 1;
   return 0;
@@ -140,9 +140,9 @@ static int has_app(const Rb *x, const char *app) {
 static Rb *xdata_keep(Rb *data, const Rb *old) {
   const Rb *ox = xdata_of(old), *nx = xdata_of(data);
   if (!ox) return data;
-  if (!nx) *tail(&data) = rb_new(-3);
+  if (!nx) *rb_tail(&data) = rb_new(-3);
   for (const Rb *x = ox->rbnext; x; x = x->rbnext)
-    if (x->restype == 1001 && !has_app(xdata_of(data), x->resval.rstring)) *tail(&data) = app_block(x);
+    if (x->restype == 1001 && !has_app(xdata_of(data), x->resval.rstring)) *rb_tail(&data) = app_block(x);
   return data;
 }
 /* the entity's data as entget gives it: its groups without extended data, its handle (5) after its type */
@@ -160,11 +160,11 @@ API Rb *CSharp_CFxAPI_fdt_entgetxA__SWIG_0(void *a, intptr_t *name, Rb *apps, BO
   Rb *list = CSharp_CFxAPI_fdt_entgetA__SWIG_0(a, name, open_erased);
   Ent *e = list && !named(name, 1, NULL) ? (Ent *)name[0] : NULL;
   const Rb *x = e ? xdata_of(e->data) : NULL;
-  Rb **t = tail(&list), *found = NULL;
+  Rb **t = rb_tail(&list), *found = NULL;
   for (x = x ? x->rbnext : NULL; x; x = x->rbnext) {
     int want = 0;
     for (const Rb *p = apps; x->restype == 1001 && p && !want; p = p->rbnext) want = rb_kind(p->restype) == 's' && wild(p->resval.rstring, x->resval.rstring);
-    if (want) *tail(&found) = app_block(x);
+    if (want) *rb_tail(&found) = app_block(x);
   }
   if (found) { *t = rb_new(-3); (*t)->rbnext = found; }
   return list;
@@ -176,7 +176,7 @@ API Rb *CSharp_CFxAPI_fdt_entgetxW__SWIG_0(void *a, intptr_t *name, Rb *apps, BO
 API Rb *CSharp_CFxAPI_fdt_entgetxW__SWIG_1(void *a, intptr_t *name, Rb *apps) { return CSharp_CFxAPI_fdt_entgetxW__SWIG_0(a, name, apps, 0); }
 /* xdsize: the bytes an extended data list takes: each group's code (2) and value (a string with its end, 24 a
    point, 8 a real, 2 a short, 4 a long, 8 a name); a group that is no extended data is an error */
-static int xdsize(const Rb *r, int *size) {
+static int xd_size(const Rb *r, int *size) {
   int n = 0;
   for (; r; r = r->rbnext) {
     if (r->restype == -3) continue;
@@ -186,9 +186,9 @@ static int xdsize(const Rb *r, int *size) {
   }
   *size = n; return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_xdsizeA(void *a, Rb *list, int *size) { *size = 0; return xdsize(list, size); }
+API int CSharp_CFxAPI_fdt_xdsizeA(void *a, Rb *list, int *size) { *size = 0; return xd_size(list, size); }
 API int CSharp_CFxAPI_fdt_xdsizeW(void *a, Rb *list, int *size) {
-  Rb *n = rb_conv(list, 0); *size = 0; int r = xdsize(n, size); rb_free(n); return r;
+  Rb *n = rb_conv(list, 0); *size = 0; int r = xd_size(n, size); rb_free(n); return r;
 }
 /* entmakex: entmake, and the name of what it made */
 API int CSharp_CFxAPI_fdt_entmakexA(void *a, Rb *list, intptr_t *ename) {
@@ -261,15 +261,15 @@ static int name_ok(const char *s, int flag) {
 API int CSharp_CFxAPI_fdt_snvalidA(void *a, const char *name, int flag) { return name_ok(name, flag) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_snvalidW(void *a, const uint16_t *name, int flag) { return CSharp_CFxAPI_fdt_snvalidA(a, u8(name), flag); }
 /* the groups of an entity that name a record of the table */
-static int refers(const Ent *e, int t, const char *name) {
+static int rec_refers(const Ent *e, int t, const char *name) {
   if (TABLES[t].ref == 8) return ieq(e->layer, name);
   const Rb *x = TABLES[t].ref == 1001 ? xdata_of(e->data) : e->data;
   for (; x && (TABLES[t].ref == 1001 || x->restype != -3); x = x->rbnext)
     if (x->restype == TABLES[t].ref && ieq(x->resval.rstring, name)) return 1;
   return 0;
 }
-static int referenced(Db *db, int t, const char *name) {
-  for (int i = 0; i < db->ents.n; i++) if (refers(db->ents.a[i], t, name)) return 1;
+static int rec_referenced(Db *db, int t, const char *name) {
+  for (int i = 0; i < db->ents.n; i++) if (rec_refers(db->ents.a[i], t, name)) return 1;
   return 0;
 }
 static Var *current_var(Db *db, int t) { return TABLES[t].cur ? slot(&db->hdr, TABLES[t].cur, 's', 0, TABLES[t].def) : NULL; }
@@ -277,11 +277,11 @@ static int is_fixed(Db *db, int t, const char *name) {
   Rec *r = t ? rec_get(db, TABLES[t].name, name) : NULL; Var *cur = current_var(db, t);
   return (!t && ieq(name, "0")) || (r && r->fixed) || (cur && ieq(cur->s, name));
 }
-static int exists(Db *db, int t, const char *name) { return t ? rec_get(db, TABLES[t].name, name) != NULL : layer_get(db, name) != NULL; }
+static int rec_exists(Db *db, int t, const char *name) { return t ? rec_get(db, TABLES[t].name, name) != NULL : layer_get(db, name) != NULL; }
 API int CSharp_CFxAPI_fdt_tblmakeA(void *a, Rb *list) {
   Db *db = api_doc()->db; const Rb *type = rb_find(list, 0), *name = rb_find(list, 2);
   int t = type ? table_at(type->resval.rstring) : -1;
-  if (t < 0 || !name || !name_ok(name->resval.rstring, 0) || exists(db, t, name->resval.rstring)) return RTREJ;
+  if (t < 0 || !name || !name_ok(name->resval.rstring, 0) || rec_exists(db, t, name->resval.rstring)) return RTREJ;
   if (t) { dbmod_told(rec_add(db, TABLES[t].name, name->resval.rstring, list, 0), MOD_MADE); return RTNORM; }
   const Rb *flags = rb_find(list, 70), *color = rb_find(list, 62);
   dbmod_told(layer_add(db, name->resval.rstring, flags ? flags->resval.rint : 0, color ? color->resval.rint : 7), MOD_MADE);
@@ -291,7 +291,7 @@ API int CSharp_CFxAPI_fdt_tblmakeA(void *a, Rb *list) {
 API int CSharp_CFxAPI_fdt_tblmodA(void *a, Rb *list) {
   Db *db = api_doc()->db; const Rb *type = rb_find(list, 0), *name = rb_find(list, 2);
   int t = type ? table_at(type->resval.rstring) : -1;
-  if (t < 0 || !name || !exists(db, t, name->resval.rstring)) return RTERROR;
+  if (t < 0 || !name || !rec_exists(db, t, name->resval.rstring)) return RTERROR;
   if (!t) {
     Layer *l = layer_get(db, name->resval.rstring); const Rb *flags = rb_find(list, 70), *color = rb_find(list, 62);
     if (flags) l->flags = flags->resval.rint;
@@ -304,8 +304,8 @@ API int CSharp_CFxAPI_fdt_tblmodA(void *a, Rb *list) {
 }
 API int CSharp_CFxAPI_fdt_tblcheckrefA(void *a, const char *table, const char *name) {
   Db *db = api_doc()->db; int t = table_at(table);
-  if (t < 0 || !exists(db, t, name)) return RTERROR;
-  return referenced(db, t, name) ? RTNORM : RTNONE;
+  if (t < 0 || !rec_exists(db, t, name)) return RTERROR;
+  return rec_referenced(db, t, name) ? RTNORM : RTNONE;
 }
 static void rec_drop(Db *db, int t, const char *name) {
   void *o = t ? (void *)rec_get(db, TABLES[t].name, name) : (void *)layer_get(db, name);
@@ -314,8 +314,8 @@ static void rec_drop(Db *db, int t, const char *name) {
 }
 API int CSharp_CFxAPI_fdt_tbldelA(void *a, const char *table, const char *name) {
   Db *db = api_doc()->db; int t = table_at(table);
-  if (t < 0 || !exists(db, t, name)) return RTERROR;
-  if (is_fixed(db, t, name) || referenced(db, t, name)) return RTREJ;
+  if (t < 0 || !rec_exists(db, t, name)) return RTERROR;
+  if (is_fixed(db, t, name) || rec_referenced(db, t, name)) return RTREJ;
   rec_drop(db, t, name); return RTNORM;
 }
 /* tblpurge: every record of the table that may be deleted is */
@@ -326,18 +326,18 @@ API int CSharp_CFxAPI_fdt_tblpurgeA(void *a, const char *table, int flag) {
   for (int i = (t ? recs.n : db->layers.n) - 1; i >= 0; i--) {
     const char *name = t ? ((Rec *)recs.a[i])->name : ((Layer *)db->layers.a[i])->name;
     if (t && (((Rec *)recs.a[i])->db != db || !ieq(((Rec *)recs.a[i])->table, TABLES[t].name))) continue;
-    if (!is_fixed(db, t, name) && !referenced(db, t, name)) rec_drop(db, t, name);
+    if (!is_fixed(db, t, name) && !rec_referenced(db, t, name)) rec_drop(db, t, name);
   }
   return RTNORM;
 }
 /* tblren: the record and what names it (entities, the current record) take the new name */
 API int CSharp_CFxAPI_fdt_tblrenA(void *a, const char *table, const char *old, const char *to) {
   Db *db = api_doc()->db; int t = table_at(table); Var *cur = t >= 0 ? current_var(db, t) : NULL;
-  if (t < 0 || !exists(db, t, old)) return RTERROR;
-  if (!name_ok(to, 0) || (exists(db, t, to) && !ieq(old, to)) || (!t && ieq(old, "0")) || (t && rec_get(db, TABLES[t].name, old)->fixed)) return RTREJ;
+  if (t < 0 || !rec_exists(db, t, old)) return RTERROR;
+  if (!name_ok(to, 0) || (rec_exists(db, t, to) && !ieq(old, to)) || (!t && ieq(old, "0")) || (t && rec_get(db, TABLES[t].name, old)->fixed)) return RTREJ;
   for (int i = 0; i < db->ents.n; i++) {
     Ent *e = db->ents.a[i];
-    if (!refers(e, t, old)) continue;
+    if (!rec_refers(e, t, old)) continue;
     if (!t) snprintf(e->layer, sizeof e->layer, "%s", to);
     for (Rb *x = e->data; x; x = x->rbnext) if (x->restype == TABLES[t].ref && ieq(x->resval.rstring, old)) { free(x->resval.rstring); x->resval.rstring = dup(to); }
   }
@@ -349,7 +349,7 @@ API int CSharp_CFxAPI_fdt_tblrenA(void *a, const char *table, const char *old, c
 }
 API int CSharp_CFxAPI_fdt_tblsetA(void *a, const char *table, const char *name) {
   Db *db = api_doc()->db; int t = table_at(table); Var *cur = t >= 0 ? current_var(db, t) : NULL;
-  if (t < 0 || !exists(db, t, name)) return RTERROR;
+  if (t < 0 || !rec_exists(db, t, name)) return RTERROR;
   if (!cur) return RTREJ;
   if (!t) { Rb v = {NULL, RTSTR, {.rstring = (char *)name}}; return CSharp_CFxAPI_fdt_setvarA(a, "CLAYER", &v); }
   set_str(&db->hdr, cur, t ? rec_get(db, TABLES[t].name, name)->name : name); return RTNORM;
@@ -373,10 +373,10 @@ API int CSharp_CFxAPI_fdt_tblrenW(void *a, const uint16_t *t, const uint16_t *o,
    of this part make, change or delete; entmod_type tells it which (MOD_MADE, MOD_CHANGED, MOD_DELETED). A select
    hook is asked of each entity that entsel, ssadd and sssetfirst would select: any answer but RTNORM refuses it.
    A mouse hook is kept, but the host has no mouse to call it. */
-typedef int (*Hook)(const intptr_t *);
-typedef struct { Hook fn; char app[64]; } HookReg;
+typedef int (*DbHook)(const intptr_t *);
+typedef struct { DbHook fn; char app[64]; } HookReg;
 static Vec dbmod_hooks, select_hooks;
-static Hook select_hook_ex; static void *mouse_hook; static int mod_type;
+static DbHook select_hook_ex; static void *mouse_hook; static int mod_type;
 static void dbmod_told(void *obj, int kind) {
   intptr_t n[2] = {(intptr_t)obj, 0}; int outer = mod_type; mod_type = kind;
   for (int i = 0; i < dbmod_hooks.n; i++) ((HookReg *)dbmod_hooks.a[i])->fn(n);
@@ -387,30 +387,30 @@ static int select_ok(void *e) {
   for (int i = 0; i < select_hooks.n; i++) if (((HookReg *)select_hooks.a[i])->fn(n) != RTNORM) return 0;
   return !select_hook_ex || select_hook_ex(n) == RTNORM;
 }
-static int hook_set(Vec *v, Hook fn, const char *app) {
+static int hook_set(Vec *v, DbHook fn, const char *app) {
   if (!fn) return RTERROR;
   for (int i = 0; i < v->n; i++) if (((HookReg *)v->a[i])->fn == fn) return RTNORM;
   HookReg *h = zalloc(sizeof(HookReg)); h->fn = fn; snprintf(h->app, sizeof h->app, "%s", app ? app : ""); vec_add(v, h);
   return RTNORM;
 }
-static int hook_del(Vec *v, Hook fn) {
+static int hook_del(Vec *v, DbHook fn) {
   for (int i = 0; i < v->n; i++) if (((HookReg *)v->a[i])->fn == fn) { free(v->a[i]); vec_del(v, i); return RTNORM; }
   return RTERROR;
 }
 static int hook_purge(Vec *v) { while (v->n) hook_del(v, ((HookReg *)v->a[0])->fn); return RTNORM; }
-API int CSharp_CFxAPI_fdt_setdbmodhookA(void *a, Hook fn, const char *app) { return hook_set(&dbmod_hooks, fn, app); }
-API int CSharp_CFxAPI_fdt_setdbmodhookW(void *a, Hook fn, const uint16_t *app) { return hook_set(&dbmod_hooks, fn, u8(app)); }
-API int CSharp_CFxAPI_fdt_deldbmodhook(void *a, Hook fn) { return hook_del(&dbmod_hooks, fn); }
+API int CSharp_CFxAPI_fdt_setdbmodhookA(void *a, DbHook fn, const char *app) { return hook_set(&dbmod_hooks, fn, app); }
+API int CSharp_CFxAPI_fdt_setdbmodhookW(void *a, DbHook fn, const uint16_t *app) { return hook_set(&dbmod_hooks, fn, u8(app)); }
+API int CSharp_CFxAPI_fdt_deldbmodhook(void *a, DbHook fn) { return hook_del(&dbmod_hooks, fn); }
 API int CSharp_CFxAPI_fdt_purgedbmodhooklist(void *a) { return hook_purge(&dbmod_hooks); }
 API int CSharp_CFxAPI_fdt_isdbmodhook(void *a) { return dbmod_hooks.n > 0; }
 API int CSharp_CFxAPI_fdt_entmod_type(void *a) { return mod_type; }
-API int CSharp_CFxAPI_fdt_setselecthookA(void *a, Hook fn, const char *app) { return hook_set(&select_hooks, fn, app); }
-API int CSharp_CFxAPI_fdt_setselecthookW(void *a, Hook fn, const uint16_t *app) { return hook_set(&select_hooks, fn, u8(app)); }
-API int CSharp_CFxAPI_fdt_delselecthook(void *a, Hook fn) { return hook_del(&select_hooks, fn); }
+API int CSharp_CFxAPI_fdt_setselecthookA(void *a, DbHook fn, const char *app) { return hook_set(&select_hooks, fn, app); }
+API int CSharp_CFxAPI_fdt_setselecthookW(void *a, DbHook fn, const uint16_t *app) { return hook_set(&select_hooks, fn, u8(app)); }
+API int CSharp_CFxAPI_fdt_delselecthook(void *a, DbHook fn) { return hook_del(&select_hooks, fn); }
 API int CSharp_CFxAPI_fdt_purgeselecthooklist(void *a) { select_hook_ex = NULL; return hook_purge(&select_hooks); }
 API int CSharp_CFxAPI_fdt_isselecthook(void *a) { return select_hooks.n > 0 || select_hook_ex; }
 /* the one extended select hook: the one it replaces is handed back */
-API int CSharp_CFxAPI_fdt_setselecthookex(void *a, Hook fn, Hook *old) { if (old) *old = select_hook_ex; select_hook_ex = fn; return RTNORM; }
+API int CSharp_CFxAPI_fdt_setselecthookex(void *a, DbHook fn, DbHook *old) { if (old) *old = select_hook_ex; select_hook_ex = fn; return RTNORM; }
 API int CSharp_CFxAPI_fdt_delselecthookex(void *a) { int had = select_hook_ex != NULL; select_hook_ex = NULL; return had ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_setmousehook(void *a, void *fn, short button) { mouse_hook = fn; return fn ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_delmousehook(void *a) { int had = mouse_hook != NULL; mouse_hook = NULL; return had ? RTNORM : RTERROR; }
@@ -446,7 +446,7 @@ static int pick_ent(const char *prompt, intptr_t *ename, double *pt, int given) 
   if (!e || !select_ok(e)) return RTERROR;
   ename[0] = (intptr_t)e; ename[1] = 0; return RTNORM;
 }
-static int nested(const char *p, intptr_t *n, double *pt, int given, double *m, Rb **refs, int *marker) {
+static int pick_nested(const char *p, intptr_t *n, double *pt, int given, double *m, Rb **refs, int *marker) {
   int st = pick_ent(p, n, pt, given);
   for (int i = 0; m && i < 16; i++) m[i] = i % 5 == 0;
   if (refs) *refs = NULL;
@@ -456,24 +456,24 @@ static int nested(const char *p, intptr_t *n, double *pt, int given, double *m, 
 API int CSharp_CFxAPI_fdt_entselA(void *a, const char *p, intptr_t *n, double *pt) { return pick_ent(p, n, pt, 0); }
 API int CSharp_CFxAPI_fdt_entselW(void *a, const uint16_t *p, intptr_t *n, double *pt) { return pick_ent(u8(p), n, pt, 0); }
 API int CSharp_CFxAPI_fdt_nentselA(void *a, const char *p, intptr_t *n, double *pt, double *m, Rb **refs) {
-  return nested(p, n, pt, 0, m, refs, NULL);
+  return pick_nested(p, n, pt, 0, m, refs, NULL);
 }
 API int CSharp_CFxAPI_fdt_nentselW(void *a, const uint16_t *p, intptr_t *n, double *pt, double *m, Rb **refs) {
-  return nested(u8(p), n, pt, 0, m, refs, NULL);
+  return pick_nested(u8(p), n, pt, 0, m, refs, NULL);
 }
 API int CSharp_CFxAPI_fdt_nentselpA(void *a, const char *p, intptr_t *n, double *pt, int pick, double *m, Rb **refs) {
-  return nested(p, n, pt, pick, m, refs, NULL);
+  return pick_nested(p, n, pt, pick, m, refs, NULL);
 }
 API int CSharp_CFxAPI_fdt_nentselpW(void *a, const uint16_t *p, intptr_t *n, double *pt, int pick, double *m, Rb **refs) {
-  return nested(u8(p), n, pt, pick, m, refs, NULL);
+  return pick_nested(u8(p), n, pt, pick, m, refs, NULL);
 }
 API int CSharp_CFxAPI_fdt_nentselpexA(void *a, const char *p, intptr_t *n, double *pt, int pick, double *m, Rb **refs,
-    unsigned space, int *marker) { return nested(p, n, pt, pick, m, refs, marker); }
+    unsigned space, int *marker) { return pick_nested(p, n, pt, pick, m, refs, marker); }
 API int CSharp_CFxAPI_fdt_nentselpexW(void *a, const uint16_t *p, intptr_t *n, double *pt, int pick, double *m, Rb **refs,
-    unsigned space, int *marker) { return nested(u8(p), n, pt, pick, m, refs, marker); }
+    unsigned space, int *marker) { return pick_nested(u8(p), n, pt, pick, m, refs, marker); }
 /* entcheck: a name of a live entity or record; selcheck: an entity that may be selected (live, on a layer that
    is neither frozen nor locked, accepted by the select hooks) */
-API int CSharp_CFxAPI_fdt_entcheck(void *a, intptr_t *n) { return n && alive((void *)n[0]) ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_entcheck(void *a, intptr_t *n) { return n && obj_alive((void *)n[0]) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_selcheck(void *a, intptr_t *n) {
   Db *db; Ent *e = named(n, 0, &db); Layer *l = e ? layer_get(db, e->layer) : NULL;
   if (!e) return RTERROR;
@@ -487,7 +487,7 @@ API int CSharp_CFxAPI_fdt_entpos(void *a, int pos, intptr_t *n) {
   n[0] = (intptr_t)all->a[i]; n[1] = 0; return RTNORM;
 }
 /* redraw and regen: there is no screen; a name given must name a live entity */
-API int CSharp_CFxAPI_fdt_redraw(void *a, intptr_t *n, int mode) { return !n || !n[0] || alive((void *)n[0]) ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_redraw(void *a, intptr_t *n, int mode) { return !n || !n[0] || obj_alive((void *)n[0]) ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_regen(void *a) { return RTNORM; }
 
 /* ---- selection sets -------------------------------------------------------------------------------------- */
@@ -552,23 +552,18 @@ SAME_AS(CFxAPI_fdt_ssgetfirstW, CFxAPI_fdt_ssgetfirstA)
 /* ssdbnr: the number of the set's document; fdti_ssinc: a live set (the stand-in keeps each until ssfree) */
 API int CSharp_CFxAPI_fdt_ssdbnr(void *a, intptr_t *ss, int *nr) { SelSet *s = live_set(ss); *nr = s ? s->doc->number : 0; return s ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdti_ssinc(void *a, intptr_t *ss) { return live_set(ss) ? RTNORM : RTERROR; }
-/* a point through a 4 x 4 matrix (rows acting on columns x, y, z, 1) */
-static void xform(const double *m, const double *p, double *r) {
-  double q[3]; for (int i = 0; i < 3; i++) q[i] = m[4 * i] * p[0] + m[4 * i + 1] * p[1] + m[4 * i + 2] * p[2] + m[4 * i + 3];
-  memcpy(r, q, sizeof q);
-}
 /* xformss: each member's points (groups 10 to 18) go through the matrix, its sizes (40) scale with it; members on
    locked layers stay */
 API int CSharp_CFxAPI_fdt_xformss(void *a, intptr_t *ss, double *m) {
   SelSet *s = live_set(ss);
   if (!s || !m) return RTERROR;
-  double o[3] = {0}, x[3] = {1, 0, 0}; xform(m, o, o); xform(m, x, x);
+  double z[3] = {0}, ex[3] = {1, 0, 0}, o[3], x[3], q[3]; m4_apply(m, z, o); m4_apply(m, ex, x);
   double scale = sqrt(pow(x[0] - o[0], 2) + pow(x[1] - o[1], 2) + pow(x[2] - o[2], 2));
   for (int i = 0; i < s->ids.n; i++) {
     Ent *e = s->ids.a[i]; Layer *l = layer_get(e->db, e->layer);
     if (vec_find(&e->db->ents, e) < 0 || (l && l->flags & 4)) continue;
     for (Rb *r = e->data; r && r->restype != -3; r = r->rbnext) {
-      if (r->restype >= 10 && r->restype <= 18) xform(m, r->resval.rpoint, r->resval.rpoint);
+      if (r->restype >= 10 && r->restype <= 18) { m4_apply(m, r->resval.rpoint, q); memcpy(r->resval.rpoint, q, sizeof q); }
       else if (r->restype == 40) r->resval.rreal *= scale;
     }
     dbmod_told(e, MOD_CHANGED);
@@ -610,7 +605,7 @@ static Rb *object_list(void *o) {
 }
 API int CSharp_CFxAPI_fdt_dictionary_addA(void *a, intptr_t *dict, const char *key, intptr_t *obj) {
   Dict *d = dict_of(dict);
-  if (!d || !obj || !alive((void *)obj[0]) || !name_ok(key, 1) || dict_at(d, key) >= 0) return RTERROR;
+  if (!d || !obj || !obj_alive((void *)obj[0]) || !name_ok(key, 1) || dict_at(d, key) >= 0) return RTERROR;
   sa_add(&d->keys, key); vec_add(&d->vals, (void *)obj[0]); dbmod_told(dict_name(d), MOD_CHANGED); return RTNORM;
 }
 /* delete: the entry goes; its object's name is handed back */
@@ -654,46 +649,46 @@ API Rb *CSharp_CFxAPI_fdt_dictionary_nextW(void *a, intptr_t *d, int rewind) { r
 static int capi_ask(Ask *a, const char *prompt) {
   Str p = {(char *)(prompt ? prompt : "")}; a->io = &api_doc()->io; a->prompt = &p; a->none = 1; return ask(a);
 }
-static int ask_pt(int kind, const double *base, const char *prompt, double *res) {
+static int capi_pt(int kind, const double *base, const char *prompt, double *res) {
   Ask a = {.kind = kind, .base = base};
   if (kind == K_CORNER && !base) return RTERROR;
   int st = capi_ask(&a, prompt);
   if (st == RTNORM && res) memcpy(res, a.pt, sizeof a.pt);
   return st;
 }
-static int ask_val(int kind, const double *base, const char *prompt, double *res) {
+static int capi_val(int kind, const double *base, const char *prompt, double *res) {
   Ask a = {.kind = kind, .base = base}; int st = capi_ask(&a, prompt);
   if (st == RTNORM && res) *res = a.num;
   return st;
 }
-static int ask_str(int kind, int spaces, const char *prompt, void *buf, unsigned size, int wide) {
+static int capi_str(int kind, int spaces, const char *prompt, void *buf, unsigned size, int wide) {
   Str *s = str_new(""); Ask a = {.kind = kind, .str = s, .spaces = spaces}; int st = capi_ask(&a, prompt);
   if (st == RTNORM) put_str(buf, (int)size, s->s, wide);
   CSharp_delete_CFxString(s); return st;
 }
 #define PT_PROMPT(F, K) \
-  API int CSharp_CFxAPI_fdt_##F##A(void *a, double *b, const char *p, double *r) { return ask_pt(K, b, p, r); } \
-  API int CSharp_CFxAPI_fdt_##F##W(void *a, double *b, const uint16_t *p, double *r) { return ask_pt(K, b, u8(p), r); }
+  API int CSharp_CFxAPI_fdt_##F##A(void *a, double *b, const char *p, double *r) { return capi_pt(K, b, p, r); } \
+  API int CSharp_CFxAPI_fdt_##F##W(void *a, double *b, const uint16_t *p, double *r) { return capi_pt(K, b, u8(p), r); }
 #define VAL_PROMPT(F, K) \
-  API int CSharp_CFxAPI_fdt_##F##A(void *a, double *b, const char *p, double *r) { return ask_val(K, b, p, r); } \
-  API int CSharp_CFxAPI_fdt_##F##W(void *a, double *b, const uint16_t *p, double *r) { return ask_val(K, b, u8(p), r); }
+  API int CSharp_CFxAPI_fdt_##F##A(void *a, double *b, const char *p, double *r) { return capi_val(K, b, p, r); } \
+  API int CSharp_CFxAPI_fdt_##F##W(void *a, double *b, const uint16_t *p, double *r) { return capi_val(K, b, u8(p), r); }
 PT_PROMPT(getpoint, K_POINT) PT_PROMPT(getcorner, K_CORNER)
 VAL_PROMPT(getdist, K_DIST) VAL_PROMPT(getangle, K_ANGLE) VAL_PROMPT(getorient, K_ORIENT)
-API int CSharp_CFxAPI_fdt_getrealA(void *a, const char *p, double *r) { return ask_val(K_REAL, NULL, p, r); }
-API int CSharp_CFxAPI_fdt_getrealW(void *a, const uint16_t *p, double *r) { return ask_val(K_REAL, NULL, u8(p), r); }
+API int CSharp_CFxAPI_fdt_getrealA(void *a, const char *p, double *r) { return capi_val(K_REAL, NULL, p, r); }
+API int CSharp_CFxAPI_fdt_getrealW(void *a, const uint16_t *p, double *r) { return capi_val(K_REAL, NULL, u8(p), r); }
 API int CSharp_CFxAPI_fdt_getintA(void *a, const char *p, int *r) {
-  double v; int st = ask_val(K_INT, NULL, p, &v);
+  double v; int st = capi_val(K_INT, NULL, p, &v);
   if (st == RTNORM) *r = (int)v;
   return st;
 }
 API int CSharp_CFxAPI_fdt_getintW(void *a, const uint16_t *p, int *r) { return CSharp_CFxAPI_fdt_getintA(a, u8(p), r); }
 /* getstring: with cronly (flag) non-zero the text may hold spaces */
-API int CSharp_CFxAPI_fdt_getstringA(void *a, int cronly, const char *p, char *buf, unsigned size) { return ask_str(K_STRING, cronly, p, buf, size, 0); }
+API int CSharp_CFxAPI_fdt_getstringA(void *a, int cronly, const char *p, char *buf, unsigned size) { return capi_str(K_STRING, cronly, p, buf, size, 0); }
 API int CSharp_CFxAPI_fdt_getstringW(void *a, int cronly, const uint16_t *p, uint16_t *buf, unsigned size) {
-  return ask_str(K_STRING, cronly, u8(p), buf, size, 1);
+  return capi_str(K_STRING, cronly, u8(p), buf, size, 1);
 }
-API int CSharp_CFxAPI_fdt_getkwordA(void *a, const char *p, char *buf, unsigned size) { return ask_str(K_KEYWORD, 1, p, buf, size, 0); }
-API int CSharp_CFxAPI_fdt_getkwordW(void *a, const uint16_t *p, uint16_t *buf, unsigned size) { return ask_str(K_KEYWORD, 1, u8(p), buf, size, 1); }
+API int CSharp_CFxAPI_fdt_getkwordA(void *a, const char *p, char *buf, unsigned size) { return capi_str(K_KEYWORD, 1, p, buf, size, 0); }
+API int CSharp_CFxAPI_fdt_getkwordW(void *a, const uint16_t *p, uint16_t *buf, unsigned size) { return capi_str(K_KEYWORD, 1, u8(p), buf, size, 1); }
 /* getinput: the last answer's user input (a keyword's global name, else the text typed) */
 API int CSharp_CFxAPI_fdt_getinputA(void *a, char *buf, unsigned size) { return put_str(buf, (int)size, user_input(&api_doc()->io)->s, 0); }
 API int CSharp_CFxAPI_fdt_getinputW(void *a, uint16_t *buf, unsigned size) { return put_str(buf, (int)size, user_input(&api_doc()->io)->s, 1); }
@@ -773,35 +768,32 @@ API int CSharp_CFxAPI_fdt_cvunitW(void *a, double v, const uint16_t *from, const
    (UCSORG, UCSXDIR, UCSYDIR), 2 the display (looking along VIEWDIR at TARGET, turned by VIEWTWIST), 3 paper space
    display (the world here); an entity name its extrusion's system (210, else the world), a point an extrusion
    vector's (the arbitrary axis rule) */
-typedef struct { double o[3], ax[3][3]; } Cs;
-static double dot3(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
-static void cross3(const double *a, const double *b, double *r) {
-  double c[3] = {a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0]}; memcpy(r, c, sizeof c);
-}
-static int unit3(double *v) { double n = sqrt(dot3(v, v)); for (int k = 0; n > 0 && k < 3; k++) v[k] /= n; return n > 0; }
-static int arbitrary_axis(const double *nz, Cs *c) {
+typedef struct { double o[3], ax[3][3]; } CoordSys;
+static double v3_dot(const double *a, const double *b) { return a[0] * b[0] + a[1] * b[1] + a[2] * b[2]; }
+/* v3_cross, v3_unit: the views' vector helpers */
+static int arbitrary_axis(const double *nz, CoordSys *c) {
   double wy[3] = {0, 1, 0}, wz[3] = {0, 0, 1};
   memcpy(c->ax[2], nz, sizeof c->ax[2]);
-  if (!unit3(c->ax[2])) return 0;
-  cross3(fabs(c->ax[2][0]) < 1.0 / 64 && fabs(c->ax[2][1]) < 1.0 / 64 ? wy : wz, c->ax[2], c->ax[0]); unit3(c->ax[0]);
-  cross3(c->ax[2], c->ax[0], c->ax[1]); return 1;
+  if (!v3_unit(c->ax[2])) return 0;
+  v3_cross(fabs(c->ax[2][0]) < 1.0 / 64 && fabs(c->ax[2][1]) < 1.0 / 64 ? wy : wz, c->ax[2], c->ax[0]); v3_unit(c->ax[0]);
+  v3_cross(c->ax[2], c->ax[0], c->ax[1]); return 1;
 }
 static double *hdr_pt(Db *db, const char *name) { return slot(&db->hdr, name, 'p', 0, NULL)->p; }
-static int cs_of(const Rb *r, Cs *c, Db *db) {
+static int cs_of(const Rb *r, CoordSys *c, Db *db) {
   memset(c, 0, sizeof *c); c->ax[0][0] = c->ax[1][1] = c->ax[2][2] = 1;
   if (!r) return 0;
   if (r->restype == RTSHORT && r->resval.rint == 1) {
     memcpy(c->o, hdr_pt(db, "UCSORG"), sizeof c->o); memcpy(c->ax[0], hdr_pt(db, "UCSXDIR"), sizeof c->o);
-    memcpy(c->ax[1], hdr_pt(db, "UCSYDIR"), sizeof c->o); cross3(c->ax[0], c->ax[1], c->ax[2]);
-    return unit3(c->ax[0]) && unit3(c->ax[1]) && unit3(c->ax[2]);
+    memcpy(c->ax[1], hdr_pt(db, "UCSYDIR"), sizeof c->o); v3_cross(c->ax[0], c->ax[1], c->ax[2]);
+    return v3_unit(c->ax[0]) && v3_unit(c->ax[1]) && v3_unit(c->ax[2]);
   }
   if (r->restype == RTSHORT && r->resval.rint == 2) {
     double t = hdr_num(db, "VIEWTWIST", 0), x[3], y[3], wz[3] = {0, 0, 1};
     memcpy(c->o, hdr_pt(db, "TARGET"), sizeof c->o); memcpy(c->ax[2], hdr_pt(db, "VIEWDIR"), sizeof c->o);
-    if (!unit3(c->ax[2])) return 0;
-    cross3(wz, c->ax[2], x);
-    if (!unit3(x)) { x[0] = 1; x[1] = x[2] = 0; }
-    cross3(c->ax[2], x, y);
+    if (!v3_unit(c->ax[2])) return 0;
+    v3_cross(wz, c->ax[2], x);
+    if (!v3_unit(x)) { x[0] = 1; x[1] = x[2] = 0; }
+    v3_cross(c->ax[2], x, y);
     for (int k = 0; k < 3; k++) { c->ax[0][k] = cos(t) * x[k] + sin(t) * y[k]; c->ax[1][k] = -sin(t) * x[k] + cos(t) * y[k]; }
     return 1;
   }
@@ -812,20 +804,20 @@ static int cs_of(const Rb *r, Cs *c, Db *db) {
   }
   return (r->restype == RT3DPOINT || r->restype == RTPOINT) && arbitrary_axis(r->resval.rpoint, c);
 }
-static int trans(const double *p, const Rb *from, const Rb *to, int disp, double *res) {
-  Db *db = api_doc()->db; Cs f, t; double w[3], d[3];
+static int trans_pt(const double *p, const Rb *from, const Rb *to, int disp, double *res) {
+  Db *db = api_doc()->db; CoordSys f, t; double w[3], d[3];
   if (!p || !res || !cs_of(from, &f, db) || !cs_of(to, &t, db)) return RTERROR;
   for (int k = 0; k < 3; k++) w[k] = (disp ? 0 : f.o[k]) + p[0] * f.ax[0][k] + p[1] * f.ax[1][k] + p[2] * f.ax[2][k];
   for (int k = 0; k < 3; k++) d[k] = w[k] - (disp ? 0 : t.o[k]);
-  for (int k = 0; k < 3; k++) res[k] = dot3(d, t.ax[k]);
+  for (int k = 0; k < 3; k++) res[k] = v3_dot(d, t.ax[k]);
   return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_transA(void *a, double *p, Rb *from, Rb *to, int disp, double *r) { return trans(p, from, to, disp, r); }
+API int CSharp_CFxAPI_fdt_transA(void *a, double *p, Rb *from, Rb *to, int disp, double *r) { return trans_pt(p, from, to, disp, r); }
 SAME_AS(CFxAPI_fdt_transW, CFxAPI_fdt_transA)
 /* textbox: the box of a text's data (1 the text, 40 its height (else TEXTSIZE), 41 its width factor), relative to
    its insertion point; the host's font is a stand-in one: each character a cell as wide as the text is high,
    times the width factor */
-static int textbox(const Rb *list, double *c1, double *c2) {
+static int text_box(const Rb *list, double *c1, double *c2) {
   const Rb *t = rb_find(list, 1), *h = rb_find(list, 40), *w = rb_find(list, 41);
   if (!t || !c1 || !c2) return RTERROR;
   double height = h ? h->resval.rreal : hdr_num(api_doc()->db, "TEXTSIZE", 2.5), width = w ? w->resval.rreal : 1;
@@ -833,22 +825,22 @@ static int textbox(const Rb *list, double *c1, double *c2) {
   c2[0] = u8_chars(t->resval.rstring, strlen(t->resval.rstring)) * height * width; c2[1] = height;
   return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_textboxA(void *a, Rb *list, double *c1, double *c2) { return textbox(list, c1, c2); }
+API int CSharp_CFxAPI_fdt_textboxA(void *a, Rb *list, double *c1, double *c2) { return text_box(list, c1, c2); }
 API int CSharp_CFxAPI_fdt_textboxW(void *a, Rb *list, double *c1, double *c2) {
-  Rb *n = rb_conv(list, 0); int r = textbox(n, c1, c2); rb_free(n); return r;
+  Rb *n = rb_conv(list, 0); int r = text_box(n, c1, c2); rb_free(n); return r;
 }
 
 /* ---- curves of the C API: lines and circles --------------------------------------------------------------- */
 /* A line's parameter is the distance from its start (10) toward its end (11); a circle's the angle from its
    centre's x direction, its start and end the point at angle 0. A name of anything but a live line or circle, and
    a parameter or distance past a line's ends, is an error (RTERROR). */
-static Ent *curve(intptr_t *n, int *circle, double *p, double *q, double *r) {
+static Ent *capi_curve(intptr_t *n, int *circle, double *p, double *q, double *r) {
   Ent *e = named(n, 0, NULL);
   if (!e || (!ieq(e->type, "LINE") && !ieq(e->type, "CIRCLE"))) return NULL;
   *circle = ieq(e->type, "CIRCLE"); ent_pt(e, 10, p); ent_pt(e, 11, q); *r = fabs(ent_real(e, 40));
   return e;
 }
-#define CURVE(n) int circ; double c[3], q[3], rad; if (!curve(n, &circ, c, q, &rad)) return RTERROR; \
+#define CURVE(n) int circ; double c[3], q[3], rad; if (!capi_curve(n, &circ, c, q, &rad)) return RTERROR; \
   double len = circ ? 2 * M_PI * rad : sqrt(pow(q[0] - c[0], 2) + pow(q[1] - c[1], 2) + pow(q[2] - c[2], 2)), \
          dir[3] = {len > 0 ? (q[0] - c[0]) / len : 0, len > 0 ? (q[1] - c[1]) / len : 0, len > 0 ? (q[2] - c[2]) / len : 0}; \
   (void)dir;
@@ -919,7 +911,7 @@ static void ent_box(const Ent *e, double *lo, double *hi) {
   double p[3], q[3]; ent_pt(e, 10, p); memcpy(lo, p, sizeof p); memcpy(hi, p, sizeof p);
   if (ieq(e->type, "LINE")) { ent_pt(e, 11, q); for (int k = 0; k < 3; k++) { lo[k] = fmin(p[k], q[k]); hi[k] = fmax(p[k], q[k]); } }
   else if (ieq(e->type, "CIRCLE")) { double r = fabs(ent_real(e, 40)); for (int k = 0; k < 2; k++) { lo[k] -= r; hi[k] += r; } }
-  else if (ieq(e->type, "TEXT") && textbox(e->data, lo, q) == RTNORM) { for (int k = 0; k < 3; k++) { hi[k] = p[k] + q[k]; lo[k] = p[k]; } }
+  else if (ieq(e->type, "TEXT") && text_box(e->data, lo, q) == RTNORM) { for (int k = 0; k < 3; k++) { hi[k] = p[k] + q[k]; lo[k] = p[k]; } }
   for (const Rb *r = e->data; r && ieq(e->type, "LWPOLYLINE"); r = r->rbnext)
     if (r->restype == 10) for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], r->resval.rpoint[k]); hi[k] = fmax(hi[k], r->resval.rpoint[k]); }
 }
@@ -934,7 +926,7 @@ static void snap_try(const double *p, const double *c, double *best, double *bd)
   double d = hypot(c[0] - p[0], c[1] - p[1]);
   if (d < *bd) { *bd = d; memcpy(best, c, 3 * sizeof(double)); }
 }
-static int osnap(const double *p, const char *modes, double *res) {
+static int snap_pt(const double *p, const char *modes, double *res) {
   Doc *d = api_doc(); double ap = pick_size(d, "APERTURE", 10), bd = INFINITY, best[3], c[3], q[3];
   char m[64]; snprintf(m, sizeof m, ",%s,", modes ? modes : "");
   for (char *s = m; *s; s++) *s = (char)tolower((unsigned char)*s);
@@ -966,7 +958,7 @@ static int osnap(const double *p, const char *modes, double *res) {
   if (bd == INFINITY) return RTERROR;
   memcpy(res, best, sizeof best); return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_osnapA(void *a, double *p, const char *m, double *r) { return p && r ? osnap(p, m, r) : RTERROR; }
+API int CSharp_CFxAPI_fdt_osnapA(void *a, double *p, const char *m, double *r) { return p && r ? snap_pt(p, m, r) : RTERROR; }
 API int CSharp_CFxAPI_fdt_osnapW(void *a, double *p, const uint16_t *m, double *r) { return CSharp_CFxAPI_fdt_osnapA(a, p, u8(m), r); }
 /* appinters: where the lines at the two points meet, extended as needed (apparent in the XY plane) */
 API int CSharp_CFxAPI_fdt_appinters(void *a, double *p1, double *p2, double *r) {
@@ -989,7 +981,7 @@ static void set_vertices(Ent *e, Rb *pts) {
   Rb *data = NULL, **t = &data; int n = 0, put = 0;
   for (Rb *p = pts; p; p = p->rbnext) n++;
   for (const Rb *s = e->data; s; s = s->rbnext) {
-    if (s->restype == 10) { if (!put) { *t = rb_copy(pts); t = tail(t); put = 1; } continue; }
+    if (s->restype == 10) { if (!put) { *t = rb_copy(pts); t = rb_tail(t); put = 1; } continue; }
     *t = rb_copy1(s);
     if (s->restype == 90) (*t)->resval.rlong = n;
     t = &(*t)->rbnext;
@@ -1005,7 +997,7 @@ static int vertices(Ent *e, double (**v)[3]) {
 }
 static void add_pt(Rb ***t, const double *p) { **t = rb_new(10); memcpy((**t)->resval.rpoint, p, 3 * sizeof(double)); *t = &(**t)->rbnext; }
 enum { FIT_BSPLINE = 1, FIT_CATROM };
-static int fit(intptr_t *name, int kind, int steps, double tension) {
+static int poly_fit(intptr_t *name, int kind, int steps, double tension) {
   Ent *e = polyline(name); double (*v)[3]; int n;
   if (!e || fit_of(e)) return RTERROR;
   if ((n = vertices(e, &v)) < 2) { free(v); return RTERROR; }
@@ -1031,15 +1023,15 @@ static int fit(intptr_t *name, int kind, int steps, double tension) {
   free(v); set_vertices(e, pts); rb_free(pts);
   Fit *f = zalloc(sizeof(Fit)); f->e = e; f->kind = kind; f->controls = ctl; vec_add(&fits, f); return RTNORM;
 }
-static int unfit(intptr_t *name, int kind) {
+static int poly_unfit(intptr_t *name, int kind) {
   Ent *e = polyline(name); Fit *f = e ? fit_of(e) : NULL;
   if (!f || f->kind != kind) return RTERROR;
   set_vertices(e, f->controls); rb_free(f->controls); vec_remove(&fits, f); free(f); return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_poly2bspline(void *a, intptr_t *n, int steps) { return fit(n, FIT_BSPLINE, steps, 0); }
-API int CSharp_CFxAPI_fdt_poly2catrom_2d(void *a, intptr_t *n, int steps, double tension) { return fit(n, FIT_CATROM, steps, tension); }
-API int CSharp_CFxAPI_fdt_bspline2poly(void *a, intptr_t *n) { return unfit(n, FIT_BSPLINE); }
-API int CSharp_CFxAPI_fdt_catrom2poly_2d(void *a, intptr_t *n) { return unfit(n, FIT_CATROM); }
+API int CSharp_CFxAPI_fdt_poly2bspline(void *a, intptr_t *n, int steps) { return poly_fit(n, FIT_BSPLINE, steps, 0); }
+API int CSharp_CFxAPI_fdt_poly2catrom_2d(void *a, intptr_t *n, int steps, double tension) { return poly_fit(n, FIT_CATROM, steps, tension); }
+API int CSharp_CFxAPI_fdt_bspline2poly(void *a, intptr_t *n) { return poly_unfit(n, FIT_BSPLINE); }
+API int CSharp_CFxAPI_fdt_catrom2poly_2d(void *a, intptr_t *n) { return poly_unfit(n, FIT_CATROM); }
 /* hatch: a HATCH of the drawing's pattern settings (HPNAME, HPSCALE, HPANG) bounded by the set's members (their
    names in 330 groups, their count in 97) */
 API int CSharp_CFxAPI_fdt_hatch(void *a, intptr_t *ss, intptr_t *res) {
@@ -1087,7 +1079,7 @@ static Ent *vport_ent(Db *db, int nr) {
   return NULL;
 }
 static int vport_ok(Db *db, int nr) { return nr == 1 || (nr > 1 && vport_ent(db, nr)); }
-static int vports(Rb **out) {
+static int vport_list(Rb **out) {
   Db *db = api_doc()->db; Rb *h = NULL, **t = &h;
   if (!out) return RTERROR;
   for (int i = -1; i < db->ents.n; i++) {
@@ -1101,7 +1093,7 @@ static int vports(Rb **out) {
   }
   *out = h; return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_vportsA(void *a, Rb **out) { return vports(out); }
+API int CSharp_CFxAPI_fdt_vportsA(void *a, Rb **out) { return vport_list(out); }
 SAME_AS(CFxAPI_fdt_vportsW, CFxAPI_fdt_vportsA)
 API int CSharp_CFxAPI_fdt_getactvport(void *a, short *db, short *vp) {
   Doc *d = api_doc(); int cur = (int)hdr_num(d->db, "CVPORT", 0);
@@ -1119,7 +1111,7 @@ API int CSharp_CFxAPI_fdt_GetLastViewportEntId(void *a) {
   return 0;
 }
 /* a view shown: the document's view centre and height, and the header's VIEWCTR and VIEWSIZE */
-static void show(Doc *d, double cx, double cy, double h) {
+static void view_show(Doc *d, double cx, double cy, double h) {
   double c[3] = {cx, cy, 0};
   d->view.cx = cx; d->view.cy = cy; if (h > 0) d->view.height = h;
   set_pt(&d->db->hdr, var_get(d->db, "VIEWCTR"), c, 3); set_num(&d->db->hdr, var_get(d->db, "VIEWSIZE"), 0, d->view.height);
@@ -1132,10 +1124,10 @@ API int CSharp_CFxAPI_fdt_zoomext(void *a, short db, short vp) {
   for (int i = 0; i < d->db->ents.n; i++) { ent_box(d->db->ents.a[i], l, h); for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], l[k]); hi[k] = fmax(hi[k], h[k]); } }
   set_pt(&d->db->hdr, var_get(d->db, "EXTMIN"), lo, 3); set_pt(&d->db->hdr, var_get(d->db, "EXTMAX"), hi, 3);
   double aspect = (double)d->view.width_px / d->view.height_px, height = fmax(hi[1] - lo[1], (hi[0] - lo[0]) / aspect);
-  show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;
+  view_show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;
 }
 /* setview: a view's definition (10 centre, 40 height, 11 direction, 12 target, 50 twist) shown in a viewport */
-static int setview(const Rb *list, int vp) {
+static int set_view(const Rb *list, int vp) {
   Doc *d = api_doc(); Db *db = d->db; const Rb *c = rb_find(list, 10), *h = rb_find(list, 40), *dir = rb_find(list, 11),
      *tg = rb_find(list, 12), *tw = rb_find(list, 50);
   if (!list || !vport_ok(db, vp ? vp : 1)) return RTERROR;
@@ -1147,17 +1139,17 @@ static int setview(const Rb *list, int vp) {
   if (dir) set_pt(&db->hdr, var_get(db, "VIEWDIR"), dir->resval.rpoint, 3);
   if (tg) set_pt(&db->hdr, var_get(db, "TARGET"), tg->resval.rpoint, 3);
   if (tw) set_num(&db->hdr, var_get(db, "VIEWTWIST"), 0, tw->resval.rreal);
-  show(d, c ? c->resval.rpoint[0] : d->view.cx, c ? c->resval.rpoint[1] : d->view.cy, h ? h->resval.rreal : 0); return RTNORM;
+  view_show(d, c ? c->resval.rpoint[0] : d->view.cx, c ? c->resval.rpoint[1] : d->view.cy, h ? h->resval.rreal : 0); return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_setviewA(void *a, Rb *list, int vp) { return setview(list, vp); }
-API int CSharp_CFxAPI_fdt_setviewW(void *a, Rb *list, int vp) { Rb *n = rb_conv(list, 0); int r = setview(n, vp); rb_free(n); return r; }
+API int CSharp_CFxAPI_fdt_setviewA(void *a, Rb *list, int vp) { return set_view(list, vp); }
+API int CSharp_CFxAPI_fdt_setviewW(void *a, Rb *list, int vp) { Rb *n = rb_conv(list, 0); int r = set_view(n, vp); rb_free(n); return r; }
 /* set3dview: the direction looked along, the x direction on screen (its twist), the centre and height shown */
 API int CSharp_CFxAPI_fdt_set3dview(void *a, int db, int wnd, double *z, double *x, double *c, double h) {
-  Doc *d = doc_numbered(db); Cs cs; Rb dcs = {NULL, RTSHORT, {.rint = 2}};
-  if (!d || !z || !c || !vport_ok(d->db, wnd ? wnd : 1) || !unit3(z)) return RTERROR;
+  Doc *d = doc_numbered(db); CoordSys cs; Rb dcs = {NULL, RTSHORT, {.rint = 2}};
+  if (!d || !z || !c || !vport_ok(d->db, wnd ? wnd : 1) || !v3_unit(z)) return RTERROR;
   set_pt(&d->db->hdr, var_get(d->db, "VIEWDIR"), z, 3); set_num(&d->db->hdr, var_get(d->db, "VIEWTWIST"), 0, 0);
-  if (x && cs_of(&dcs, &cs, d->db)) set_num(&d->db->hdr, var_get(d->db, "VIEWTWIST"), 0, atan2(dot3(x, cs.ax[1]), dot3(x, cs.ax[0])));
-  show(d, c[0], c[1], h); return RTNORM;
+  if (x && cs_of(&dcs, &cs, d->db)) set_num(&d->db->hdr, var_get(d->db, "VIEWTWIST"), 0, atan2(v3_dot(x, cs.ax[1]), v3_dot(x, cs.ax[0])));
+  view_show(d, c[0], c[1], h); return RTNORM;
 }
 /* GetVportExtInfo: the view's window (no window, device or palette handles here), its matrices between the world
    and the window's pixels (y downwards), the part of the world it shows and its size in pixels */
