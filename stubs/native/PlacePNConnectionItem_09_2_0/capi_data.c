@@ -1,6 +1,7 @@
 /*
  * Part of the stand-in for the native module PlacePNConnectionItem_09_2_0 (see ../PlacePNConnectionItem_09_2_0.c,
- * which includes this file): the C API (CFxAPI) on the stand-in's drawing: entities, tables, handles, extended data, dictionaries, selection sets, prompts, curves and geometry.
+ * which includes this file): the C API (CFxAPI) on the stand-in's drawing: entities, tables, handles, extended
+ * data, dictionaries, selection sets, prompts, curves and geometry.
  */
 
 /* ---- the C API's helpers: the active document's objects, points, matrices, result buffers ---------------- */
@@ -151,7 +152,8 @@ static Rb *ent_out(const Ent *e) {
   for (const Rb *s = e->data; s && s->restype != -3; s = s->rbnext) {
     if (s->restype == 5) continue;
     *t = rb_copy1(s); t = &(*t)->rbnext;
-    if (s->restype == 0) { handle_of((void *)e, hd, sizeof hd); *t = rb_new(5); (*t)->resval.rstring = dup(hd); t = &(*t)->rbnext; }
+    if (s->restype != 0) continue;
+    handle_of((void *)e, hd, sizeof hd); *t = rb_new(5); (*t)->resval.rstring = dup(hd); t = &(*t)->rbnext;
   }
   return h;
 }
@@ -163,7 +165,8 @@ API Rb *CSharp_CFxAPI_fdt_entgetxA__SWIG_0(void *a, intptr_t *name, Rb *apps, BO
   Rb **t = rb_tail(&list), *found = NULL;
   for (x = x ? x->rbnext : NULL; x; x = x->rbnext) {
     int want = 0;
-    for (const Rb *p = apps; x->restype == 1001 && p && !want; p = p->rbnext) want = rb_kind(p->restype) == 's' && wild(p->resval.rstring, x->resval.rstring);
+    for (const Rb *p = apps; x->restype == 1001 && p && !want; p = p->rbnext)
+      want = rb_kind(p->restype) == 's' && wild(p->resval.rstring, x->resval.rstring);
     if (want) *rb_tail(&found) = app_block(x);
   }
   if (found) { *t = rb_new(-3); (*t)->rbnext = found; }
@@ -182,7 +185,8 @@ static int xd_size(const Rb *r, int *size) {
     if (r->restype == -3) continue;
     if (r->restype < 1000 || r->restype > 1071) return RTERROR;
     char k = rb_kind(r->restype);
-    n += 2 + (k == 's' ? (int)strlen(r->resval.rstring ? r->resval.rstring : "") + 1 : k == 'p' ? 24 : k == 'i' ? 2 : k == 'l' ? 4 : 8);
+    int text = k == 's' ? (int)strlen(r->resval.rstring ? r->resval.rstring : "") + 1 : 0;
+    n += 2 + (k == 's' ? text : k == 'p' ? 24 : k == 'i' ? 2 : k == 'l' ? 4 : 8);
   }
   *size = n; return RTNORM;
 }
@@ -195,8 +199,8 @@ API int CSharp_CFxAPI_fdt_entmakexA(void *a, Rb *list, intptr_t *ename) {
   Db *db = api_doc()->db; const Rb *type = rb_find(list, 0), *name = rb_find(list, 2);
   int made = CSharp_CFxAPI_fdt_entmakeA(a, list);
   if (made != RTNORM) return made;
-  if (type && ieq(type->resval.rstring, "LAYER")) { ename[0] = (intptr_t)layer_get(db, name->resval.rstring); ename[1] = 0; return RTNORM; }
-  return CSharp_CFxAPI_fdt_entlast(a, ename);
+  if (!type || !ieq(type->resval.rstring, "LAYER")) return CSharp_CFxAPI_fdt_entlast(a, ename);
+  ename[0] = (intptr_t)layer_get(db, name->resval.rstring); ename[1] = 0; return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_entmakexW(void *a, Rb *list, intptr_t *ename) {
   Rb *n = rb_conv(list, 0); int r = CSharp_CFxAPI_fdt_entmakexA(a, n, ename); rb_free(n); return r;
@@ -210,12 +214,16 @@ API int CSharp_CFxAPI_fdt_entmakexW(void *a, Rb *list, intptr_t *ename) {
 static const struct { const char *name; int ref; const char *cur, *def; } TABLES[] = {
   {"LAYER", 8, "CLAYER", "0"}, {"LTYPE", 6, "CELTYPE", "ByLayer"}, {"STYLE", 7}, {"DIMSTYLE", 3, "DIMSTYLE", "Standard"},
   {"BLOCK", 2}, {"APPID", 1001}, {"VIEW", 0}, {"UCS", 0}, {"VPORT", 0}};
-static int table_at(const char *t) { for (int i = 0; i < (int)(sizeof TABLES / sizeof *TABLES); i++) if (ieq(t, TABLES[i].name)) return i; return -1; }
+static int table_at(const char *t) {
+  for (int i = 0; i < (int)(sizeof TABLES / sizeof *TABLES); i++) if (ieq(t, TABLES[i].name)) return i;
+  return -1;
+}
 static Rec *rec_add(Db *db, const char *table, const char *name, const Rb *data, int fixed) {
   Rec *r = zalloc(sizeof(Rec)); r->db = db; r->fixed = fixed;
   snprintf(r->table, sizeof r->table, "%s", TABLES[table_at(table)].name); snprintf(r->name, sizeof r->name, "%s", name);
   Rb *h = rb_new(0), *n = h->rbnext = rb_new(2); h->resval.rstring = dup(r->table); n->resval.rstring = dup(name);
-  for (; data; data = data->rbnext) if (data->restype != 0 && data->restype != 2 && data->restype != -1) { n->rbnext = rb_copy1(data); n = n->rbnext; }
+  for (; data; data = data->rbnext)
+    if (data->restype != 0 && data->restype != 2 && data->restype != -1) { n->rbnext = rb_copy1(data); n = n->rbnext; }
   r->data = h; vec_add(&recs, r); return r;
 }
 /* the built-in records of a drawing, made when its tables are first used */
@@ -235,12 +243,16 @@ static Rb *rec_record(Rec *r) { return rb_copy(r->data); }
 static struct { Db *db; char table[16]; int at; } rec_walk;
 static Rb *rec_search(Db *db, const char *table, const char *name, int setnext) {
   Rec *r = rec_get(db, table, name);
-  if (r && setnext) { rec_walk.db = db; snprintf(rec_walk.table, sizeof rec_walk.table, "%s", table); rec_walk.at = vec_find(&recs, r) + 1; }
+  if (r && setnext) {
+    rec_walk.db = db; snprintf(rec_walk.table, sizeof rec_walk.table, "%s", table); rec_walk.at = vec_find(&recs, r) + 1;
+  }
   return r ? rec_record(r) : NULL;
 }
 static Rb *rec_next(Db *db, const char *table, int rewind) {
   recs_init(db);
-  if (rewind || rec_walk.db != db || !ieq(rec_walk.table, table)) { rec_walk.db = db; snprintf(rec_walk.table, sizeof rec_walk.table, "%s", table); rec_walk.at = 0; }
+  if (rewind || rec_walk.db != db || !ieq(rec_walk.table, table)) {
+    rec_walk.db = db; snprintf(rec_walk.table, sizeof rec_walk.table, "%s", table); rec_walk.at = 0;
+  }
   for (; rec_walk.at < recs.n; rec_walk.at++) {
     Rec *r = recs.a[rec_walk.at];
     if (r->db == db && ieq(r->table, table)) { rec_walk.at++; return rec_record(r); }
@@ -334,12 +346,14 @@ API int CSharp_CFxAPI_fdt_tblpurgeA(void *a, const char *table, int flag) {
 API int CSharp_CFxAPI_fdt_tblrenA(void *a, const char *table, const char *old, const char *to) {
   Db *db = api_doc()->db; int t = table_at(table); Var *cur = t >= 0 ? current_var(db, t) : NULL;
   if (t < 0 || !rec_exists(db, t, old)) return RTERROR;
-  if (!name_ok(to, 0) || (rec_exists(db, t, to) && !ieq(old, to)) || (!t && ieq(old, "0")) || (t && rec_get(db, TABLES[t].name, old)->fixed)) return RTREJ;
+  if (!name_ok(to, 0) || (rec_exists(db, t, to) && !ieq(old, to)) || (!t && ieq(old, "0"))
+      || (t && rec_get(db, TABLES[t].name, old)->fixed)) return RTREJ;
   for (int i = 0; i < db->ents.n; i++) {
     Ent *e = db->ents.a[i];
     if (!rec_refers(e, t, old)) continue;
     if (!t) snprintf(e->layer, sizeof e->layer, "%s", to);
-    for (Rb *x = e->data; x; x = x->rbnext) if (x->restype == TABLES[t].ref && ieq(x->resval.rstring, old)) { free(x->resval.rstring); x->resval.rstring = dup(to); }
+    for (Rb *x = e->data; x; x = x->rbnext)
+      if (x->restype == TABLES[t].ref && ieq(x->resval.rstring, old)) { free(x->resval.rstring); x->resval.rstring = dup(to); }
   }
   if (cur && ieq(cur->s, old)) set_str(&db->hdr, cur, to);
   if (!t) { Layer *l = layer_get(db, old); snprintf(l->name, sizeof l->name, "%s", to); dbmod_told(l, MOD_CHANGED); return RTNORM; }
@@ -360,7 +374,8 @@ API int CSharp_CFxAPI_fdt_regappA(void *a, const char *app) {
   return CSharp_CFxAPI_fdt_tblmakeA(a, &type) == RTNORM ? RTNORM : RTERROR;
 }
 #define W_TEXT1(F) API int CSharp_CFxAPI_##F##W(void *a, const uint16_t *s) { return CSharp_CFxAPI_##F##A(a, u8(s)); }
-#define W_TEXT2(F) API int CSharp_CFxAPI_##F##W(void *a, const uint16_t *s, const uint16_t *t) { return CSharp_CFxAPI_##F##A(a, u8(s), u8(t)); }
+#define W_TEXT2(F) \
+  API int CSharp_CFxAPI_##F##W(void *a, const uint16_t *s, const uint16_t *t) { return CSharp_CFxAPI_##F##A(a, u8(s), u8(t)); }
 #define W_LIST(F) API int CSharp_CFxAPI_##F##W(void *a, Rb *w) { return narrow(CSharp_CFxAPI_##F##A, a, w); }
 W_TEXT1(fdt_regapp) W_TEXT2(fdt_tblcheckref) W_TEXT2(fdt_tbldel) W_TEXT2(fdt_tblset) W_LIST(fdt_tblmake) W_LIST(fdt_tblmod)
 API int CSharp_CFxAPI_fdt_tblpurgeW(void *a, const uint16_t *t, int flag) { return CSharp_CFxAPI_fdt_tblpurgeA(a, u8(t), flag); }
@@ -410,7 +425,10 @@ API int CSharp_CFxAPI_fdt_delselecthook(void *a, DbHook fn) { return hook_del(&s
 API int CSharp_CFxAPI_fdt_purgeselecthooklist(void *a) { select_hook_ex = NULL; return hook_purge(&select_hooks); }
 API int CSharp_CFxAPI_fdt_isselecthook(void *a) { return select_hooks.n > 0 || select_hook_ex; }
 /* the one extended select hook: the one it replaces is handed back */
-API int CSharp_CFxAPI_fdt_setselecthookex(void *a, DbHook fn, DbHook *old) { if (old) *old = select_hook_ex; select_hook_ex = fn; return RTNORM; }
+API int CSharp_CFxAPI_fdt_setselecthookex(void *a, DbHook fn, DbHook *old) {
+  if (old) *old = select_hook_ex;
+  select_hook_ex = fn; return RTNORM;
+}
 API int CSharp_CFxAPI_fdt_delselecthookex(void *a) { int had = select_hook_ex != NULL; select_hook_ex = NULL; return had ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_setmousehook(void *a, void *fn, short button) { mouse_hook = fn; return fn ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_delmousehook(void *a) { int had = mouse_hook != NULL; mouse_hook = NULL; return had ? RTNORM : RTERROR; }
@@ -492,7 +510,8 @@ API int CSharp_CFxAPI_fdt_regen(void *a) { return RTNORM; }
 
 /* ---- selection sets -------------------------------------------------------------------------------------- */
 static SelSet *live_set(const intptr_t *ss) {
-  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++) if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
+  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++)
+    if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
   return NULL;
 }
 API void *CSharp_CFxAPI_GetSSPtr(intptr_t *ss) { return live_set(ss); }
@@ -521,7 +540,10 @@ static int ssnamex(Rb **out, intptr_t *ss, int i) {
   if (!s || !out || i < -1 || i >= s->ids.n) return RTERROR;
   for (int k = i < 0 ? 0 : i; k < (i < 0 ? s->ids.n : i + 1); k++) {
     int types[5] = {RTLB, RTSHORT, RTENAME, RTSHORT, RTLE};
-    for (int j = 0; j < 5; j++) { *t = rb_new(types[j]); if (j == 2) (*t)->resval.rlname[0] = (intptr_t)s->ids.a[k]; t = &(*t)->rbnext; }
+    for (int j = 0; j < 5; j++, t = &(*t)->rbnext) {
+      *t = rb_new(types[j]);
+      if (j == 2) (*t)->resval.rlname[0] = (intptr_t)s->ids.a[k];
+    }
   }
   *out = h; return RTNORM;
 }
@@ -550,7 +572,9 @@ API int CSharp_CFxAPI_fdt_ssgetfirstA(void *a, Rb **grip, Rb **pick) {
 }
 SAME_AS(CFxAPI_fdt_ssgetfirstW, CFxAPI_fdt_ssgetfirstA)
 /* ssdbnr: the number of the set's document; fdti_ssinc: a live set (the stand-in keeps each until ssfree) */
-API int CSharp_CFxAPI_fdt_ssdbnr(void *a, intptr_t *ss, int *nr) { SelSet *s = live_set(ss); *nr = s ? s->doc->number : 0; return s ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_ssdbnr(void *a, intptr_t *ss, int *nr) {
+  SelSet *s = live_set(ss); *nr = s ? s->doc->number : 0; return s ? RTNORM : RTERROR;
+}
 API int CSharp_CFxAPI_fdti_ssinc(void *a, intptr_t *ss) { return live_set(ss) ? RTNORM : RTERROR; }
 /* xformss: each member's points (groups 10 to 18) go through the matrix, its sizes (40) scale with it; members on
    locked layers stay */
@@ -576,7 +600,9 @@ API int CSharp_CFxAPI_fdt_xformss(void *a, intptr_t *ss, double *m) {
    dictionary; an entity of type DICTIONARY (made with entmakex) is one too. search and next give the entry's
    object as entget gives it (a dictionary: its type and its entries, 3 and 350). */
 typedef struct { Db *db; void *owner; StrArr keys; Vec vals; int at; } Dict;
-static Dict *dict_new(Db *db, void *owner) { Dict *d = zalloc(sizeof(Dict)); d->db = db; d->owner = owner; vec_add(&dicts, d); return d; }
+static Dict *dict_new(Db *db, void *owner) {
+  Dict *d = zalloc(sizeof(Dict)); d->db = db; d->owner = owner; vec_add(&dicts, d); return d;
+}
 static Dict *dict_of(intptr_t *n) {
   Db *db; Ent *e;
   if (!n || !n[0]) return NULL;
@@ -588,10 +614,14 @@ static Dict *dict_of(intptr_t *n) {
 static void *dict_name(Dict *d) { return d->owner ? d->owner : d; }
 API int CSharp_CFxAPI_fdt_namedobjdict(void *a, intptr_t *n) {
   Db *db = api_doc()->db;
-  for (int i = 0; i < dicts.n; i++) { Dict *d = dicts.a[i]; if (d->db == db && !d->owner) { n[0] = (intptr_t)d; n[1] = 0; return RTNORM; } }
-  n[0] = (intptr_t)dict_new(db, NULL); n[1] = 0; return RTNORM;
+  Dict *d = NULL;
+  for (int i = 0; i < dicts.n && !d; i++) if (((Dict *)dicts.a[i])->db == db && !((Dict *)dicts.a[i])->owner) d = dicts.a[i];
+  n[0] = (intptr_t)(d ? d : dict_new(db, NULL)); n[1] = 0; return RTNORM;
 }
-static int dict_at(Dict *d, const char *key) { for (int i = 0; d && i < d->keys.v.n; i++) if (ieq(S(d->keys.v.a[i]), key)) return i; return -1; }
+static int dict_at(Dict *d, const char *key) {
+  for (int i = 0; d && i < d->keys.v.n; i++) if (ieq(S(d->keys.v.a[i]), key)) return i;
+  return -1;
+}
 static Rb *object_list(void *o) {
   intptr_t n[2] = {(intptr_t)o, 0}; Dict *d = vec_find(&dicts, o) >= 0 ? o : NULL;
   if (vec_find(&recs, o) >= 0) { Rb *h = rb_new(-1); h->resval.rlname[0] = n[0]; h->rbnext = rec_record(o); return h; }
@@ -634,13 +664,20 @@ API Rb *CSharp_CFxAPI_fdt_dictionary_nextA(void *a, intptr_t *dict, int rewind) 
   if (rewind) d->at = 0;
   return d->at < d->vals.n ? object_list(d->vals.a[d->at++]) : NULL;
 }
-API int CSharp_CFxAPI_fdt_dictionary_addW(void *a, intptr_t *d, const uint16_t *k, intptr_t *o) { return CSharp_CFxAPI_fdt_dictionary_addA(a, d, u8(k), o); }
-API int CSharp_CFxAPI_fdt_dictionary_deleteW(void *a, intptr_t *d, const uint16_t *k, intptr_t *o) { return CSharp_CFxAPI_fdt_dictionary_deleteA(a, d, u8(k), o); }
+#define DICT_W(F) \
+  API int CSharp_CFxAPI_fdt_dictionary_##F##W(void *a, intptr_t *d, const uint16_t *k, intptr_t *o) { \
+    return CSharp_CFxAPI_fdt_dictionary_##F##A(a, d, u8(k), o); \
+  }
+DICT_W(add) DICT_W(delete)
 API int CSharp_CFxAPI_fdt_dictionary_renameW(void *a, intptr_t *d, const uint16_t *o, const uint16_t *n) {
   return CSharp_CFxAPI_fdt_dictionary_renameA(a, d, u8(o), u8(n));
 }
-API Rb *CSharp_CFxAPI_fdt_dictionary_searchW(void *a, intptr_t *d, const uint16_t *k, int next) { return wide(CSharp_CFxAPI_fdt_dictionary_searchA(a, d, u8(k), next)); }
-API Rb *CSharp_CFxAPI_fdt_dictionary_nextW(void *a, intptr_t *d, int rewind) { return wide(CSharp_CFxAPI_fdt_dictionary_nextA(a, d, rewind)); }
+API Rb *CSharp_CFxAPI_fdt_dictionary_searchW(void *a, intptr_t *d, const uint16_t *k, int next) {
+  return wide(CSharp_CFxAPI_fdt_dictionary_searchA(a, d, u8(k), next));
+}
+API Rb *CSharp_CFxAPI_fdt_dictionary_nextW(void *a, intptr_t *d, int rewind) {
+  return wide(CSharp_CFxAPI_fdt_dictionary_nextA(a, d, rewind));
+}
 
 /* ---- prompts --------------------------------------------------------------------------------------------- */
 /* The C API's prompts ask the active document's user input as CFxUserIO asks (the scripted input queue, the
@@ -714,7 +751,8 @@ API Rb *CSharp_CFxAPI_fdt_inputA(void *a, const char *p, int filter) {
   UnitSet u = unit_set(api_doc()->db);
   rb_free(last_input); last_input = NULL;
   if (st == RTNORM) {
-    if (int_read(s->s, &i)) { last_input = rb_new(i == (short)i ? RTSHORT : RTLONG); if (i == (short)i) last_input->resval.rint = (short)i; else last_input->resval.rlong = i; }
+    if (int_read(s->s, &i) && i == (short)i) { last_input = rb_new(RTSHORT); last_input->resval.rint = (short)i; }
+    else if (int_read(s->s, &i)) { last_input = rb_new(RTLONG); last_input->resval.rlong = i; }
     else if (plain_read(s->s, &v)) { last_input = rb_new(RTREAL); last_input->resval.rreal = v; }
     else if (point_read(&u, s->s, 0, NULL, pt)) { last_input = rb_new(RT3DPOINT); memcpy(last_input->resval.rpoint, pt, sizeof pt); }
     else { last_input = rb_new(RTSTR); last_input->resval.rstring = dup(s->s); }
@@ -750,7 +788,8 @@ static int unit_find(const char *s, char *kind, double *factor, double *offset) 
       for (char *t = strtok_r(all, "|", &save); t && !hit; t = strtok_r(NULL, "|", &save)) hit = ieq(t, name);
       free(all);
       if (!hit || (power > 1 && UNITS[i].kind != 'L')) continue;
-      *kind = power == 1 ? UNITS[i].kind : power == 2 ? 'S' : 'V'; *factor = pow(UNITS[i].factor, power); *offset = UNITS[i].offset;
+      *kind = power == 1 ? UNITS[i].kind : power == 2 ? 'S' : 'V';
+      *factor = pow(UNITS[i].factor, power); *offset = UNITS[i].offset;
       return 1;
     }
   }
@@ -794,7 +833,9 @@ static int cs_of(const Rb *r, CoordSys *c, Db *db) {
     v3_cross(wz, c->ax[2], x);
     if (!v3_unit(x)) { x[0] = 1; x[1] = x[2] = 0; }
     v3_cross(c->ax[2], x, y);
-    for (int k = 0; k < 3; k++) { c->ax[0][k] = cos(t) * x[k] + sin(t) * y[k]; c->ax[1][k] = -sin(t) * x[k] + cos(t) * y[k]; }
+    for (int k = 0; k < 3; k++) {
+      c->ax[0][k] = cos(t) * x[k] + sin(t) * y[k]; c->ax[1][k] = -sin(t) * x[k] + cos(t) * y[k];
+    }
     return 1;
   }
   if (r->restype == RTSHORT) return r->resval.rint == 0 || r->resval.rint == 3;
@@ -909,11 +950,14 @@ API int CSharp_CFxAPI_fdt_curve_isplanar(void *a, intptr_t *n, int *b) { CURVE(n
 /* an entity's extents: a line's ends, a circle's square, a text's box at its point, else its point */
 static void ent_box(const Ent *e, double *lo, double *hi) {
   double p[3], q[3]; ent_pt(e, 10, p); memcpy(lo, p, sizeof p); memcpy(hi, p, sizeof p);
-  if (ieq(e->type, "LINE")) { ent_pt(e, 11, q); for (int k = 0; k < 3; k++) { lo[k] = fmin(p[k], q[k]); hi[k] = fmax(p[k], q[k]); } }
-  else if (ieq(e->type, "CIRCLE")) { double r = fabs(ent_real(e, 40)); for (int k = 0; k < 2; k++) { lo[k] -= r; hi[k] += r; } }
-  else if (ieq(e->type, "TEXT") && text_box(e->data, lo, q) == RTNORM) { for (int k = 0; k < 3; k++) { hi[k] = p[k] + q[k]; lo[k] = p[k]; } }
-  for (const Rb *r = e->data; r && ieq(e->type, "LWPOLYLINE"); r = r->rbnext)
-    if (r->restype == 10) for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], r->resval.rpoint[k]); hi[k] = fmax(hi[k], r->resval.rpoint[k]); }
+  double r = fabs(ent_real(e, 40)), c1[3], c2[3];
+  if (ieq(e->type, "LINE")) ent_pt(e, 11, q);
+  else if (ieq(e->type, "CIRCLE")) for (int k = 0; k < 3; k++) { lo[k] = p[k] - (k < 2) * r; q[k] = p[k] + (k < 2) * r; }
+  else if (ieq(e->type, "TEXT") && text_box(e->data, c1, c2) == RTNORM) for (int k = 0; k < 3; k++) q[k] = p[k] + c2[k];
+  else memcpy(q, p, sizeof q);
+  for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], q[k]); hi[k] = fmax(hi[k], q[k]); }
+  for (const Rb *v = e->data; ieq(e->type, "LWPOLYLINE") && v; v = v->rbnext)
+    for (int k = 0; v->restype == 10 && k < 3; k++) { lo[k] = fmin(lo[k], v->resval.rpoint[k]); hi[k] = fmax(hi[k], v->resval.rpoint[k]); }
 }
 API int CSharp_CFxAPI_fdt_boundingbox(void *a, intptr_t *n, double *lo, double *hi) {
   Ent *e = named(n, 0, NULL);
