@@ -289,7 +289,9 @@ static int is_fixed(Db *db, int t, const char *name) {
   Rec *r = t ? rec_get(db, TABLES[t].name, name) : NULL; Var *cur = current_var(db, t);
   return (!t && ieq(name, "0")) || (r && r->fixed) || (cur && ieq(cur->s, name));
 }
-static int rec_exists(Db *db, int t, const char *name) { return t ? rec_get(db, TABLES[t].name, name) != NULL : layer_get(db, name) != NULL; }
+static int rec_exists(Db *db, int t, const char *name) {
+  return t ? rec_get(db, TABLES[t].name, name) != NULL : layer_get(db, name) != NULL;
+}
 API int CSharp_CFxAPI_fdt_tblmakeA(void *a, Rb *list) {
   Db *db = api_doc()->db; const Rb *type = rb_find(list, 0), *name = rb_find(list, 2);
   int t = type ? table_at(type->resval.rstring) : -1;
@@ -875,16 +877,18 @@ API int CSharp_CFxAPI_fdt_textboxW(void *a, Rb *list, double *c1, double *c2) {
 /* A line's parameter is the distance from its start (10) toward its end (11); a circle's the angle from its
    centre's x direction, its start and end the point at angle 0. A name of anything but a live line or circle, and
    a parameter or distance past a line's ends, is an error (RTERROR). */
-static Ent *capi_curve(intptr_t *n, int *circle, double *p, double *q, double *r) {
-  Ent *e = named(n, 0, NULL);
-  if (!e || (!ieq(e->type, "LINE") && !ieq(e->type, "CIRCLE"))) return NULL;
-  *circle = ieq(e->type, "CIRCLE"); ent_pt(e, 10, p); ent_pt(e, 11, q); *r = fabs(ent_real(e, 40));
-  return e;
+/* a line's start, unit direction and length, or a circle's centre, radius and circumference */
+typedef struct { int circ; double c[3], dir[3], rad, len; } Crv;
+static int crv_of(const Ent *e, Crv *k) {
+  double q[3];
+  if (!e || (!ieq(e->type, "LINE") && !ieq(e->type, "CIRCLE"))) return 0;
+  k->circ = ieq(e->type, "CIRCLE"); ent_pt(e, 10, k->c); ent_pt(e, 11, q); k->rad = fabs(ent_real(e, 40));
+  k->len = k->circ ? 2 * M_PI * k->rad : sqrt(pow(q[0] - k->c[0], 2) + pow(q[1] - k->c[1], 2) + pow(q[2] - k->c[2], 2));
+  for (int i = 0; i < 3; i++) k->dir[i] = !k->circ && k->len > 0 ? (q[i] - k->c[i]) / k->len : 0;
+  return 1;
 }
-#define CURVE(n) int circ; double c[3], q[3], rad; if (!capi_curve(n, &circ, c, q, &rad)) return RTERROR; \
-  double len = circ ? 2 * M_PI * rad : sqrt(pow(q[0] - c[0], 2) + pow(q[1] - c[1], 2) + pow(q[2] - c[2], 2)), \
-         dir[3] = {len > 0 ? (q[0] - c[0]) / len : 0, len > 0 ? (q[1] - c[1]) / len : 0, len > 0 ? (q[2] - c[2]) / len : 0}; \
-  (void)dir;
+#define CURVE(n) Crv K; if (!crv_of(named(n, 0, NULL), &K)) return RTERROR; \
+  int circ = K.circ; double *c = K.c, *dir = K.dir, rad = K.rad, len = K.len; (void)circ, (void)c, (void)dir, (void)rad, (void)len;
 static double end_param(int circ, double len) { return circ ? 2 * M_PI : len; }
 static void point_at(int circ, const double *c, const double *dir, double rad, double t, double *p) {
   if (circ) { p[0] = c[0] + rad * cos(t); p[1] = c[1] + rad * sin(t); p[2] = c[2]; }
@@ -924,7 +928,7 @@ API int CSharp_CFxAPI_fdt_curve_getpointatdist(void *a, intptr_t *n, double d, d
 /* the derivatives with respect to the parameter */
 API int CSharp_CFxAPI_fdt_curve_getfirstderiv(void *a, intptr_t *n, double t, double *v) {
   CURVE(n) if (!param_ok(circ, len, t)) return RTERROR;
-  if (circ) { v[0] = -rad * sin(t); v[1] = rad * cos(t); v[2] = 0; } else memcpy(v, dir, sizeof dir);
+  if (circ) { v[0] = -rad * sin(t); v[1] = rad * cos(t); v[2] = 0; } else memcpy(v, dir, 3 * sizeof(double));
   return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_curve_getsecondderiv(void *a, intptr_t *n, double t, double *v) {
@@ -984,11 +988,11 @@ static int snap_pt(const double *p, const char *modes, double *res) {
     if (line && MODE("end")) { snap_try(p, c, best, &bd); snap_try(p, q, best, &bd); }
     if (line && MODE("mid")) { double mid[3] = {(c[0] + q[0]) / 2, (c[1] + q[1]) / 2, (c[2] + q[2]) / 2}; snap_try(p, mid, best, &bd); }
     if (circ && MODE("cen")) snap_try(p, c, best, &bd);
-    for (int k = 0; circ && MODE("qua") && k < 4; k++) { double u[3] = {c[0] + r * cos(k * M_PI / 2), c[1] + r * sin(k * M_PI / 2), c[2]}; snap_try(p, u, best, &bd); }
-    if ((circ || line) && MODE("nea")) {
-      double len = hypot(q[0] - c[0], q[1] - c[1]), dir[3] = {len ? (q[0] - c[0]) / len : 0, len ? (q[1] - c[1]) / len : 0, len ? (q[2] - c[2]) / len : 0}, u[3];
-      point_at(circ, c, dir, r, param_near(circ, c, dir, len, p, 0), u); snap_try(p, u, best, &bd);
+    for (int k = 0; circ && MODE("qua") && k < 4; k++) {
+      double u[3] = {c[0] + r * cos(k * M_PI / 2), c[1] + r * sin(k * M_PI / 2), c[2]}; snap_try(p, u, best, &bd);
     }
+    Crv k; double u[3];
+    if (MODE("nea") && crv_of(e, &k)) { point_at(k.circ, k.c, k.dir, k.rad, param_near(k.circ, k.c, k.dir, k.len, p, 0), u); snap_try(p, u, best, &bd); }
     if (!circ && !line && (MODE("nod") || MODE("ins"))) snap_try(p, c, best, &bd);
     for (int k = 0; line && MODE("int") && k < all->n; k++) {
       Ent *o = all->a[k]; double a2[3], b2[3], x[3];
@@ -1055,7 +1059,8 @@ static int poly_fit(intptr_t *name, int kind, int steps, double tension) {
       for (int k = 0; k < 3; k++) {
         double p0 = V(i - 1)[k], p1 = V(i)[k], p2 = V(i + 1)[k], p3 = V(i + 2)[k];
         if (kind == FIT_BSPLINE)
-          p[k] = (pow(1 - u, 3) * p0 + (3 * u * u * u - 6 * u * u + 4) * p1 + (-3 * u * u * u + 3 * u * u + 3 * u + 1) * p2 + u * u * u * p3) / 6;
+          p[k] = (pow(1 - u, 3) * p0 + (3 * u * u * u - 6 * u * u + 4) * p1 + (-3 * u * u * u + 3 * u * u + 3 * u + 1) * p2
+                  + u * u * u * p3) / 6;
         else {
           double m1 = tension * (p2 - p0), m2 = tension * (p3 - p1), h = u * u * u, g = u * u;
           p[k] = (2 * h - 3 * g + 1) * p1 + (h - 2 * g + u) * m1 + (-2 * h + 3 * g) * p2 + (h - g) * m2;
@@ -1097,7 +1102,8 @@ API int CSharp_CFxAPI_fdt_pcontour(void *a, intptr_t *ss, int mode, double *in, 
   if ((ss && ss[0] && !s) || !in || !res) return RTERROR;
   for (int i = 0; i < from->n; i++) {
     Ent *e = from->a[i]; ent_pt(e, 10, c);
-    if (ieq(e->type, "CIRCLE") && hypot(in[0] - c[0], in[1] - c[1]) < fabs(ent_real(e, 40)) && (!best || fabs(ent_real(e, 40)) < fabs(ent_real(best, 40)))) best = e;
+    double r = fabs(ent_real(e, 40));
+    if (ieq(e->type, "CIRCLE") && hypot(in[0] - c[0], in[1] - c[1]) < r && (!best || r < fabs(ent_real(best, 40)))) best = e;
   }
   if (!best) return RTERROR;
   ent_pt(best, 10, c);
@@ -1165,7 +1171,10 @@ API int CSharp_CFxAPI_fdt_zoomext(void *a, short db, short vp) {
   Doc *d = doc_numbered(db); double lo[3] = {INFINITY, INFINITY, INFINITY}, hi[3] = {-INFINITY, -INFINITY, -INFINITY}, l[3], h[3];
   if (!d || !vport_ok(d->db, vp)) return RTERROR;
   if (!d->db->ents.n) return RTNORM;
-  for (int i = 0; i < d->db->ents.n; i++) { ent_box(d->db->ents.a[i], l, h); for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], l[k]); hi[k] = fmax(hi[k], h[k]); } }
+  for (int i = 0; i < d->db->ents.n; i++) {
+    ent_box(d->db->ents.a[i], l, h);
+    for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], l[k]); hi[k] = fmax(hi[k], h[k]); }
+  }
   set_pt(&d->db->hdr, var_get(d->db, "EXTMIN"), lo, 3); set_pt(&d->db->hdr, var_get(d->db, "EXTMAX"), hi, 3);
   double aspect = (double)d->view.width_px / d->view.height_px, height = fmax(hi[1] - lo[1], (hi[0] - lo[0]) / aspect);
   view_show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;
@@ -1177,7 +1186,10 @@ static int set_view(const Rb *list, int vp) {
   if (!list || !vport_ok(db, vp ? vp : 1)) return RTERROR;
   if (vp > 1) {
     Ent *e = vport_ent(db, vp);
-    for (Rb *r = e->data; r; r = r->rbnext) { if (r->restype == 12 && c) memcpy(r->resval.rpoint, c->resval.rpoint, 2 * sizeof(double)); if (r->restype == 45 && h) r->resval.rreal = h->resval.rreal; }
+    for (Rb *r = e->data; r; r = r->rbnext) {
+      if (r->restype == 12 && c) memcpy(r->resval.rpoint, c->resval.rpoint, 2 * sizeof(double));
+      if (r->restype == 45 && h) r->resval.rreal = h->resval.rreal;
+    }
     dbmod_told(e, MOD_CHANGED); return RTNORM;
   }
   if (dir) set_pt(&db->hdr, var_get(db, "VIEWDIR"), dir->resval.rpoint, 3);
@@ -1202,7 +1214,8 @@ API int CSharp_CFxAPI_fdt_GetVportExtInfo(void *a, short db, short vp, VportExt 
   Doc *d = doc_numbered(db);
   if (!d || !x || vp != 1) return RTERROR;
   View *v = &d->view; double w = CSharp_CFxView_visibleWidth(v), s = v->height_px / v->height, l = v->cx - w / 2, t = v->cy + v->height / 2;
-  double m[16] = {s, 0, 0, -l * s, 0, -s, 0, t * s, 0, 0, 1, 0, 0, 0, 0, 1}, inv[16] = {1 / s, 0, 0, l, 0, -1 / s, 0, t, 0, 0, 1, 0, 0, 0, 0, 1};
+  double m[16] = {s, 0, 0, -l * s, 0, -s, 0, t * s, 0, 0, 1, 0, 0, 0, 0, 1};
+  double inv[16] = {1 / s, 0, 0, l, 0, -1 / s, 0, t, 0, 0, 1, 0, 0, 0, 0, 1};
   memset(x, 0, sizeof *x); memcpy(x->to_vcs, m, sizeof m); memcpy(x->to_wcs, inv, sizeof inv);
   x->min[0] = l; x->min[1] = v->cy - v->height / 2; x->max[0] = l + w; x->max[1] = t;
   x->width = v->width_px; x->height = v->height_px; return RTNORM;
