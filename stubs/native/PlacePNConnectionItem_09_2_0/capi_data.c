@@ -1161,7 +1161,7 @@ API int CSharp_CFxAPI_fdt_GetLastViewportEntId(void *a) {
   return 0;
 }
 /* a view shown: the document's view centre and height, and the header's VIEWCTR and VIEWSIZE */
-static void view_show(Doc *d, double cx, double cy, double h) {
+static void vp_show(Doc *d, double cx, double cy, double h) {
   double c[3] = {cx, cy, 0};
   d->view.cx = cx; d->view.cy = cy; if (h > 0) d->view.height = h;
   set_pt(&d->db->hdr, var_get(d->db, "VIEWCTR"), c, 3); set_num(&d->db->hdr, var_get(d->db, "VIEWSIZE"), 0, d->view.height);
@@ -1177,7 +1177,7 @@ API int CSharp_CFxAPI_fdt_zoomext(void *a, short db, short vp) {
   }
   set_pt(&d->db->hdr, var_get(d->db, "EXTMIN"), lo, 3); set_pt(&d->db->hdr, var_get(d->db, "EXTMAX"), hi, 3);
   double aspect = (double)d->view.width_px / d->view.height_px, height = fmax(hi[1] - lo[1], (hi[0] - lo[0]) / aspect);
-  view_show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;
+  vp_show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;
 }
 /* setview: a view's definition (10 centre, 40 height, 11 direction, 12 target, 50 twist) shown in a viewport */
 static int set_view(const Rb *list, int vp) {
@@ -1195,7 +1195,7 @@ static int set_view(const Rb *list, int vp) {
   if (dir) set_pt(&db->hdr, var_get(db, "VIEWDIR"), dir->resval.rpoint, 3);
   if (tg) set_pt(&db->hdr, var_get(db, "TARGET"), tg->resval.rpoint, 3);
   if (tw) set_num(&db->hdr, var_get(db, "VIEWTWIST"), 0, tw->resval.rreal);
-  view_show(d, c ? c->resval.rpoint[0] : d->view.cx, c ? c->resval.rpoint[1] : d->view.cy, h ? h->resval.rreal : 0); return RTNORM;
+  vp_show(d, c ? c->resval.rpoint[0] : d->view.cx, c ? c->resval.rpoint[1] : d->view.cy, h ? h->resval.rreal : 0); return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_setviewA(void *a, Rb *list, int vp) { return set_view(list, vp); }
 API int CSharp_CFxAPI_fdt_setviewW(void *a, Rb *list, int vp) { Rb *n = rb_conv(list, 0); int r = set_view(n, vp); rb_free(n); return r; }
@@ -1205,7 +1205,7 @@ API int CSharp_CFxAPI_fdt_set3dview(void *a, int db, int wnd, double *z, double 
   if (!d || !z || !c || !vport_ok(d->db, wnd ? wnd : 1) || !v3_unit(z)) return RTERROR;
   set_pt(&d->db->hdr, var_get(d->db, "VIEWDIR"), z, 3); set_num(&d->db->hdr, var_get(d->db, "VIEWTWIST"), 0, 0);
   if (x && cs_of(&dcs, &cs, d->db)) set_num(&d->db->hdr, var_get(d->db, "VIEWTWIST"), 0, atan2(v3_dot(x, cs.ax[1]), v3_dot(x, cs.ax[0])));
-  view_show(d, c[0], c[1], h); return RTNORM;
+  vp_show(d, c[0], c[1], h); return RTNORM;
 }
 /* GetVportExtInfo: the view's window (no window, device or palette handles here), its matrices between the world
    and the window's pixels (y downwards), the part of the world it shows and its size in pixels */
