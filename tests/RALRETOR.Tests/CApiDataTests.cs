@@ -6,9 +6,9 @@ using static RALRETOR.Tests.JobTests;
 namespace RALRETOR.Tests {
 
 /// <summary>A command that asks for points through the C API's prompts.</summary>
-class PickCommand : CFxCommand {
+class CApiPointCommand : CFxCommand {
   public readonly List<string> Log = new List<string>();
-  public override string globalName() => "PICKC";
+  public override string globalName() => "CAPIPT";
   public override int Execute(CFxCommandContext ctx) {
     var api = RALVENORGlobals.FXAPI();
     for (int i = 0; i < 3; i++) {
@@ -75,8 +75,8 @@ public class CApiDataTests {
 
   [Fact]
   public void AGetpointPromptTakesKeywordsAndAnEmptyAnswerIsNone() {
-    var command = new PickCommand();
-    Api.fdt_cmdA(List(Rb(RTSTR, "PICKC"), Rb(RTSTR, "F"), new fdt_resbufA { restype = RALVENORGlobals.RTNONE }, Rb(RTSTR, "@2,3")));
+    var command = new CApiPointCommand();
+    Api.fdt_cmdA(List(Rb(RTSTR, "CAPIPT"), Rb(RTSTR, "F"), new fdt_resbufA { restype = RALVENORGlobals.RTNONE }, Rb(RTSTR, "@2,3")));
     Assert.Equal(new[] { $"{RALVENORGlobals.RTKWORD} 0,0", $"{RALVENORGlobals.RTNONE} 0,0", $"{RALVENORGlobals.RTNORM} 3,4" }, command.Log);
     command.Dispose();
   }
