@@ -1522,6 +1522,7 @@ enum { MOD_MADE = 1, MOD_CHANGED, MOD_DELETED };
 static Rb *rec_search(Db *db, const char *table, const char *name, int setnext);
 static Rb *rec_next(Db *db, const char *table, int rewind);
 static int rec_name(Db *db, const char *table, const char *name, intptr_t *ename);
+static Rb *other_object(const intptr_t *name);
 static const char *LAYOUTS[] = {"Model", "Layout1"};
 static intptr_t layout_ids[2][1] = {{1}, {2}};  /* the layouts' object ids (their stubs) */
 /* switching the current layout tells the layout manager and editor reactors, in their order */
@@ -1678,7 +1679,7 @@ static Vec erased;  /* deleted entities, which entget reads when asked to open e
 API Rb *CSharp_CFxAPI_fdt_entgetA__SWIG_0(void *a, intptr_t *name, BOOL open_erased) {
   Layer *l = named(name, 1, NULL); Ent *e = named(name, 0, NULL);
   if (!e && open_erased && name && vec_find(&erased, (void *)name[0]) >= 0) e = (Ent *)name[0];
-  if (!l && !e) return NULL;
+  if (!l && !e) return other_object(name);
   Rb *head = rb_new(-1); head->resval.rlname[0] = name[0];
   if (l) { head->rbnext = layer_record(l); return head; }
   head->rbnext = ent_out(e);

@@ -635,6 +635,10 @@ static Rb *object_list(void *o) {
   }
   return h;
 }
+/* entget of a record of another table or of a dictionary */
+static Rb *other_object(const intptr_t *n) {
+  return n && (vec_find(&recs, (void *)n[0]) >= 0 || vec_find(&dicts, (void *)n[0]) >= 0) ? object_list((void *)n[0]) : NULL;
+}
 API int CSharp_CFxAPI_fdt_dictionary_addA(void *a, intptr_t *dict, const char *key, intptr_t *obj) {
   Dict *d = dict_of(dict);
   if (!d || !obj || !obj_alive((void *)obj[0]) || !name_ok(key, 1) || dict_at(d, key) >= 0) return RTERROR;
