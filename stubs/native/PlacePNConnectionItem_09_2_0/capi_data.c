@@ -275,6 +275,7 @@ API int CSharp_CFxAPI_fdt_snvalidW(void *a, const uint16_t *name, int flag) { re
 /* the groups of an entity that name a record of the table */
 static int rec_refers(const Ent *e, int t, const char *name) {
   if (TABLES[t].ref == 8) return ieq(e->layer, name);
+  if (!TABLES[t].ref) return 0;
   const Rb *x = TABLES[t].ref == 1001 ? xdata_of(e->data) : e->data;
   for (; x && (TABLES[t].ref == 1001 || x->restype != -3); x = x->rbnext)
     if (x->restype == TABLES[t].ref && ieq(x->resval.rstring, name)) return 1;
@@ -368,7 +369,7 @@ API int CSharp_CFxAPI_fdt_tblsetA(void *a, const char *table, const char *name) 
   if (t < 0 || !rec_exists(db, t, name)) return RTERROR;
   if (!cur) return RTREJ;
   if (!t) { Rb v = {NULL, RTSTR, {.rstring = (char *)name}}; return CSharp_CFxAPI_fdt_setvarA(a, "CLAYER", &v); }
-  set_str(&db->hdr, cur, t ? rec_get(db, TABLES[t].name, name)->name : name); return RTNORM;
+  set_str(&db->hdr, cur, rec_get(db, TABLES[t].name, name)->name); return RTNORM;
 }
 /* regapp: an APPID record; an application registered already, or a bad name, is an error */
 API int CSharp_CFxAPI_fdt_regappA(void *a, const char *app) {
@@ -688,7 +689,8 @@ API Rb *CSharp_CFxAPI_fdt_dictionary_nextW(void *a, intptr_t *d, int rewind) {
 /* ---- prompts --------------------------------------------------------------------------------------------- */
 /* The C API's prompts ask the active document's user input as CFxUserIO asks (the scripted input queue, the
    Initget bits and keywords of initget, the input context reactors); they have no default, so an empty answer
-   gives RTNONE. A text answer goes into the caller's buffer of size characters. */
+   gives RTNONE. A text answer goes into the caller's buffer as the unit conversions put theirs (RTERROR when it
+   does not fit). */
 static int capi_ask(Ask *a, const char *prompt) {
   Str p = {(char *)(prompt ? prompt : "")}; a->io = &api_doc()->io; a->prompt = &p; a->none = 1; return ask(a);
 }
@@ -706,7 +708,7 @@ static int capi_val(int kind, const double *base, const char *prompt, double *re
 }
 static int capi_str(int kind, int spaces, const char *prompt, void *buf, unsigned size, int wide) {
   Str *s = str_new(""); Ask a = {.kind = kind, .str = s, .spaces = spaces}; int st = capi_ask(&a, prompt);
-  if (st == RTNORM) put_str(buf, (int)size, s->s, wide);
+  if (st == RTNORM) st = put_buffer(s->s, buf, size, wide);
   CSharp_delete_CFxString(s); return st;
 }
 #define PT_PROMPT(F, K) \
@@ -733,8 +735,8 @@ API int CSharp_CFxAPI_fdt_getstringW(void *a, int cronly, const uint16_t *p, uin
 API int CSharp_CFxAPI_fdt_getkwordA(void *a, const char *p, char *buf, unsigned size) { return capi_str(K_KEYWORD, 1, p, buf, size, 0); }
 API int CSharp_CFxAPI_fdt_getkwordW(void *a, const uint16_t *p, uint16_t *buf, unsigned size) { return capi_str(K_KEYWORD, 1, u8(p), buf, size, 1); }
 /* getinput: the last answer's user input (a keyword's global name, else the text typed) */
-API int CSharp_CFxAPI_fdt_getinputA(void *a, char *buf, unsigned size) { return put_str(buf, (int)size, user_input(&api_doc()->io)->s, 0); }
-API int CSharp_CFxAPI_fdt_getinputW(void *a, uint16_t *buf, unsigned size) { return put_str(buf, (int)size, user_input(&api_doc()->io)->s, 1); }
+API int CSharp_CFxAPI_fdt_getinputA(void *a, char *buf, unsigned size) { return put_buffer(user_input(&api_doc()->io)->s, buf, size, 0); }
+API int CSharp_CFxAPI_fdt_getinputW(void *a, uint16_t *buf, unsigned size) { return put_buffer(user_input(&api_doc()->io)->s, buf, size, 1); }
 /* initget: the bits, and the keywords split by spaces: local ones, then from the first "_" the global ones (none:
    the local ones are global too) */
 API int CSharp_CFxAPI_fdt_initgetA(void *a, int flags, const char *kw) {
