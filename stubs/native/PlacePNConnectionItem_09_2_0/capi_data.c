@@ -1215,14 +1215,15 @@ API int CSharp_CFxAPI_fdt_set3dview(void *a, int db, int wnd, double *z, double 
 }
 /* GetVportExtInfo: the view's window (no window, device or palette handles here), its matrices between the world
    and the window's pixels (y downwards), the part of the world it shows and its size in pixels */
-typedef struct { void *wnd, *dc; double to_vcs[16], to_wcs[16], min[3], max[3]; int width, height; void *palette; } VportExt;
-API int CSharp_CFxAPI_fdt_GetVportExtInfo(void *a, short db, short vp, VportExt *x) {
+typedef struct { void *hWnd, *hDc; double MatWcsToVcs[4][4], MatVcsToWcs[4][4], VportMin[3], VportMax[3];
+                 int WinWidth, WinHeight; void *hPalette; } VportInfo;  /* fdt_VPORT_EXT_INFO */
+API int CSharp_CFxAPI_fdt_GetVportExtInfo(void *a, short db, short vp, VportInfo *x) {
   Doc *d = doc_numbered(db);
   if (!d || !x || vp != 1) return RTERROR;
   View *v = &d->view; double w = CSharp_CFxView_visibleWidth(v), s = v->height_px / v->height, l = v->cx - w / 2, t = v->cy + v->height / 2;
   double m[16] = {s, 0, 0, -l * s, 0, -s, 0, t * s, 0, 0, 1, 0, 0, 0, 0, 1};
   double inv[16] = {1 / s, 0, 0, l, 0, -1 / s, 0, t, 0, 0, 1, 0, 0, 0, 0, 1};
-  memset(x, 0, sizeof *x); memcpy(x->to_vcs, m, sizeof m); memcpy(x->to_wcs, inv, sizeof inv);
-  x->min[0] = l; x->min[1] = v->cy - v->height / 2; x->max[0] = l + w; x->max[1] = t;
-  x->width = v->width_px; x->height = v->height_px; return RTNORM;
+  memset(x, 0, sizeof *x); memcpy(x->MatWcsToVcs, m, sizeof m); memcpy(x->MatVcsToWcs, inv, sizeof inv);
+  x->VportMin[0] = l; x->VportMin[1] = v->cy - v->height / 2; x->VportMax[0] = l + w; x->VportMax[1] = t;
+  x->WinWidth = v->width_px; x->WinHeight = v->height_px; return RTNORM;
 }
