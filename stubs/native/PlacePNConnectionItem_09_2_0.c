@@ -281,12 +281,79 @@ _Static_assert(sizeof(Str) == sizeof(char *), "a CFxString is its text pointer")
   API BOOL CSharp_##SET(Bag *b, const double *x) { return set_pt(b, slot(b, key, 'p', 0, NULL), x, N); }
 
 /* ---- runtime classes ------------------------------------------------------------------------------------ */
-/* A class description starts with its name, which is how the SDK layer's stand-in reads it. */
-typedef struct { const char *name; } RxClass;
-static RxClass cls_database = {"CFxDatabase"}, cls_entity = {"OdDbEntity"}, cls_line = {"OdDbLine"},
-               cls_circle = {"OdDbCircle"}, cls_text = {"OdDbText"}, cls_view = {"CFxView"};
-API void *CSharp_CFxDatabase_desc(void) { return &cls_database; }
-API void *CSharp_CFxView_desc(void) { return &cls_view; }
+/* The stand-in's classes, one line each: id, name, parent, the entity type (DXF name) that entmake makes of the
+   class, the factory of a new one (rx_none where the class cannot be made) and the protocol extension registered
+   for the class (a class whose factory hands out the extension object). A class description starts with its name,
+   which is how the SDK layer's stand-in reads it. The RX members of each class are made from this table (see
+   documents.c). */
+#define RX_CLASSES(X) \
+  X(OBJECT, "OdRxObject", NONE, "", rx_none, NONE) \
+  X(DBOBJECT, "OdDbObject", OBJECT, "", rx_none, NONE) \
+  X(ENTITY, "OdDbEntity", DBOBJECT, "", rx_none, GRIPPOINTSPE) \
+  X(CURVE, "OdDbCurve", ENTITY, "", rx_none, CURVEPE) \
+  X(LINE, "OdDbLine", CURVE, "LINE", rx_none, NONE) \
+  X(CIRCLE, "OdDbCircle", CURVE, "CIRCLE", rx_none, NONE) \
+  X(ARC, "OdDbArc", CURVE, "ARC", rx_none, NONE) \
+  X(ELLIPSE, "OdDbEllipse", CURVE, "ELLIPSE", rx_none, NONE) \
+  X(SPLINE, "OdDbSpline", CURVE, "SPLINE", rx_none, NONE) \
+  X(POLYLINE, "OdDbPolyline", CURVE, "LWPOLYLINE", rx_none, NONE) \
+  X(POLYLINE2D, "OdDb2dPolyline", CURVE, "POLYLINE", rx_none, NONE) \
+  X(RAY, "OdDbRay", CURVE, "RAY", rx_none, NONE) \
+  X(XLINE, "OdDbXline", CURVE, "XLINE", rx_none, NONE) \
+  X(POINT, "OdDbPoint", ENTITY, "POINT", rx_none, NONE) \
+  X(TEXT, "OdDbText", ENTITY, "TEXT", rx_none, NONE) \
+  X(MTEXT, "OdDbMText", ENTITY, "MTEXT", rx_none, NONE) \
+  X(INSERT, "OdDbBlockReference", ENTITY, "INSERT", rx_none, NONE) \
+  X(HATCH, "OdDbHatch", ENTITY, "HATCH", rx_none, NONE) \
+  X(SOLID, "OdDbSolid", ENTITY, "SOLID", rx_none, NONE) \
+  X(FACE, "OdDbFace", ENTITY, "3DFACE", rx_none, NONE) \
+  X(DIMENSION, "OdDbDimension", ENTITY, "DIMENSION", rx_none, NONE) \
+  X(VIEWPORT, "OdDbViewport", ENTITY, "VIEWPORT", rx_none, NONE) \
+  X(ODDATABASE, "OdDbDatabase", OBJECT, "", rx_none, NONE) \
+  X(DATABASE, "CFxDatabase", ODDATABASE, "", rx_make_database, NONE) \
+  X(DOCUMENT, "CFxDocument", OBJECT, "", rx_none, NONE) \
+  X(ODCOMMANDCONTEXT, "OdDbCommandContext", OBJECT, "", rx_none, NONE) \
+  X(COMMANDCONTEXT, "CFxCommandContext", ODCOMMANDCONTEXT, "", rx_none, NONE) \
+  X(DOCUMENTITERATOR, "CFxDocumentIterator", OBJECT, "", rx_make_document_iterator, NONE) \
+  X(ODGSVIEW, "OdGsView", OBJECT, "", rx_none, NONE) \
+  X(VIEW, "CFxView", ODGSVIEW, "", rx_none, NONE) \
+  X(ODGSDEVICE, "OdGsDevice", OBJECT, "", rx_none, NONE) \
+  X(VECTORIZEDEVICE, "CFxVectorizeDevice", ODGSDEVICE, "", rx_none, NONE) \
+  X(DISPLAYDEVICE, "CFxDisplayDevice", VECTORIZEDEVICE, "", rx_none, NONE) \
+  X(INPUTPOINTMANAGER, "CFxInputPointManager", OBJECT, "", rx_none, NONE) \
+  X(INPUTCONTEXTREACTOR, "CFxInputContextReactor", OBJECT, "", rx_make_input_context_reactor, NONE) \
+  X(SELECTIONSETREACTOR, "CFxSelectionSetReactor", OBJECT, "", rx_none, NONE) \
+  X(DOCUMENTMANAGERREACTOR, "CFxDocumentManagerReactor", OBJECT, "", rx_make_document_manager_reactor, NONE) \
+  X(ODEDITORREACTOR, "OdEditorReactor", OBJECT, "", rx_none, NONE) \
+  X(EDITORREACTOR, "CFxEditorReactor", ODEDITORREACTOR, "", rx_make_editor_reactor, NONE) \
+  X(LAYOUTMANAGERREACTOR, "CFxLayoutManagerReactor", OBJECT, "", rx_make_layout_manager_reactor, NONE) \
+  X(ODDATABASEREACTOR, "OdDbDatabaseReactor", OBJECT, "", rx_none, NONE) \
+  X(DATABASEREACTOR, "CFxDatabaseReactor", ODDATABASEREACTOR, "", rx_make_database_reactor, NONE) \
+  X(ODEDCOMMAND, "OdEdCommand", OBJECT, "", rx_none, NONE) \
+  X(COMMAND, "CFxCommand", ODEDCOMMAND, "", rx_none, NONE) \
+  X(ODRXMODULE, "OdRxModule", OBJECT, "", rx_none, NONE) \
+  X(MODULE, "CFxModule", ODRXMODULE, "", rx_make_module, NONE) \
+  X(APPINFO, "CFxAppInfo", OBJECT, "", rx_make_app_info, NONE) \
+  X(ODDXFFILER, "OdDbDxfFiler", OBJECT, "", rx_none, NONE) \
+  X(BAGFILER, "CFxBagFiler", ODDXFFILER, "", rx_none, NONE) \
+  X(GEOMETRYCLIPPER, "CFxGeometryClipper", OBJECT, "", rx_make_geometry_clipper, NONE) \
+  X(ODCURVEPE, "OdDbCurvePE", OBJECT, "", rx_none, NONE) \
+  X(CURVEPE, "CFxCurvePE", ODCURVEPE, "", rx_make_curve_pe, NONE) \
+  X(ODGRIPPOINTSPE, "OdDbGripPointsPE", OBJECT, "", rx_none, NONE) \
+  X(GRIPPOINTSPE, "CFxGripPointsPE", ODGRIPPOINTSPE, "", rx_make_grip_points_pe, NONE)
+#define RX_ID(id, ...) RX_##id,
+enum { RX_NONE = -1, RX_CLASSES(RX_ID) RX_COUNT };
+typedef struct { const char *name; int parent; const char *dxf; void *(*make)(void); int ext; } RxClass;
+#define RX_FACTORY(id, name, parent, dxf, make, ext) static void *make(void);
+RX_CLASSES(RX_FACTORY)
+#define RX_ROW(id, name, parent, dxf, make, ext) {name, RX_##parent, dxf, make, RX_##ext},
+static RxClass rx_class[] = {RX_CLASSES(RX_ROW)};
+#define cls_database rx_class[RX_DATABASE]
+#define cls_entity rx_class[RX_ENTITY]
+#define cls_line rx_class[RX_LINE]
+#define cls_circle rx_class[RX_CIRCLE]
+#define cls_text rx_class[RX_TEXT]
+#define cls_view rx_class[RX_VIEW]
 
 typedef struct { Vec v; } ClassArr;
 API ClassArr *CSharp_new_ClassPtrArray__SWIG_0(void) { return zalloc(sizeof(ClassArr)); }
@@ -382,13 +449,21 @@ typedef struct Doc Doc;
 typedef struct { StrArr keys; Vec stacks; } History;  /* the database history: a stack of undo marks under each label */
 struct Db { Bag hdr; Vec ents, layers; FileData *fd; Doc *doc; History history; Units units; };
 
+static Vec databases;  /* every database alive */
+/* the database reactors are told of the entities that entmake appends, entmod modifies and entdel erases */
+enum { DBR_APPENDED = 2, DBR_MODIFIED = 6, DBR_ERASED = 7 };
+static void db_told(int what, Db *db, Ent *e);
 static Var *var_get(Db *db, const char *name) { return bag_find(&db->hdr, name); }
 static Layer *layer_get(Db *db, const char *name) { for (int i = 0; i < db->layers.n; i++) if (ieq(((Layer *)db->layers.a[i])->name, name)) return db->layers.a[i]; return NULL; }
 static Layer *layer_add(Db *db, const char *name, int flags, int color) {
   Layer *l = layer_get(db, name); if (!l) { l = zalloc(sizeof(Layer)); vec_add(&db->layers, l); }
   snprintf(l->name, sizeof l->name, "%s", name); l->flags = flags; l->color = color; return l;
 }
-static RxClass *ent_class(Ent *e) { return ieq(e->type, "LINE") ? &cls_line : ieq(e->type, "CIRCLE") ? &cls_circle : ieq(e->type, "TEXT") ? &cls_text : &cls_entity; }
+/* an entity's class: the class of its type in the class table, else the entity class */
+static RxClass *ent_class(Ent *e) {
+  for (int i = 0; i < RX_COUNT; i++) if (*rx_class[i].dxf && ieq(e->type, rx_class[i].dxf)) return &rx_class[i];
+  return &cls_entity;
+}
 /* an entity's point (group 10, 11, ...) or real (40, ...) from its data; a group it lacks reads as 0 */
 static void ent_pt(const Ent *e, int code, double *p) {
   const Rb *r = rb_find(e->data, code); for (int k = 0; k < 3; k++) p[k] = r ? r->resval.rpoint[k] : 0;
@@ -535,7 +610,7 @@ static Db *db_new(void) {
   Db *db = zalloc(sizeof(Db));
   layer_add(db, "0", 0, 7);
   header_defaults(&db->hdr); db->hdr.changing = header_changing;
-  db->fd = fd_new(""); db->units.db = db;
+  db->fd = fd_new(""); db->units.db = db; vec_add(&databases, db);
   return db;
 }
 
@@ -1475,6 +1550,7 @@ static Director *find_command(const char *name) {
   return NULL;
 }
 static Str *active_command;
+static int command_depth;  /* the commands running, one inside the other */
 /* runs the queued input until only the keep tokens queued behind it are left: a token that names a registered
    command runs it (the active command is its global name, whatever case it was typed in), an empty answer does
    nothing, the rest is reported */
@@ -1485,9 +1561,9 @@ static void run_input(Doc *doc, int keep) {
     if (*t) { cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n"); }
     if (cmd && cmd->cb[CMD_EXECUTE]) {
       Str *outer = active_command; char *name = director_text(cmd, CMD_GLOBALNAME);
-      active_command = str_new(name); free(name);
+      active_command = str_new(name); free(name); command_depth++;
       ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
-      CSharp_delete_CFxString(active_command); active_command = outer;
+      CSharp_delete_CFxString(active_command); active_command = outer; command_depth--;
     } else if (*t) cmdline_write("Unknown command.\n");
     free(t);
   }
@@ -1635,7 +1711,7 @@ API int CSharp_CFxAPI_fdt_entmakeA(void *a, Rb *rb) {
   Ent *e = zalloc(sizeof(Ent)); e->db = db;
   snprintf(e->type, sizeof e->type, "%s", type->resval.rstring);
   snprintf(e->layer, sizeof e->layer, "%s", layer ? layer->resval.rstring : var_get(db, "CLAYER")->s);
-  e->data = rb_copy(rb); vec_add(&db->ents, e);
+  e->data = rb_copy(rb); vec_add(&db->ents, e); db_told(DBR_APPENDED, db, e);
   return RTNORM;
 }
 API int CSharp_CFxAPI_fdt_entlast(void *a, intptr_t *name) {
@@ -1695,7 +1771,7 @@ API int CSharp_CFxAPI_fdt_entmodA(void *a, Rb *rb) {
   Rb *data = NULL, **t = &data;
   if (!type) { *t = rb_new(0); (*t)->resval.rstring = dup(e->type); t = &(*t)->rbnext; }
   for (const Rb *s = rb; s; s = s->rbnext) if (s != h) { *t = rb_copy1(s); t = &(*t)->rbnext; }
-  rb_free(e->data); e->data = data; snprintf(e->layer, sizeof e->layer, "%s", to->name);
+  rb_free(e->data); e->data = data; snprintf(e->layer, sizeof e->layer, "%s", to->name); db_told(DBR_MODIFIED, db, e);
   return RTNORM;
 }
 /* entdel: a live entity leaves its drawing, unless its layer is locked; layers are not deleted this way. The
@@ -1705,7 +1781,7 @@ API int CSharp_CFxAPI_fdt_entdel(void *a, intptr_t *name) {
   if (!e) return named(name, 1, NULL) ? RTREJ : RTERROR;
   Layer *on = layer_get(db, e->layer);
   if (on && on->flags & 4) return RTREJ;
-  vec_remove(&db->ents, e); vec_add(&erased, e); return RTNORM;
+  vec_remove(&db->ents, e); vec_add(&erased, e); db_told(DBR_ERASED, db, e); return RTNORM;
 }
 /* entnext: the entity after the one named, in its drawing's order; the active drawing's first when no name is given */
 API int CSharp_CFxAPI_fdt_entnext(void *a, intptr_t *name, intptr_t *next) {
@@ -2120,7 +2196,7 @@ API BOOL CSharp_CFxDatabase_setPUCSAll(Bag *b, const double *o, const double *x,
   return ucs_ok(o, x, y) && CSharp_CFxDatabase_setPUCSORG(b, o) && CSharp_CFxDatabase_setPUCSXDIR(b, x)
     && CSharp_CFxDatabase_setPUCSYDIR(b, y);
 }
-API void CSharp_delete_CFxDatabase(Db *db) { /* databases of documents stay with them */ if (!db->doc) free(db); }
+API void CSharp_delete_CFxDatabase(Db *db) { /* databases of documents stay with them */ if (!db->doc) { vec_remove(&databases, db); free(db); } }
 
 /* file data: the name (the getters' strings stay the file data's) and the plain fields, one line each */
 static int file_exists(const char *path) { FILE *f = fopen(path, "r"); if (f) fclose(f); return f != NULL; }
@@ -2192,8 +2268,8 @@ static int db_read(Db *db, const char *path) {
   while (fgets(line, sizeof line, f)) {
     line[strcspn(line, "\n")] = 0;
     if (sscanf(line, "LAYER %d %d %n", &flags, &color, &n) == 2) layer_add(db, line + n, flags, color);
-    else if (sscanf(line, "VAR %63s %c %n", name, &kind, &n) == 2 && strchr("rips", kind)) {
-      Var *v = slot(&db->hdr, name, kind, 0, "");
+    else if (sscanf(line, "VAR %63s %c%n", name, &kind, &n) == 2 && strchr("rips", kind)) {
+      Var *v = slot(&db->hdr, name, kind, 0, ""); n += line[n] == ' ';  /* one blank parts the value */
       if (kind == 'r') v->r = atof(line + n); else if (kind == 'i') v->i = atoll(line + n);
       else if (kind == 'p') sscanf(line + n, "%lf %lf %lf", &v->p[0], &v->p[1], &v->p[2]);
       else { free(v->s); v->s = dup(line + n); }
@@ -2298,9 +2374,9 @@ API void *CSharp_CFxDocumentManager_NewDocument__SWIG_3(DocMgr *m, void *templ) 
 API void *CSharp_CFxDocumentManager_OpenDocument__SWIG_2(DocMgr *m, void *name, int *codepage) {
   fire_w(&editor_reactors, ED_BEGINDWGOPEN, S(name));
   Db *probe = db_new();
-  int ok = db_read(probe, S(name));
-  free(probe);
-  if (!ok) { fail(E_IO, "cannot open the drawing file"); return NULL; }
+  int read = db_read(probe, S(name));
+  vec_remove(&databases, probe); free(probe);
+  if (read != READ_CLEAN) { fail(E_IO, read ? "the drawing file is damaged: recover it" : "cannot open the drawing file"); return NULL; }
   Doc *d = doc_new(S(name)); db_read(d->db, S(name)); *codepage = CSharp_CFxDatabase_getDWGCODEPAGE(&d->db->hdr);
   fire_w(&editor_reactors, ED_ENDDWGOPEN, S(name));
   doc_activate(d); return d;
@@ -2461,7 +2537,6 @@ API unsigned CSharp_CFxEntityData_SubentGetLength(EntData *d) { return 0; }
 /* The host's one protocol object; createObject hands out a smart pointer to it (a word that holds it). A curve
    is passed as the entity its id names. */
 static Singleton curve_pe;
-API void **CSharp_CFxCurvePE_createObject(void) { void **sp = malloc(sizeof(void *)); *sp = &curve_pe; return sp; }
 API void *CSharp_CFxCurvePE_SWIGUpcast(void *p) { return p; }
 /* a curve argument is a line (groups 10 and 11) or a circle (center 10, radius 40); anything else is refused */
 static int is_curve(const Ent *c, const char *param) {
