@@ -348,6 +348,10 @@ typedef struct { const char *name; int parent; const char *dxf; void *(*make)(vo
 RX_CLASSES(RX_FACTORY)
 #define RX_ROW(id, name, parent, dxf, make, ext) {name, RX_##parent, dxf, make, RX_##ext},
 static RxClass rx_class[] = {RX_CLASSES(RX_ROW)};
+/* the objects of a class that the stand-in makes on request (by a factory or a Create...) are held, with their
+   class, until they are deleted */
+static void rx_hold(void *p, int cls);
+static void rx_drop(void *p);
 #define cls_database rx_class[RX_DATABASE]
 #define cls_entity rx_class[RX_ENTITY]
 #define cls_line rx_class[RX_LINE]
@@ -473,8 +477,8 @@ static double ent_real(const Ent *e, int code) { const Rb *r = rb_find(e->data, 
 /* The header variables, one line each: type, name, default (a point's in parentheses). The types: R real, I16
    short, I32 int (code pages), I8 signed byte, B bool, S string, P2 and P3 2d and 3d points and vectors, ID object
    id, DATE a date (a Julian date, as the C API reads it); _RO read and _WO written only through CFxDatabase; CAPI
-   (a string) and R_CAPI (a real) set through the C API only (CLAYER, FILLETRAD, and CTAB, which CFxDatabase reads
-   and sets as the layout's id). */
+   (a string), R_CAPI (a real) and I16_CAPI (a short) set through the C API only (CLAYER, FILLETRAD, INITDIA, and
+   CTAB, which CFxDatabase reads and sets as the layout's id). */
 #define HEADER_VARS(X) \
   X(R, TEXTSIZE, 2.5) \
   X(R, CIRCLERAD, 1.0) \
@@ -508,6 +512,7 @@ static double ent_real(const Ent *e, int code) { const Rb *r = rb_find(e->data, 
   X(P3, EXTMAX, (0)) \
   X(P3, EXTMIN, (0)) \
   X(R_CAPI, FILLETRAD, 0) \
+  X(I16_CAPI, INITDIA, 1) \
   X(R, FILLETRAD3D, 0) \
   X(I16, FRAME, 0) \
   X(R, FRONTZ, 0) \
@@ -592,6 +597,7 @@ static void init_pt(Bag *b, const char *name, const double *p) { memcpy(slot(b, 
 #define INIT_ID INIT_I16
 #define INIT_CAPI INIT_S
 #define INIT_R_CAPI INIT_R
+#define INIT_I16_CAPI INIT_I16
 #define INIT_DATE INIT_R
 #define INIT_DATE_WO INIT_R
 #define INIT_P2(N, d) init_pt(b, #N, (double[3])BRACE d)
@@ -1551,6 +1557,14 @@ static Director *find_command(const char *name) {
 }
 static Str *active_command;
 static int command_depth;  /* the commands running, one inside the other */
+/* runs a command in a document: while it runs, the active command is its global name */
+static int command_run(Director *cmd, Doc *doc) {
+  Str *outer = active_command; char *name = director_text(cmd, CMD_GLOBALNAME);
+  active_command = str_new(name); free(name); command_depth++;
+  int r = ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
+  CSharp_delete_CFxString(active_command); active_command = outer; command_depth--;
+  return r;
+}
 /* runs the queued input until only the keep tokens queued behind it are left: a token that names a registered
    command runs it (the active command is its global name, whatever case it was typed in), an empty answer does
    nothing, the rest is reported */
@@ -1559,12 +1573,8 @@ static void run_input(Doc *doc, int keep) {
     char *t = input.a[0]; vec_del(&input, 0);
     Director *cmd = *t ? find_command(t) : NULL;
     if (*t) { cmdline_write("Command: "); cmdline_write(t); cmdline_write("\n"); }
-    if (cmd && cmd->cb[CMD_EXECUTE]) {
-      Str *outer = active_command; char *name = director_text(cmd, CMD_GLOBALNAME);
-      active_command = str_new(name); free(name); command_depth++;
-      ((int (*)(void *))cmd->cb[CMD_EXECUTE])(doc);
-      CSharp_delete_CFxString(active_command); active_command = outer; command_depth--;
-    } else if (*t) cmdline_write("Unknown command.\n");
+    if (cmd && cmd->cb[CMD_EXECUTE]) command_run(cmd, doc);
+    else if (*t) cmdline_write("Unknown command.\n");
     free(t);
   }
 }
@@ -2159,6 +2169,7 @@ static void header_changing(Bag *b, Var *v, int done) { fire_pw(&editor_reactors
 #define HDR_S(N, d) PAIR_CSTR(CFxDatabase_get##N, CFxDatabase_set##N, #N, d)
 #define HDR_CAPI(N, d)
 #define HDR_R_CAPI(N, d)
+#define HDR_I16_CAPI(N, d)
 #define HDR_P2(N, d) PAIR_PT(2, CFxDatabase_get##N, CFxDatabase_set##N, #N)
 #define HDR_P2_RO(N, d) GET_PT(2, CFxDatabase_get##N, #N)
 #define HDR_P3(N, d) PAIR_PT(3, CFxDatabase_get##N, CFxDatabase_set##N, #N)
@@ -2390,9 +2401,9 @@ API void CSharp_CFxDocumentManager_CloseDocument(DocMgr *m, Doc *d) {
 /* a document iterator walks the open documents in the order they were opened; seeking one not open ends it */
 typedef struct { DocMgr *m; int pos; } DocIter;
 API DocIter *CSharp_CFxDocumentManager_CreateDocumentIterator(DocMgr *m) {
-  DocIter *it = zalloc(sizeof(DocIter)); it->m = m; return it;
+  DocIter *it = zalloc(sizeof(DocIter)); it->m = m; rx_hold(it, RX_DOCUMENTITERATOR); return it;
 }
-API void CSharp_delete_CFxDocumentIterator(DocIter *it) { free(it); }
+API void CSharp_delete_CFxDocumentIterator(DocIter *it) { rx_drop(it); free(it); }
 API void *CSharp_CFxDocumentIterator_SWIGUpcast(void *p) { return p; }
 API void CSharp_CFxDocumentIterator_Start(DocIter *it) { it->pos = 0; }
 API void CSharp_CFxDocumentIterator_Step(DocIter *it) { if (it->pos < it->m->docs.n) it->pos++; }

@@ -19,7 +19,12 @@ static void db_told(int what, Db *db, Ent *e) {
 }
 
 /* ---- runtime classes: the factories and the RX members, from the class table (RX_CLASSES) ----------------- */
-static Vec clippers;  /* the geometry clippers made */
+typedef struct { void *p; int cls; } Held;
+static Vec held;  /* Held* */
+static void rx_hold(void *p, int cls) { Held *h = zalloc(sizeof(Held)); h->p = p; h->cls = cls; vec_add(&held, h); }
+static void rx_drop(void *p) {
+  for (int i = 0; i < held.n; i++) if (((Held *)held.a[i])->p == p) { free(held.a[i]); vec_del(&held, i); return; }
+}
 static Singleton grip_pe;
 /* a geometry clipper: its boundary (a view's visible part, or the caller's boundary) and its transform */
 typedef struct { View *view; void *boundary; double in[16], out[16]; int has_transform; } Clipper;
@@ -33,15 +38,15 @@ static void *rx_make_layout_manager_reactor(void) { return CSharp_new_CFxLayoutM
 static void *rx_make_database_reactor(void) { return CSharp_new_CFxDatabaseReactor(); }
 static void *rx_make_module(void) { return CSharp_new_CFxModule(); }
 static void *rx_make_app_info(void) {
-  AppInfo *a = zalloc(sizeof(AppInfo)); a->file = str_new(""); a->name = str_new(""); return a;
+  AppInfo *a = zalloc(sizeof(AppInfo)); a->file = str_new(""); a->name = str_new(""); rx_hold(a, RX_APPINFO); return a;
 }
-static void *rx_make_geometry_clipper(void) { Clipper *c = zalloc(sizeof(Clipper)); vec_add(&clippers, c); return c; }
+static void *rx_make_geometry_clipper(void) { Clipper *c = zalloc(sizeof(Clipper)); rx_hold(c, RX_GEOMETRYCLIPPER); return c; }
 static void *rx_make_curve_pe(void) { return &curve_pe; }
 static void *rx_make_grip_points_pe(void) { return &grip_pe; }
 
 /* An object's class: looked up by its address among what the stand-in holds (documents and what each owns,
-   databases and their entities, the reactors, commands and modules made, applications, clippers and the protocol
-   extensions); RX_NONE for an address it does not hold. A document is also its own command context, which is
+   databases and their entities, the reactors, commands and modules made, applications, the objects made on request
+   and the protocol extensions); RX_NONE for an address it does not hold. A document is also its own command context, which is
    one object with two faces: seen as a command context, it is one. */
 static int in(Vec *v, const void *p) { return vec_find(v, (void *)p) >= 0; }
 static int rx_of(const void *p, int as) {
@@ -63,8 +68,9 @@ static int rx_of(const void *p, int as) {
   if (in(&erased, p)) return ent_class((Ent *)p) - rx_class;
   struct { Vec *list; int cls; } lists[] = {{&editor_reactors, RX_EDITORREACTOR}, {&layout_reactors, RX_LAYOUTMANAGERREACTOR},
     {&docmgr_reactors_made, RX_DOCUMENTMANAGERREACTOR}, {&db_reactors, RX_DATABASEREACTOR}, {&commands, RX_COMMAND},
-    {&modules, RX_MODULE}, {&apps_loaded, RX_APPINFO}, {&clippers, RX_GEOMETRYCLIPPER}};
+    {&modules, RX_MODULE}, {&apps_loaded, RX_APPINFO}};
   for (size_t i = 0; i < sizeof lists / sizeof *lists; i++) if (in(lists[i].list, p)) return lists[i].cls;
+  for (int i = 0; i < held.n; i++) if (((Held *)held.a[i])->p == p) return ((Held *)held.a[i])->cls;
   return p == &curve_pe ? RX_CURVEPE : p == &grip_pe ? RX_GRIPPOINTSPE : RX_NONE;
 }
 /* c is the class k or one of its children */
@@ -286,8 +292,8 @@ API void CSharp_delete_CFxHistoryObjectArray(Vec *v) {}  /* a document's history
 /* ---- command context: the document a command runs in ----------------------------------------------------- */
 API unsigned CSharp_CFxCommandContext_GetCommandStackDepth(Doc *c) { return (unsigned)command_depth; }
 API void *CSharp_CFxCommandContext_GetFxMainSelectionSet(Doc *c) { return c->main_ss; }
-/* INITDIA of the drawing: 1 (dialogs), set through the C API's setvar */
-API int CSharp_CFxCommandContext_GetInitdia(Doc *c) { return (int)slot(&c->db->hdr, "INITDIA", 'i', 1, NULL)->i; }
+/* INITDIA of the drawing (1: dialogs), which the C API's setvar sets */
+API int CSharp_CFxCommandContext_GetInitdia(Doc *c) { return (int)var_get(c->db, "INITDIA")->i; }
 API void *CSharp_CFxCommandContext_GetTopGroupName(Doc *c) { return more(c)->top_group; }
 API void CSharp_CFxCommandContext_SetTopGroupName(Doc *c, Str *name) { str_set(more(c)->top_group, S(name)); }
 /* no LISP interpreter, no SETVAR or MULTIPLE command here; a script is the scripted input still queued; a
@@ -309,10 +315,12 @@ API void CSharp_delete_CFxCommandContext(Doc *c) {}  /* the document's own */
 
 /* ---- commands: the base members (a subclass's override, through its director, comes first) ------------- */
 enum { CMD_UNDEFINE = 5, CMD_FLAGS = 6, CMD_HELP = 8, CMD_HELPID = 9, CMD_DISPLAYNAME = 10 };
-/* Execute runs the command's own Execute in the context given (the active document when none) */
+/* Execute runs the command's own Execute in the context given (the active document when none), as the host runs a
+   command; the base of a command that is running (its override calling the base) does nothing */
+static Vec executing;
 API int CSharp_CFxCommand_Execute(Director *d, Doc *ctx) {
-  if (!d->cb[CMD_EXECUTE]) return RTNORM;
-  command_depth++; int r = ((int (*)(void *))d->cb[CMD_EXECUTE])(ctx_doc(ctx)); command_depth--;
+  if (!d->cb[CMD_EXECUTE] || in(&executing, d)) return RTNORM;
+  vec_add(&executing, d); int r = command_run(d, ctx_doc(ctx)); vec_remove(&executing, d);
   return r;
 }
 /* the group names: the built-in commands' group, and a document's LISP group (its number makes it its own) */
@@ -616,7 +624,7 @@ API void CSharp_CFxGeometryClipper_SetTransform(Clipper *c, const double *in_, c
 /* the conveyor that clips: nothing is drawn here, so the geometry passes as given */
 API void *CSharp_CFxGeometryClipper_GetClipper(Clipper *c, void *geometry) { return geometry; }
 API void *CSharp_CFxGeometryClipper_SWIGUpcast(void *p) { return p; }
-API void CSharp_delete_CFxGeometryClipper(Clipper *c) { vec_remove(&clippers, c); free(c); }
+API void CSharp_delete_CFxGeometryClipper(Clipper *c) { rx_drop(c); free(c); }
 
 /* ---- grip points and object snaps on the entities' shapes ------------------------------------------------ */
 enum { OS_END = 1, OS_MID, OS_CEN, OS_NODE, OS_QUAD, OS_INT, OS_INS, OS_PERP, OS_TAN, OS_NEAR };
