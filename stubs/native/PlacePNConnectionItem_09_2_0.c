@@ -694,8 +694,13 @@ static DocMgr docmgr;
 static Vec input;  /* the scripted user input: tokens still to be read */
 static Str *input_line;  /* the command window's input field */
 
-/* the command window's history is the process's standard output */
-static void cmdline_write(const char *s) { fputs(s, stdout); fflush(stdout); }
+/* the command window's history is the process's standard output, and is kept as the text written */
+static Str cmdline_history;
+static void cmdline_write(const char *s) {
+  fputs(s, stdout); fflush(stdout);
+  size_t n = strlen(cmdline_history.s ? cmdline_history.s : ""), k = strlen(s);
+  cmdline_history.s = realloc(cmdline_history.s, n + k + 1); memcpy(cmdline_history.s + n, s, k + 1);
+}
 
 static SelSet *ss_new(Doc *doc) { SelSet *s = zalloc(sizeof(SelSet)); s->doc = doc; vec_add(&doc->sets, s); return s; }
 /* a set goes with the ids, entity data and iterators it handed out */

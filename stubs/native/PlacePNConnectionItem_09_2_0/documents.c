@@ -154,8 +154,8 @@ API void CSharp_CFxDocument_AttachDatabase(Doc *d, Db *db) {
 API void *CSharp_CFxDocument_CreateSelectionSet__SWIG_0(Doc *d, BOOL regenAbortAllowed, BOOL subentSelect) {
   return CSharp_CFxDocument_CreateSelectionSet__SWIG_1(d, regenAbortAllowed);  /* the entities have no subentities */
 }
-/* the command window's history is the process's standard output, which is not kept: an empty text */
-API void *CSharp_CFxDocument_GetCommandWindowHistory(Doc *d) { return str_new(""); }
+/* the command window's history: what has been written to it (a copy the caller owns) */
+API void *CSharp_CFxDocument_GetCommandWindowHistory(Doc *d) { return str_new(S(&cmdline_history)); }
 API void *CSharp_CFxDocument_GetFxAPI(Doc *d) { return &api; }
 API void *CSharp_CFxDocument_GetFxCommandContext(Doc *d) { return d; }
 API void *CSharp_CFxDocument_GetFxScriptEngine(Doc *d) { return NULL; }  /* no script engine on this host */
