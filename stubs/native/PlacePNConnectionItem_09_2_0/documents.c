@@ -54,10 +54,10 @@ static int rx_of(const void *p, int as) {
   for (int i = 0; i < docmgr.docs.n; i++) {
     Doc *d = docmgr.docs.a[i];
     if (p == d) return as == RX_COMMANDCONTEXT ? RX_COMMANDCONTEXT : RX_DOCUMENT;
-    if (p == &d->view) return RX_VIEW;
-    if (p == &d->vdev) return RX_VECTORIZEDEVICE;
-    if (p == &d->ddev) return RX_DISPLAYDEVICE;
-    if (p == &d->io.points) return RX_INPUTPOINTMANAGER;
+    if (p == CSharp_CFxDocument_GetActiveFxView(d)) return RX_VIEW;
+    if (p == CSharp_CFxDocument_GetFxDisplayDevice(d)) return RX_DISPLAYDEVICE;
+    if (p == CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(&d->view)) return RX_VECTORIZEDEVICE;
+    if (p == CSharp_CFxDocument_GetFxInputPointManager(d)) return RX_INPUTPOINTMANAGER;
     if (in(&d->io.points.reactors, p)) return RX_INPUTCONTEXTREACTOR;
   }
   for (int i = 0; i < databases.n; i++) {
