@@ -627,7 +627,8 @@ API void *CSharp_CFxGeometryClipper_SWIGUpcast(void *p) { return p; }
 API void CSharp_delete_CFxGeometryClipper(Clipper *c) { rx_drop(c); free(c); }
 
 /* ---- grip points and object snaps on the entities' shapes ------------------------------------------------ */
-enum { OS_END = 1, OS_MID, OS_CEN, OS_NODE, OS_QUAD, OS_INT, OS_INS, OS_PERP, OS_TAN, OS_NEAR };
+/* the SDK's object snap modes */
+enum { OSNAP_END = 1, OSNAP_MID, OSNAP_CEN, OSNAP_NODE, OSNAP_QUAD, OSNAP_INT, OSNAP_INS, OSNAP_PERP, OSNAP_TAN, OSNAP_NEAR };
 /* the snap points of an entity for a mode, appended to the caller's array */
 API int CSharp_CFxGripPointsPE_getOsnapPoints(Ent *e, int mode, void *mark, const double *pick, const double *last,
     const double *w2e, OdArr *pts, BOOL abortAllowed) {
@@ -635,15 +636,15 @@ API int CSharp_CFxGripPointsPE_getOsnapPoints(Ent *e, int mode, void *mark, cons
   double p[80][3], c[3], q[3]; int n = shape_of(e, p, 80), circle = ieq(e->type, "CIRCLE"), curve = circle || n > 1;
   double r = ent_real(e, 40); ent_pt(e, 10, c);
 #define SNAP(P) memcpy(odarr_add(pts, 3 * sizeof(double)), P, 3 * sizeof(double))
-  if (mode == OS_END && curve && !circle) for (int i = 0; i < n; i++) SNAP(p[i]);
-  if (mode == OS_MID && curve && !circle)
+  if (mode == OSNAP_END && curve && !circle) for (int i = 0; i < n; i++) SNAP(p[i]);
+  if (mode == OSNAP_MID && curve && !circle)
     for (int i = 0; i + 1 < n; i++) { for (int k = 0; k < 3; k++) q[k] = (p[i][k] + p[i + 1][k]) / 2; SNAP(q); }
-  if (mode == OS_CEN && circle) SNAP(c);
-  if (mode == OS_QUAD && circle)
+  if (mode == OSNAP_CEN && circle) SNAP(c);
+  if (mode == OSNAP_QUAD && circle)
     for (int i = 0; i < 4; i++) { q[0] = c[0] + r * cos(i * M_PI / 2); q[1] = c[1] + r * sin(i * M_PI / 2); q[2] = c[2]; SNAP(q); }
-  if ((mode == OS_NODE && ieq(e->type, "POINT")) || (mode == OS_INS && !curve)) SNAP(c);
-  if ((mode == OS_NEAR && pick) || (mode == OS_PERP && last && curve)) {
-    const double *from = mode == OS_NEAR ? pick : last;
+  if ((mode == OSNAP_NODE && ieq(e->type, "POINT")) || (mode == OSNAP_INS && !curve)) SNAP(c);
+  if ((mode == OSNAP_NEAR && pick) || (mode == OSNAP_PERP && last && curve)) {
+    const double *from = mode == OSNAP_NEAR ? pick : last;
     if (circle) {
       double d = hypot(from[0] - c[0], from[1] - c[1]);
       if (d > 0) { q[0] = c[0] + r * (from[0] - c[0]) / d; q[1] = c[1] + r * (from[1] - c[1]) / d; q[2] = c[2]; SNAP(q); }
