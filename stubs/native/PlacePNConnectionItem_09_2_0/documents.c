@@ -45,9 +45,9 @@ static void *rx_make_curve_pe(void) { return &curve_pe; }
 static void *rx_make_grip_points_pe(void) { return &grip_pe; }
 
 /* An object's class: looked up by its address among what the stand-in holds (documents and what each owns,
-   databases and their entities, the reactors, commands and modules made, applications, the objects made on request
-   and the protocol extensions); RX_NONE for an address it does not hold. A document is also its own command context, which is
-   one object with two faces: seen as a command context, it is one. */
+   databases and their entities, the reactors, commands and modules made, applications, the objects made on
+   request and the protocol extensions); RX_NONE for an address it does not hold. A document is also its own
+   command context (one object with two faces): seen as a command context, it is one. */
 static int in(Vec *v, const void *p) { return vec_find(v, (void *)p) >= 0; }
 static int rx_of(const void *p, int as) {
   if (!p) return RX_NONE;
@@ -207,7 +207,9 @@ API void CSharp_CFxDocumentManager_PushResourceHandle(DocMgr *m, void *h) { vec_
 API void CSharp_CFxDocumentManager_PushCadResourceHandle(DocMgr *m) { vec_add(&resources, NULL); }
 API void CSharp_CFxDocumentManager_PopResourceHandle(DocMgr *m) { if (resources.n) resources.n--; }
 /* a document's window is the document itself: activating a window activates its document */
-API void CSharp_CFxDocumentManager_SetActiveDocument__SWIG_1(DocMgr *m, void *window) { CSharp_CFxDocumentManager_SetActiveDocument__SWIG_0(m, window); }
+API void CSharp_CFxDocumentManager_SetActiveDocument__SWIG_1(DocMgr *m, void *window) {
+  CSharp_CFxDocumentManager_SetActiveDocument__SWIG_0(m, window);
+}
 API void CSharp_delete_CFxDocumentManager(DocMgr *m) {}  /* the host's one manager */
 
 /* ---- databases ------------------------------------------------------------------------------------------- */
@@ -269,7 +271,9 @@ static Timer *timer(Db *db) {
   Timer *t = zalloc(sizeof(Timer)); t->db = db; t->since = (double)time(NULL); vec_add(&timers, t); return t;
 }
 API void CSharp_CFxDatabase_ResetTime(Db *db) { timer(db)->since = (double)time(NULL); }
-API double *CSharp_CFxDatabase_getElapsedTime(Db *db) { Timer *t = timer(db); t->elapsed = ((double)time(NULL) - t->since) / 86400.0; return &t->elapsed; }
+API double *CSharp_CFxDatabase_getElapsedTime(Db *db) {
+  Timer *t = timer(db); t->elapsed = ((double)time(NULL) - t->since) / 86400.0; return &t->elapsed;
+}
 API void CSharp_delete_CFxDatabaseHistory(History *h) {}  /* kept with its database */
 
 /* ---- history objects: an argument holds a result buffer value ------------------------------------------- */
@@ -277,7 +281,9 @@ typedef struct { int kind; OdRb value; } HistObj;  /* kind: 1 an argument */
 static void rb_store(OdRb *to, const OdRb *from) {
   free(to->s); *to = from ? *from : (OdRb){0}; to->s = from && from->s ? dup(from->s) : NULL;
 }
-API HistObj *CSharp_CFxHistoryArg_Create(const OdRb *v) { HistObj *h = zalloc(sizeof(HistObj)); h->kind = 1; rb_store(&h->value, v); return h; }
+API HistObj *CSharp_CFxHistoryArg_Create(const OdRb *v) {
+  HistObj *h = zalloc(sizeof(HistObj)); h->kind = 1; rb_store(&h->value, v); return h;
+}
 API HistObj *CSharp_CFxHistoryArg_Cast(HistObj *h) { return h && h->kind == 1 ? h : NULL; }
 /* the value: a copy the caller owns */
 API OdRb *CSharp_CFxHistoryArg_GetData(HistObj *h) { OdRb *r = zalloc(sizeof(OdRb)); rb_store(r, &h->value); return r; }
@@ -339,9 +345,8 @@ API BOOL CSharp_CFxCommand_HasFlag(Director *d, int flag) {
   return (f & flag) != 0;
 }
 API void CSharp_CFxCommand_undefine(Director *d, BOOL undef) {}
-SAME_AS(CFxCommand_GetHelpIdSwigExplicitCFxCommand, CFxCommand_GetHelpId) SAME_AS(CFxCommand_HelpSwigExplicitCFxCommand, CFxCommand_Help)
-SAME_AS(CFxCommand_displayNameSwigExplicitCFxCommand, CFxCommand_displayName) SAME_AS(CFxCommand_flagsSwigExplicitCFxCommand, CFxCommand_flags)
-SAME_AS(CFxCommand_undefineSwigExplicitCFxCommand, CFxCommand_undefine)
+#define CMD_BASE(N) SAME_AS(CFxCommand_##N##SwigExplicitCFxCommand, CFxCommand_##N)
+CMD_BASE(GetHelpId) CMD_BASE(Help) CMD_BASE(displayName) CMD_BASE(flags) CMD_BASE(undefine)
 
 /* ---- units formatter: the UCS of the drawing, colors, names, result buffers ----------------------------- */
 /* the UCS to WCS matrix from UCSORG, UCSXDIR and UCSYDIR (z = x cross y), 4x4 row by row */
@@ -456,7 +461,9 @@ static int shape_of(const Ent *e, double (*p)[3], int max) {
   int n = 0;
   if (ieq(e->type, "CIRCLE")) {
     double c[3]; ent_pt(e, 10, c); double r = ent_real(e, 40);
-    for (; n <= 64 && n < max; n++) { p[n][0] = c[0] + r * cos(2 * M_PI * n / 64); p[n][1] = c[1] + r * sin(2 * M_PI * n / 64); p[n][2] = c[2]; }
+    for (; n <= 64 && n < max; n++) {
+      p[n][0] = c[0] + r * cos(2 * M_PI * n / 64); p[n][1] = c[1] + r * sin(2 * M_PI * n / 64); p[n][2] = c[2];
+    }
     return n;
   }
   if (ieq(e->type, "LINE")) { ent_pt(e, 10, p[0]); ent_pt(e, 11, p[1]); return 2; }
@@ -494,60 +501,42 @@ API BOOL CSharp_CFxGeomUtils_GetClosestPointInFace(void *u, void *pt, void *obj,
 API BOOL CSharp_CFxGeomUtils_GetEdgesFromFace(void *u, void *solid, void *face, void *edges) { return 0; }
 API BOOL CSharp_CFxGeomUtils_SelectEdgeOnFace(void *u, void *view, void *node, void *pick, void **face, void **edge) { return 0; }
 API void CSharp_CFxGeomUtils_SelectSubentsByPoint(void *u, void *view, void *node, void *pick, void *markers) {}
-/* A ray from base along viewDir hits an entity when its shape passes within tol of the ray: the hit's parameter
-   along the ray is appended to the parameters, or the hit point is written to the pick point. */
-static int ray_hit(Ent *e, double tol, const double *base, const double *dir, double *hit, double *param) {
+/* A ray from base along viewDir hits an entity when its shape passes within tol of the ray; t is the hit's
+   parameter along the ray. The entities shot at are one entity or a vector of smart pointers (begin, end,
+   capacity): the nearest one hit gives the index, its parameter (appended to params) or its point (the pick
+   point); asking for every one hit (all) gives each one's point (appended to points) or parameter, in order. */
+typedef struct { Ent ***begin, ***end, ***cap; } EntVec;
+static int ray_hit(Ent *e, double tol, const double *base, const double *dir, double *hit, double *t) {
   double len = sqrt(dir[0] * dir[0] + dir[1] * dir[1] + dir[2] * dir[2]), v[3];
-  if (!e || len <= 0) return 0;
+  if (!e || !base || len <= 0) return 0;
   for (int k = 0; k < 3; k++) v[k] = dir[k] / len;
   if (shape_near(e, base, v, hit, NULL) > tol) return 0;
-  *param = ((hit[0] - base[0]) * v[0] + (hit[1] - base[1]) * v[1] + (hit[2] - base[2]) * v[2]) / len;
+  *t = ((hit[0] - base[0]) * v[0] + (hit[1] - base[1]) * v[1] + (hit[2] - base[2]) * v[2]) / len;
   return 1;
 }
-static void put_param(OdArr *a, double t) { if (a) *(double *)odarr_add(a, sizeof(double)) = t; }
-API BOOL CSharp_CFxGeomUtils_shootRayAgainstObject__SWIG_0(void *u, Ent *e, double tol, double *base, double *dir, void *ids, OdArr *params) {
-  double hit[3], t; if (!ray_hit(e, tol, base, dir, hit, &t)) return 0;
-  put_param(params, t); return 1;
+static BOOL ray_shoot(Ent *one, EntVec *o, double tol, double *b, double *d, int *index, int all, OdArr *points,
+    OdArr *params, double *pick) {
+  int n = one ? 1 : o ? (int)(o->end - o->begin) : 0, first = -1; double best = INFINITY, hit[3], t;
+  for (int i = 0; i < n; i++) {
+    if (!ray_hit(one ? one : *o->begin[i], tol, b, d, hit, &t) || (!all && t >= best)) continue;
+    if (first < 0 || !all) first = i;
+    best = t;
+    if (points) memcpy(odarr_add(points, sizeof hit), hit, sizeof hit);
+    if (params && all) *(double *)odarr_add(params, sizeof(double)) = t;
+    if (pick) memcpy(pick, hit, sizeof hit);
+  }
+  if (params && !all && first >= 0) *(double *)odarr_add(params, sizeof(double)) = best;
+  if (index) *index = first;
+  return first >= 0;
 }
-API BOOL CSharp_CFxGeomUtils_shootRayAgainstObject__SWIG_1(void *u, Ent *e, double tol, double *base, double *dir, void *ids, double *pick) {
-  double hit[3], t; if (!ray_hit(e, tol, base, dir, hit, &t)) return 0;
-  if (pick) memcpy(pick, hit, sizeof hit);
-  return 1;
-}
-/* the entities as a vector of smart pointers (begin, end, capacity): the nearest one hit along the ray */
-typedef struct { Ent ***begin, ***end, ***cap; } EntVec;
-static int ray_first(EntVec *objs, double tol, double *base, double *dir, int *index, double *hit, double *t) {
-  int found = -1; double best = INFINITY, h[3], s;
-  for (int i = 0; objs && objs->begin + i < objs->end; i++)
-    if (ray_hit(*objs->begin[i], tol, base, dir, h, &s) && s < best) { best = s; found = i; memcpy(hit, h, sizeof h); }
-  *index = found; *t = best; return found >= 0;
-}
-API BOOL CSharp_CFxGeomUtils_shootRayAgainstArrayObjects__SWIG_0(void *u, EntVec *o, double tol, double *b, double *d, int *index, void *ids, OdArr *params) {
-  double hit[3], t; if (!ray_first(o, tol, b, d, index, hit, &t)) return 0;
-  put_param(params, t); return 1;
-}
-API BOOL CSharp_CFxGeomUtils_shootRayAgainstArrayObjects__SWIG_1(void *u, EntVec *o, double tol, double *b, double *d, int *index, void *ids, double *pick) {
-  double hit[3], t; if (!ray_first(o, tol, b, d, index, hit, &t)) return 0;
-  if (pick) memcpy(pick, hit, sizeof hit);
-  return 1;
-}
-/* every entity hit: their hit points (or parameters) in the order of the entities; index is the first one hit */
-static BOOL ray_all(EntVec *o, double tol, double *b, double *d, int *index, OdArr *points, OdArr *params) {
-  double hit[3], t; *index = -1;
-  for (int i = 0; o && o->begin + i < o->end; i++)
-    if (ray_hit(*o->begin[i], tol, b, d, hit, &t)) {
-      if (*index < 0) *index = i;
-      if (points) memcpy(odarr_add(points, sizeof hit), hit, sizeof hit);
-      put_param(params, t);
-    }
-  return *index >= 0;
-}
-API BOOL CSharp_CFxGeomUtils_shootRayToGetMultipleSubEntities__SWIG_0(void *u, EntVec *o, double tol, double *b, double *d, int *index, void *ids, OdArr *points) {
-  return ray_all(o, tol, b, d, index, points, NULL);
-}
-API BOOL CSharp_CFxGeomUtils_shootRayToGetMultipleSubEntities__SWIG_1(void *u, EntVec *o, double tol, double *b, double *d, int *index, void *ids, OdArr *params) {
-  return ray_all(o, tol, b, d, index, NULL, params);
-}
+#define SHOOT(N, K, OBJ, ...) \
+  API BOOL CSharp_CFxGeomUtils_##N##__SWIG_##K(void *u, OBJ, double tol, double *b, double *d, __VA_ARGS__)
+SHOOT(shootRayAgainstObject, 0, Ent *e, void *ids, OdArr *pm) { return ray_shoot(e, NULL, tol, b, d, NULL, 0, NULL, pm, NULL); }
+SHOOT(shootRayAgainstObject, 1, Ent *e, void *ids, double *pk) { return ray_shoot(e, NULL, tol, b, d, NULL, 0, NULL, NULL, pk); }
+SHOOT(shootRayAgainstArrayObjects, 0, EntVec *o, int *i, void *ids, OdArr *pm) { return ray_shoot(NULL, o, tol, b, d, i, 0, NULL, pm, NULL); }
+SHOOT(shootRayAgainstArrayObjects, 1, EntVec *o, int *i, void *ids, double *pk) { return ray_shoot(NULL, o, tol, b, d, i, 0, NULL, NULL, pk); }
+SHOOT(shootRayToGetMultipleSubEntities, 0, EntVec *o, int *i, void *ids, OdArr *pt) { return ray_shoot(NULL, o, tol, b, d, i, 1, pt, NULL, NULL); }
+SHOOT(shootRayToGetMultipleSubEntities, 1, EntVec *o, int *i, void *ids, OdArr *pm) { return ray_shoot(NULL, o, tol, b, d, i, 1, NULL, pm, NULL); }
 /* no blocks nest here: an entity's transform to the world is the identity (a matrix the caller owns) */
 static double *identity(void) { double *m = zalloc(16 * sizeof(double)); m[0] = m[5] = m[10] = m[15] = 1; return m; }
 API double *CSharp_CFxGeomUtils_GetTransform__SWIG_0(void *ids) { return identity(); }
@@ -577,7 +566,9 @@ static Ent *ent_loose(Db *db, const char *type, Rb *data) {
   Ent *e = zalloc(sizeof(Ent)); e->db = db; snprintf(e->type, sizeof e->type, "%s", type); snprintf(e->layer, sizeof e->layer, "0");
   Rb *t = rb_new(0); t->resval.rstring = dup(type); t->rbnext = data; e->data = t; return e;
 }
-static Rb *pt_rb(int code, const double *p, Rb *next) { Rb *r = rb_new(code); memcpy(r->resval.rpoint, p, 3 * sizeof(double)); r->rbnext = next; return r; }
+static Rb *pt_rb(int code, const double *p, Rb *next) {
+  Rb *r = rb_new(code); memcpy(r->resval.rpoint, p, 3 * sizeof(double)); r->rbnext = next; return r;
+}
 /* the segment of a polyline (or line) nearest the pick point, as a new line */
 API Ent *CSharp_CFxGeomUtils_GetPolySegment(Ent *e, const double *pick) {
   if (!e || !pick || ieq(e->type, "CIRCLE")) return NULL;
@@ -671,7 +662,9 @@ static int general_curve(Ent *c, Ent **out, BOOL from_start) {
   }
   *out = g; return eOk;
 }
-API int CSharp_CFxCurvePE_getGeneralCurve__SWIG_0(void *pe, Ent *c, Ent **out, BOOL from_start, void *reserved) { return general_curve(c, out, from_start); }
+API int CSharp_CFxCurvePE_getGeneralCurve__SWIG_0(void *pe, Ent *c, Ent **out, BOOL from_start, void *reserved) {
+  return general_curve(c, out, from_start);
+}
 API int CSharp_CFxCurvePE_getGeneralCurve__SWIG_1(void *pe, Ent *c, Ent **out, BOOL from_start) { return general_curve(c, out, from_start); }
 API BOOL CSharp_CFxCurvePE__getGeneralCurve(Ent *c, Ent **out, BOOL from_start) { return general_curve(c, out, from_start) == eOk; }
 API void CSharp_delete_CFxCurvePE(void *pe) {}  /* the host's one extension */
