@@ -308,7 +308,7 @@ _Static_assert(sizeof(Str) == sizeof(char *), "a CFxString is its text pointer")
   X(DISPLAYDEVICE, "CFxDisplayDevice", VECTORIZEDEVICE, "", rx_none, NONE) \
   X(INPUTPOINTMANAGER, "CFxInputPointManager", OBJECT, "", rx_none, NONE) \
   X(INPUTCONTEXTREACTOR, "CFxInputContextReactor", OBJECT, "", rx_make_input_context_reactor, NONE) \
-  X(SELECTIONSETREACTOR, "CFxSelectionSetReactor", OBJECT, "", rx_none, NONE) \
+  X(SELECTIONSETREACTOR, "CFxSelectionSetReactor", OBJECT, "", rx_make_selection_set_reactor, NONE) \
   X(DOCUMENTMANAGERREACTOR, "CFxDocumentManagerReactor", OBJECT, "", rx_make_document_manager_reactor, NONE) \
   X(ODEDITORREACTOR, "OdEditorReactor", OBJECT, "", rx_none, NONE) \
   X(EDITORREACTOR, "CFxEditorReactor", ODEDITORREACTOR, "", rx_make_editor_reactor, NONE) \
@@ -872,6 +872,13 @@ enum { AU_DEG, AU_DMS, AU_GRAD, AU_RAD, AU_SURV };
 static double hdr_num(Db *db, const char *name, double def) {
   Var *v = db ? var_get(db, name) : NULL;
   return !v ? def : v->kind == 'r' ? v->r : v->kind == 'i' ? v->i : def;
+}
+/* the drawing's UCS: origin, unit axes and normal */
+static void ucs_of(Db *db, double *o, double *x, double *y, double *z) {
+  memcpy(o, var_get(db, "UCSORG")->p, 24); memcpy(x, var_get(db, "UCSXDIR")->p, 24); memcpy(y, var_get(db, "UCSYDIR")->p, 24);
+  double lx = hypot(hypot(x[0], x[1]), x[2]), ly = hypot(hypot(y[0], y[1]), y[2]);
+  for (int k = 0; k < 3; k++) { x[k] /= lx ? lx : 1; y[k] /= ly ? ly : 1; }
+  z[0] = x[1] * y[2] - x[2] * y[1]; z[1] = x[2] * y[0] - x[0] * y[2]; z[2] = x[0] * y[1] - x[1] * y[0];
 }
 static UnitSet unit_set(Db *db) {
   return (UnitSet){(int)hdr_num(db, "LUNITS", 0), (int)hdr_num(db, "LUPREC", 0), (int)hdr_num(db, "AUNITS", 0),

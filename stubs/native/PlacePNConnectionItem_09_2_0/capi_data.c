@@ -830,9 +830,7 @@ static int cs_of(const Rb *r, CoordSys *c, Db *db) {
   memset(c, 0, sizeof *c); c->ax[0][0] = c->ax[1][1] = c->ax[2][2] = 1;
   if (!r) return 0;
   if (r->restype == RTSHORT && r->resval.rint == 1) {
-    memcpy(c->o, hdr_pt(db, "UCSORG"), sizeof c->o); memcpy(c->ax[0], hdr_pt(db, "UCSXDIR"), sizeof c->o);
-    memcpy(c->ax[1], hdr_pt(db, "UCSYDIR"), sizeof c->o); v3_cross(c->ax[0], c->ax[1], c->ax[2]);
-    return v3_unit(c->ax[0]) && v3_unit(c->ax[1]) && v3_unit(c->ax[2]);
+    ucs_of(db, c->o, c->ax[0], c->ax[1], c->ax[2]); return v3_unit(c->ax[2]);
   }
   if (r->restype == RTSHORT && r->resval.rint == 2) {
     double t = hdr_num(db, "VIEWTWIST", 0), x[3], y[3], wz[3] = {0, 0, 1};
@@ -1214,10 +1212,8 @@ API int CSharp_CFxAPI_fdt_set3dview(void *a, int db, int wnd, double *z, double 
   vp_show(d, c[0], c[1], h); return RTNORM;
 }
 /* GetVportExtInfo: the view's window (no window, device or palette handles here), its matrices between the world
-   and the window's pixels (y downwards), the part of the world it shows and its size in pixels */
-typedef struct { void *hWnd, *hDc; double MatWcsToVcs[4][4], MatVcsToWcs[4][4], VportMin[3], VportMax[3];
-                 int WinWidth, WinHeight; void *hPalette; } VportInfo;  /* fdt_VPORT_EXT_INFO */
-API int CSharp_CFxAPI_fdt_GetVportExtInfo(void *a, short db, short vp, VportInfo *x) {
+   and the window's pixels (y downwards), the part of the world it shows and its size in pixels (fdt_VPORT_EXT_INFO) */
+API int CSharp_CFxAPI_fdt_GetVportExtInfo(void *a, short db, short vp, VportExt *x) {
   Doc *d = doc_numbered(db);
   if (!d || !x || vp != 1) return RTERROR;
   View *v = &d->view; double w = CSharp_CFxView_visibleWidth(v), s = v->height_px / v->height, l = v->cx - w / 2, t = v->cy + v->height / 2;

@@ -32,6 +32,7 @@ static void *rx_none(void) { return NULL; }
 static void *rx_make_database(void) { return db_new(); }
 static void *rx_make_document_iterator(void) { host(); return CSharp_CFxDocumentManager_CreateDocumentIterator(&docmgr); }
 static void *rx_make_input_context_reactor(void) { return CSharp_new_CFxInputContextReactor(); }
+static void *rx_make_selection_set_reactor(void) { return CSharp_new_CFxSelectionSetReactor(); }
 static void *rx_make_document_manager_reactor(void) { return CSharp_new_CFxDocumentManagerReactor(); }
 static void *rx_make_editor_reactor(void) { return CSharp_new_CFxEditorReactor(); }
 static void *rx_make_layout_manager_reactor(void) { return CSharp_new_CFxLayoutManagerReactor(); }
@@ -45,7 +46,7 @@ static void *rx_make_curve_pe(void) { return &curve_pe; }
 static void *rx_make_grip_points_pe(void) { return &grip_pe; }
 
 /* An object's class: looked up by its address among what the stand-in holds (documents and what each owns,
-   databases and their entities, the reactors, commands and modules made, applications, the objects made on
+   databases and their entities, the reactors (a selection set's among its set's), commands and modules made, applications, the objects made on
    request and the protocol extensions); RX_NONE for an address it does not hold. A document is also its own
    command context (one object with two faces): seen as a command context, it is one. */
 static int in(Vec *v, const void *p) { return vec_find(v, (void *)p) >= 0; }
@@ -59,6 +60,7 @@ static int rx_of(const void *p, int as) {
     if (p == CSharp_CFxView_GetFxVectorizeDevice__SWIG_0(&d->view)) return RX_VECTORIZEDEVICE;
     if (p == CSharp_CFxDocument_GetFxInputPointManager(d)) return RX_INPUTPOINTMANAGER;
     if (in(&d->io.points.reactors, p)) return RX_INPUTCONTEXTREACTOR;
+    for (int k = 0; k < d->sets.n; k++) if (in(&((SelSet *)d->sets.a[k])->reactors, p)) return RX_SELECTIONSETREACTOR;
   }
   for (int i = 0; i < databases.n; i++) {
     Db *db = databases.a[i];
@@ -117,11 +119,10 @@ RX_ALL(CFxModule, MODULE, 1)
 RX_ALL(CFxSelectionSetReactor, SELECTIONSETREACTOR, 1)
 RX_ALL(CFxVectorizeDevice, VECTORIZEDEVICE, 1)
 RX_ALL(CFxView, VIEW, 1)
-/* a reactor subclass that overrides isA or queryX reaches the base ones through these */
-SAME_AS(CFxDatabaseReactor_isASwigExplicitCFxDatabaseReactor, CFxDatabaseReactor_isA)
-SAME_AS(CFxDatabaseReactor_queryXSwigExplicitCFxDatabaseReactor, CFxDatabaseReactor_queryX)
-SAME_AS(CFxDocumentManagerReactor_isASwigExplicitCFxDocumentManagerReactor, CFxDocumentManagerReactor_isA)
-SAME_AS(CFxDocumentManagerReactor_queryXSwigExplicitCFxDocumentManagerReactor, CFxDocumentManagerReactor_queryX)
+/* a subclass (a reactor, a module) that overrides isA or queryX reaches the base ones through these */
+#define RX_BASE(C) SAME_AS(C##_isASwigExplicit##C, C##_isA) SAME_AS(C##_queryXSwigExplicit##C, C##_queryX)
+RX_BASE(CFxDatabaseReactor) RX_BASE(CFxDocumentManagerReactor) RX_BASE(CFxEditorReactor) RX_BASE(CFxLayoutManagerReactor)
+RX_BASE(CFxSelectionSetReactor) RX_BASE(CFxInputContextReactor) RX_BASE(CFxModule)
 
 /* ---- document manager reactors: the base callbacks do nothing, as the base does -------------------------- */
 #define DMR_BASE(N, ...) \
@@ -349,27 +350,20 @@ API void CSharp_CFxCommand_undefine(Director *d, BOOL undef) {}
 CMD_BASE(GetHelpId) CMD_BASE(Help) CMD_BASE(displayName) CMD_BASE(flags) CMD_BASE(undefine)
 
 /* ---- units formatter: the UCS of the drawing, colors, names, result buffers ----------------------------- */
-/* the UCS to WCS matrix from UCSORG, UCSXDIR and UCSYDIR (z = x cross y), 4x4 row by row */
+/* the UCS to WCS matrix (4x4, row by row) */
 static void ucs_matrix(Db *db, double *m) {
-  const double *o = var_get(db, "UCSORG")->p, *x = var_get(db, "UCSXDIR")->p, *y = var_get(db, "UCSYDIR")->p;
-  double z[3] = {x[1] * y[2] - x[2] * y[1], x[2] * y[0] - x[0] * y[2], x[0] * y[1] - x[1] * y[0]};
-  for (int r = 0; r < 3; r++) { m[4 * r] = x[r]; m[4 * r + 1] = y[r]; m[4 * r + 2] = z[r]; m[4 * r + 3] = o[r]; }
+  double o[3], ax[3][3]; ucs_of(db, o, ax[0], ax[1], ax[2]);
+  for (int r = 0; r < 3; r++) { for (int c = 0; c < 3; c++) m[4 * r + c] = ax[c][r]; m[4 * r + 3] = o[r]; }
   m[12] = m[13] = m[14] = 0; m[15] = 1;
 }
 API int CSharp_CFxUnitsFormatter_GetUCS2WCS(Units *f, double *m) {
   if (!m) { raise_arg(E_ARGNULL, "no matrix", "ucs2wcs"); return RTERROR; }
   ucs_matrix(f->db, m); return RTNORM;
 }
-/* WCS to UCS: the axes are perpendicular, so the inverse projects on each axis (scaled by its length squared) */
 API int CSharp_CFxUnitsFormatter_PointToUCS(Units *f, double *ucs, const double *wcs) {
   if (!ucs || !wcs) { raise_arg(E_ARGNULL, "no point", ucs ? "ptValueWCS" : "ptResultUCS"); return RTERROR; }
-  double m[16], d[3], r[3]; ucs_matrix(f->db, m);
-  for (int k = 0; k < 3; k++) d[k] = wcs[k] - m[4 * k + 3];
-  for (int a = 0; a < 3; a++) {
-    double dot = 0, len = 0;
-    for (int k = 0; k < 3; k++) { dot += d[k] * m[4 * k + a]; len += m[4 * k + a] * m[4 * k + a]; }
-    r[a] = len > 0 ? dot / len : 0;
-  }
+  double m[16], r[3]; wcs_to_ucs(f->db, m);
+  for (int k = 0; k < 3; k++) r[k] = m[4 * k] * wcs[0] + m[4 * k + 1] * wcs[1] + m[4 * k + 2] * wcs[2] + m[4 * k + 3];
   memcpy(ucs, r, sizeof r); return RTNORM;
 }
 API int CSharp_CFxUnitsFormatter_PointFromUCS(Units *f, double *wcs, const double *ucs) {

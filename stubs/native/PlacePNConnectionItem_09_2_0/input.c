@@ -198,12 +198,6 @@ API void CSharp_CFxSelectionSetReactor_director_connect(Director *d, P8(a), Fn b
 SSR_BASE(OnSelectionStarted, __SWIG_0, int method, OdArr *pts, View *v) SSR_BASE(OnSelectionStarted, __SWIG_1, void *data)
 SSR_BASE(OnSelectionEnded, ) SSR_BASE(OnObjectAppended, , intptr_t *id) SSR_BASE(OnObjectRemoved, , intptr_t *id)
 SSR_BASE(OnObjectModified, , intptr_t *id) SSR_BASE(OnClearStarted, ) SSR_BASE(OnClearEnded, )
-/* the reactor classes' own runtime class, and no protocol extension */
-static RxClass cls_ssreactor = {"CFxSelectionSetReactor"}, cls_icreactor = {"CFxInputContextReactor"};
-API void *CSharp_CFxSelectionSetReactor_isASwigExplicitCFxSelectionSetReactor(void *r) { return &cls_ssreactor; }
-API void *CSharp_CFxSelectionSetReactor_queryXSwigExplicitCFxSelectionSetReactor(void *r, void *c) { return NULL; }
-API void *CSharp_CFxInputContextReactor_isASwigExplicitCFxInputContextReactor(void *r) { return &cls_icreactor; }
-API void *CSharp_CFxInputContextReactor_queryXSwigExplicitCFxInputContextReactor(void *r, void *c) { return NULL; }
 
 /* ---- asking for objects: DoSSGet, DoEntsel, DoNentsel ---------------------------------------------------- */
 /* the selection modes (the low byte) and the single-selection bit */
@@ -572,13 +566,7 @@ API double *CSharp_CFxInputPointManager_GetCursorPoint(InputPoints *ip) { return
 SAME_AS(CFxInputPointManager_GetCursorClickPoint, CFxInputPointManager_GetCursorPoint)
 SAME_AS(CFxInputPointManager_GetPrimaryClickPoint, CFxInputPointManager_GetCursorPoint)
 API double *CSharp_CFxInputPointManager_GetRubberLineClickPoint(InputPoints *ip) { return ipm_pt(ip, "RubberLinePoint"); }
-/* the drawing's UCS: origin, axes and normal; a matrix from the WCS into it (4x4, row by row) */
-static void ucs_of(Db *db, double *o, double *x, double *y, double *z) {
-  memcpy(o, var_get(db, "UCSORG")->p, 24); memcpy(x, var_get(db, "UCSXDIR")->p, 24); memcpy(y, var_get(db, "UCSYDIR")->p, 24);
-  double lx = hypot(hypot(x[0], x[1]), x[2]), ly = hypot(hypot(y[0], y[1]), y[2]);
-  for (int k = 0; k < 3; k++) { x[k] /= lx ? lx : 1; y[k] /= ly ? ly : 1; }
-  z[0] = x[1] * y[2] - x[2] * y[1]; z[1] = x[2] * y[0] - x[0] * y[2]; z[2] = x[0] * y[1] - x[1] * y[0];
-}
+/* a matrix from the WCS into the drawing's UCS (4x4, row by row) */
 static void wcs_to_ucs(Db *db, double *m) {
   double o[3], ax[3][3]; ucs_of(db, o, ax[0], ax[1], ax[2]);
   for (int r = 0; r < 3; r++) {

@@ -424,10 +424,6 @@ API void CSharp_CFxModule_CFxEventData_m_pDatabase_set(EventData *e, void *db) {
 /* the base module's event handler takes every event and answers RTNORM */
 API int CSharp_CFxModule_event___SWIG_0(Director *m, int ev, EventData *data) { return RTNORM; }
 API int CSharp_CFxModule_event___SWIG_1(Director *m, int ev) { return RTNORM; }
-/* the base module's RX answers: its class, and no protocol extensions */
-static RxClass module_rx_class = {"CFxModule"};
-API void *CSharp_CFxModule_isASwigExplicitCFxModule(void *m) { return &module_rx_class; }
-API void *CSharp_CFxModule_queryXSwigExplicitCFxModule(void *m, RxClass *c) { return c == &module_rx_class ? m : NULL; }
 
 /* ---- plug-in module internals, script engine, VSTA: not modelled ----------------------------------------- */
 API void *CSharp_GetCFxPluginModuleInternal(void) { return NULL; }

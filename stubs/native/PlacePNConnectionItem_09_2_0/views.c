@@ -28,16 +28,9 @@ API void CSharp_CFxDeviceReactor_director_connect(Director *d, P8(a), Fn b0, Fn 
 /* a device tells its reactors of a redraw, regen or update: slot `started`, then slot `started` + 1 */
 static void device_tell(Device *d, int slot) { EACH(d->reactors, slot, Fn, ); }
 
-/* The base callbacks of the reactors do nothing (a subclass's override that calls its base lands here); the base's
-   isA is the class's description and its queryX the reactor itself for its own class, else none. */
+/* The base callbacks of the reactors do nothing (a subclass's override that calls its base lands here). */
 #define BASE_CB(cls, name, ...) \
   API void CSharp_##cls##_##name(void *r, ##__VA_ARGS__) {} SAME_AS(cls##_##name##SwigExplicit##cls, cls##_##name)
-#define RX_BASE(cls) \
-  extern void *cls##_desc(void) __asm__("CSharp_" #cls "_desc") __attribute__((weak)); \
-  API void *CSharp_##cls##_isASwigExplicit##cls(void *r) { return cls##_desc ? cls##_desc() : NULL; } \
-  API void *CSharp_##cls##_queryXSwigExplicit##cls(void *r, void *c) { \
-    return c && c == CSharp_##cls##_isASwigExplicit##cls(r) ? r : NULL; \
-  }
 BASE_CB(CFxEditorReactor, appActivated) BASE_CB(CFxEditorReactor, appDeactivated)
 BASE_CB(CFxEditorReactor, beginModalState) BASE_CB(CFxEditorReactor, endModalState)
 BASE_CB(CFxEditorReactor, beginSaveEx, void *db, void *name, int ver, int flags)
@@ -46,10 +39,8 @@ BASE_CB(CFxEditorReactor, gripEditCustomOp, void *a, void *b, void *c)
 BASE_CB(CFxEditorReactor, mainFrameCreated, void *f) BASE_CB(CFxEditorReactor, mainFrameDestroyed, void *f)
 BASE_CB(CFxEditorReactor, selectionSetCreated, void *s) BASE_CB(CFxEditorReactor, selectionSetDestroyed, void *s)
 BASE_CB(CFxEditorReactor, windowStateChanged, int state, int old)
-RX_BASE(CFxEditorReactor)
 BASE_CB(CFxLayoutManagerReactor, layoutToBeActivated, const char *name, void *id)
 BASE_CB(CFxLayoutManagerReactor, layoutToBeDeactivated, const char *name, void *id)
-RX_BASE(CFxLayoutManagerReactor)
 BASE_CB(CFxViewReactor, OnWorldToEyeChanged, void *view)
 #define DEV_CB(N) BASE_CB(CFxDeviceReactor, N)
 #define DEV_VIEW_CB(N) BASE_CB(CFxDeviceReactor, N, void *view)
