@@ -418,11 +418,13 @@ static void rb_put(Rb *to, const Rb *from, int wide) {
   if (wide) to->resval.rwstring = to16(from->resval.rstring ? from->resval.rstring : "");
   else to->resval.rstring = from16(from->resval.rwstring);
 }
-static Rb *rb_conv(const Rb *s, int wide) {
+/* a list in the other string form: its first depth nodes (all of them for none) */
+static Rb *rb_convert(const Rb *s, int depth, int wide) {
   Rb *h = NULL, **t = &h;
-  for (; s; s = s->rbnext, t = &(*t)->rbnext) { *t = rb_new(0); rb_put(*t, s, wide); }
+  for (int i = 0; s && (depth <= 0 || i < depth); s = s->rbnext, i++, t = &(*t)->rbnext) { *t = rb_new(0); rb_put(*t, s, wide); }
   return h;
 }
+static Rb *rb_conv(const Rb *s, int wide) { return rb_convert(s, 0, wide); }
 
 /* ---- drawing: layers, entities, header variables ------------------------------------------------------- */
 typedef struct { char name[64]; int flags, color; } Layer;  /* flags: 1 frozen, 4 locked; color < 0: off */

@@ -37,13 +37,7 @@ API int CSharp_CFxAPI_AddResBuf(void *a, Rb *list, int type, UVal *v) {
   if (v && rb_kind(type) == 's') { char *s = from16(v->rwstring); n->resval.rwstring = to16(s); free(s); }
   return RTNORM;
 }
-/* the lists in the other string form: the first depth nodes (all of them for none); the caller's node takes the
-   first one and the rest follow it */
-static Rb *rb_convert(const Rb *s, int depth, int wide) {
-  Rb *h = NULL, **t = &h;
-  for (int i = 0; s && (depth <= 0 || i < depth); s = s->rbnext, i++, t = &(*t)->rbnext) { *t = rb_new(0); rb_put(*t, s, wide); }
-  return h;
-}
+/* the lists in the other string form (rb_convert); the caller's node takes the first one and the rest follow it */
 static void convert_into(const Rb *s, Rb *to, int wide) {
   if (!s || !to) return;
   Rb *c = rb_convert(s, 0, wide); *to = *c; free(c);
@@ -967,6 +961,16 @@ static void ent_box(const Ent *e, double *lo, double *hi) {
   for (const Rb *v = e->data; ieq(e->type, "LWPOLYLINE") && v; v = v->rbnext)
     for (int k = 0; v->restype == 10 && k < 3; k++) { lo[k] = fmin(lo[k], v->resval.rpoint[k]); hi[k] = fmax(hi[k], v->resval.rpoint[k]); }
 }
+/* extents (min, max) of the drawing's entities, each its ent_box; none gives the empty extents (min above max) */
+static int drawing_extents(Db *db, double *e) {
+  double l[3], h[3];
+  for (int k = 0; k < 3; k++) { e[k] = 1e20; e[3 + k] = -1e20; }
+  for (int i = 0; i < db->ents.n; i++) {
+    ent_box(db->ents.a[i], l, h);
+    for (int k = 0; k < 3; k++) { e[k] = fmin(e[k], l[k]); e[3 + k] = fmax(e[3 + k], h[k]); }
+  }
+  return db->ents.n > 0;
+}
 API int CSharp_CFxAPI_fdt_boundingbox(void *a, intptr_t *n, double *lo, double *hi) {
   Ent *e = named(n, 0, NULL);
   if (!e || !lo || !hi) return RTERROR;
@@ -1172,13 +1176,9 @@ static void vp_show(Doc *d, double cx, double cy, double h) {
 }
 /* zoomext: the view shows the extents of the drawing's entities (EXTMIN, EXTMAX) */
 API int CSharp_CFxAPI_fdt_zoomext(void *a, short db, short vp) {
-  Doc *d = doc_numbered(db); double lo[3] = {INFINITY, INFINITY, INFINITY}, hi[3] = {-INFINITY, -INFINITY, -INFINITY}, l[3], h[3];
+  Doc *d = doc_numbered(db); double e[6], *lo = e, *hi = e + 3;
   if (!d || !vport_ok(d->db, vp)) return RTERROR;
-  if (!d->db->ents.n) return RTNORM;
-  for (int i = 0; i < d->db->ents.n; i++) {
-    ent_box(d->db->ents.a[i], l, h);
-    for (int k = 0; k < 3; k++) { lo[k] = fmin(lo[k], l[k]); hi[k] = fmax(hi[k], h[k]); }
-  }
+  if (!drawing_extents(d->db, e)) return RTNORM;
   set_pt(&d->db->hdr, var_get(d->db, "EXTMIN"), lo, 3); set_pt(&d->db->hdr, var_get(d->db, "EXTMAX"), hi, 3);
   double aspect = (double)d->view.width_px / d->view.height_px, height = fmax(hi[1] - lo[1], (hi[0] - lo[0]) / aspect);
   vp_show(d, (lo[0] + hi[0]) / 2, (lo[1] + hi[1]) / 2, height > 0 ? height : d->view.height); return RTNORM;

@@ -94,17 +94,18 @@ static int path_exists(const char *p) { struct stat st; return p && !stat(p, &st
 static int path_is(const char *p, int dir) {
   struct stat st; return p && !stat(p, &st) && (dir ? S_ISDIR(st.st_mode) : S_ISREG(st.st_mode));
 }
+/* the file name in the first of the folders that holds it */
+static int in_dirs(StrArr *dirs, const char *name, char *path, size_t n) {
+  for (int i = 0; i < dirs->v.n; i++) { snprintf(path, n, "%s/%s", S(dirs->v.a[i]), name); if (path_is(path, 0)) return 1; }
+  return 0;
+}
 /* findfile: a name with a folder as it is; else in the current folder, then on the support paths */
 static int find_path(const char *name, char *path, size_t n) {
-  char cwd[PATH_MAX]; StrArr *sp = &support()->support;
+  char cwd[PATH_MAX];
   if (!name || !*name) return 0;
   if (strpbrk(name, "/\\")) { snprintf(path, n, "%s", name); return path_is(path, 0); }
   snprintf(path, n, "%s/%s", realpath(".", cwd) ? cwd : ".", name);
-  for (int i = 0; !path_is(path, 0); i++) {
-    if (i == sp->v.n) return 0;
-    snprintf(path, n, "%s/%s", S(sp->v.a[i]), name);
-  }
-  return 1;
+  return path_is(path, 0) || in_dirs(&support()->support, name, path, n);
 }
 static int findfile(const char *name, void *buf, int w) {
   char p[4096]; return find_path(name, p, sizeof p) ? put_out(p, buf, w) : RTERROR;

@@ -619,19 +619,11 @@ API BOOL CSharp_CFxSystemServices_IsValidFileName(void *s, Str *name) {
   return 1;
 }
 /* a file as named when it exists, else in the current profile's support paths; empty when it is nowhere */
-static int is_file(const char *p) { struct stat st; return stat(p, &st) == 0 && S_ISREG(st.st_mode); }
 static char *find_file(const char *name) {
+  char p[4096];
   if (!*name) return NULL;
-  if (is_file(name)) return dup(name);
-  if (*name == '/') return NULL;
-  profile_get("");
-  for (int i = 0; i < current_profile->files.support.v.n; i++) {
-    const char *dir = S(current_profile->files.support.v.a[i]); char *p = malloc(strlen(dir) + strlen(name) + 2);
-    sprintf(p, "%s/%s", dir, name);
-    if (is_file(p)) return p;
-    free(p);
-  }
-  return NULL;
+  if (path_is(name, 0)) return dup(name);
+  return *name != '/' && in_dirs(&support()->support, name, p, sizeof p) ? dup(p) : NULL;
 }
 API Str *CSharp_CFxSystemServices_FindFile__SWIG_0(void *s, Str *file, BOOL msg, void *db, int hint) {
   char *p = find_file(S(file)); Str *r = str_new(p ? p : ""); free(p); return r;
@@ -741,13 +733,10 @@ API BOOL CSharp_CFxHostAppServices_getMappedFont__SWIG_0(void *h, Str *font, Str
     if (ieq(line, S(font)) && *sep) { str_set(mapped, sep); fclose(f); return 1; }
   }
   if (f) fclose(f);
-  char *found = find_file(S(font)); const char *alt = slot(files, "AltFontFile", 's', 0, "")->s;
+  char *found = find_file(S(font)), p[4096]; const char *alt = slot(files, "AltFontFile", 's', 0, "")->s;
   if (!found) {
     StrArr *dirs = CSharp_CFxSystemFiles_GetFontsPath(files);
-    for (int i = 0; i < dirs->v.n && !found; i++) {
-      char *p = malloc(strlen(S(dirs->v.a[i])) + strlen(S(font)) + 2); sprintf(p, "%s/%s", S(dirs->v.a[i]), S(font));
-      if (is_file(p)) found = p; else free(p);
-    }
+    if (in_dirs(dirs, S(font), p, sizeof p)) found = dup(p);
     CSharp_delete_CFxStringArray(dirs);
   }
   if (found || !*alt) { free(found); str_set(mapped, S(font)); return 0; }

@@ -147,7 +147,6 @@ API double *CSharp_CFxView_visibleScreenRectInViewCoordinates(View *v) {
 API double *CSharp_CFxView_viewDir(View *v) { DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetViewDir(view_info(v, &d)), 3); }
 API double CSharp_CFxView_focalLength(View *v) { DrawInfo d; return CSharp_CFxViewDrawInfo_GetFocalLength(view_info(v, &d)); }
 /* matrices: world to eye, its inverse (a rotation and a move), eye to the device's pixels */
-static double *m4_identity(void) { double *m = calloc(16, sizeof(double)); m[0] = m[5] = m[10] = m[15] = 1; return m; }
 static void m4_invert_rigid(const double *m, double *r) {
   memset(r, 0, 16 * sizeof(double)); r[15] = 1;
   for (int i = 0; i < 3; i++) for (int j = 0; j < 3; j++) r[4 * i + j] = m[4 * j + i];
@@ -164,45 +163,31 @@ API double *CSharp_CFxView_getEyeToScreenMatrix(View *v) {
   DrawInfo d; return copy_of(CSharp_CFxViewDrawInfo_GetEyeToOutput(view_info(v, &d)), 16);
 }
 /* square pixels: no correction */
-API double *CSharp_CFxView_GetCorrectionScreenMatrix(View *v) { return m4_identity(); }
+API double *CSharp_CFxView_GetCorrectionScreenMatrix(View *v) { return identity(); }
 /* a viewport entity's view: world to its eye; anything else has none (the identity) */
 API double *CSharp_CFxView_WorldToView(intptr_t *id) {
   DrawInfo d; memset(&d, 0, sizeof d);
-  if (!CSharp_CFxViewDrawInfo_InitializeFromDbViewport(&d, id, 0, 0, 0)) return m4_identity();
+  if (!CSharp_CFxViewDrawInfo_InitializeFromDbViewport(&d, id, 0, 0, 0)) return identity();
   return di_matrix(&d, MX_WORLD_TO_EYE, 0, 0);
 }
 /* A viewport entity's eye to paper space: scaled by its paper height (41) over the height it shows (45), moved to its
    centre on the paper (10); back again for the inverse. A document's view is no viewport: the identity. */
 static double *eye_paper(intptr_t *id, int to_eye) {
   Ent *e = viewport_ent(id);
-  double *m = m4_identity(), c[3], vh = e ? ent_real(e, 45) : 0, ph = e ? ent_real(e, 41) : 0;
+  double *m = identity(), c[3], vh = e ? ent_real(e, 45) : 0, ph = e ? ent_real(e, 41) : 0;
   if (!e || vh <= 0 || ph <= 0) return m;
   ent_pt(e, 10, c);
   double k = to_eye ? vh / ph : ph / vh;
   for (int i = 0; i < 3; i++) { m[5 * i] = k; m[4 * i + 3] = to_eye ? -c[i] * k : c[i]; }
   return m;
 }
-API double *CSharp_CFxView_EyeToPaperSpace__SWIG_0(View *v) { return m4_identity(); }
+API double *CSharp_CFxView_EyeToPaperSpace__SWIG_0(View *v) { return identity(); }
 SAME_AS(CFxView_PaperSpaceToEye__SWIG_0, CFxView_EyeToPaperSpace__SWIG_0)
 API double *CSharp_CFxView_EyeToPaperSpace__SWIG_1(intptr_t *id) { return eye_paper(id, 0); }
 API double *CSharp_CFxView_PaperSpaceToEye__SWIG_1(intptr_t *id) { return eye_paper(id, 1); }
 /* a curve drawn on the view may deviate by one pixel, in drawing units */
 API double CSharp_CFxView_GetDeviation(View *v, int type, double *pt) { return view_scale(v); }
 
-/* extents (min, max) of the drawing's entities: a line's ends, a circle's square, any other entity's point; none
-   gives the empty extents (min above max) */
-static int drawing_extents(Db *db, double *e) {
-  for (int k = 0; k < 3; k++) { e[k] = 1e20; e[3 + k] = -1e20; }
-  for (int i = 0; i < db->ents.n; i++) {
-    Ent *en = db->ents.a[i]; double p[2][3], r = ieq(en->type, "CIRCLE") ? fabs(ent_real(en, 40)) : 0;
-    ent_pt(en, 10, p[0]); if (ieq(en->type, "LINE")) ent_pt(en, 11, p[1]); else memcpy(p[1], p[0], sizeof p[0]);
-    for (int j = 0; j < 2; j++) for (int k = 0; k < 3; k++) {
-      double rk = k < 2 ? r : 0;
-      e[k] = fmin(e[k], p[j][k] - rk); e[3 + k] = fmax(e[3 + k], p[j][k] + rk);
-    }
-  }
-  return db->ents.n > 0;
-}
 API double *CSharp_CFxView_GetRealExtents__SWIG_0(View *v, BOOL abort) {
   double *e = malloc(6 * sizeof(double)); drawing_extents(v->doc->db, e); return e;
 }
