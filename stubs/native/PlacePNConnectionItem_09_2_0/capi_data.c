@@ -442,7 +442,9 @@ SAME_AS(CFxAPI_fdt_entnext_dbhook, CFxAPI_fdt_entnext)
 /* entsel and the nentsel forms: a point from the input queue (or the one given, nentselp's pick flag), then the
    topmost entity within the pick box (PICKBOX pixels of the active view) that the select hooks accept. The
    stand-in's entities are never nested: the matrix is the identity and there are no containers. */
-static double pick_size(Doc *d, const char *var, double px) { return hdr_num(d->db, var, px) * d->view.height / d->view.height_px; }
+/* n pixels of the document's view in drawing units; a pick box of the size a header variable gives */
+static double pixels(Doc *d, double n) { return d->view.height / d->view.height_px * n; }
+static double pick_size(Doc *d, const char *var, double px) { return pixels(d, hdr_num(d->db, var, px)); }
 static Ent *ent_at(Doc *d, const double *pt, double r) {
   SelSet *s = CSharp_CFxSelectionSet_SelectByPoint((double *)pt, r, &d->view);
   Ent *e = s->ids.n ? s->ids.a[0] : NULL; ss_free(s); return e;

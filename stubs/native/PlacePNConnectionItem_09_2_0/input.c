@@ -66,8 +66,6 @@ static struct PointState *pstate(InputPoints *ip) {
   return ip->state;
 }
 static double *ipm_pt(InputPoints *ip, const char *name) { return slot(&ip->fields, name, 'p', 0, NULL)->p; }
-/* the screen's measures in drawing units: the pick box (3 pixels) and the snap aperture (10 pixels) */
-static double pixels(Doc *d, double n) { return d->view.height / d->view.height_px * n; }
 static void set_previous(UserIO *io, SelSet *s) {
   OdArr *a = &pstate(&io->points)->previous; odarr_clear(a);
   for (int i = 0; i < s->ids.n; i++) *(intptr_t *)odarr_add(a, sizeof(intptr_t)) = (intptr_t)s->ids.a[i];
