@@ -133,7 +133,6 @@ API char *CSharp_CFxString_AsString(Str *p) { return ret_str(p->s); }
 API int CSharp_CFxString_getLength(Str *p) { return u8_chars(p->s, strlen(p->s)); }
 API BOOL CSharp_CFxString_isEmpty(Str *p) { return !*p->s; }
 API int CSharp_CFxString_compare__SWIG_1(Str *p, const char *s) { int c = strcmp(p->s, s); return (c > 0) - (c < 0); }
-API int CSharp_CFxString_compareNoCase__SWIG_1(Str *p, const char *s) { int c = strcasecmp(p->s, s); return (c > 0) - (c < 0); }
 API int CSharp_CFxString_find__SWIG_2(Str *p, const char *sub) {
   char *f = strstr(p->s, sub); return f ? u8_chars(p->s, f - p->s) : -1;
 }
@@ -152,16 +151,11 @@ API void *CSharp_CFxString_replace__SWIG_1(Str *p, const char *from, const char 
 }
 API void *CSharp_CFxString_trimLeft__SWIG_0(Str *p) { char *s = p->s; while (isspace((unsigned char)*s)) s++; memmove(p->s, s, strlen(s) + 1); return p; }
 API void *CSharp_CFxString_trimRight__SWIG_0(Str *p) { size_t n = strlen(p->s); while (n && isspace((unsigned char)p->s[n - 1])) p->s[--n] = 0; return p; }
-API void *CSharp_CFxString_makeUpper(Str *p) { for (char *s = p->s; *s; s++) *s = (char)toupper((unsigned char)*s); return p; }
 API void *CSharp_CFxString_mid__SWIG_0(Str *p, int first, int count) {
   int n = CSharp_CFxString_getLength(p);
   if (first < 0) first = 0; if (first > n) first = n; if (count < 0 || first + count > n) count = n - first;
   size_t from = u8_bytes(p->s, first), to = u8_bytes(p->s, first + count);
   Str *r = str_new(""); free(r->s); r->s = strndup(p->s + from, to - from); return r;
-}
-/* format(fmt, str): the printf-style format with one string argument, into this string */
-API void *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
-  int n = snprintf(NULL, 0, fmt, arg); char *r = malloc(n + 1); snprintf(r, n + 1, fmt, arg); free(p->s); p->s = r; return p;
 }
 typedef struct { Vec v; } StrArr;
 static StrArr *sa_new(void) { return zalloc(sizeof(StrArr)); }
@@ -1891,20 +1885,20 @@ API int CSharp_CFxAPI_fdt_tblobjnameW(void *a, const uint16_t *table, const uint
   return CSharp_CFxAPI_fdt_tblobjnameA(a, u8(table), u8(name), ename);
 }
 SAME_AS(CFxAPI_fdt_newrbW, CFxAPI_fdt_newrbA) SAME_AS(CFxAPI_fdt_relrbW, CFxAPI_fdt_relrbA)
-/* selection sets of the C API: ads names holding the set */
-API int CSharp_CFxAPI_fdt_ssadd__SWIG_1(void *a, intptr_t *ename, intptr_t *ss, intptr_t *result) {
-  SelSet *s = ss && ss[0] ? (SelSet *)ss[0] : ss_new(api_doc());
-  if (ename && ename[0] && vec_find(&s->ids, (void *)ename[0]) < 0) vec_add(&s->ids, (void *)ename[0]);
-  result[0] = (intptr_t)s; result[1] = 0; return RTNORM;
+/* selection sets of the C API: ads names holding the set; a name that holds no live set gives RTERROR */
+static SelSet *live_set(const intptr_t *ss) {
+  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++)
+    if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
+  return NULL;
 }
-API int CSharp_CFxAPI_fdt_sslength(void *a, intptr_t *ss, int *len) { *len = ((SelSet *)ss[0])->ids.n; return RTNORM; }
+API int CSharp_CFxAPI_fdt_sslength(void *a, intptr_t *ss, int *len) { SelSet *s = live_set(ss); if (s) *len = s->ids.n; return s ? RTNORM : RTERROR; }
 API int CSharp_CFxAPI_fdt_ssname(void *a, intptr_t *ss, int i, intptr_t *ename) {
-  SelSet *s = (SelSet *)ss[0];
-  if (i < 0 || i >= s->ids.n) return RTERROR;
+  SelSet *s = live_set(ss);
+  if (!s || i < 0 || i >= s->ids.n) return RTERROR;
   ename[0] = (intptr_t)s->ids.a[i]; ename[1] = 0; return RTNORM;
 }
-API int CSharp_CFxAPI_fdt_ssmemb(void *a, intptr_t *ss, intptr_t *ename) { return vec_find(&((SelSet *)ss[0])->ids, (void *)ename[0]) >= 0 ? RTNORM : RTERROR; }
-API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { ss_free((SelSet *)ss[0]); return RTNORM; }
+API int CSharp_CFxAPI_fdt_ssmemb(void *a, intptr_t *ss, intptr_t *ename) { SelSet *s = live_set(ss); return s && vec_find(&s->ids, (void *)ename[0]) >= 0 ? RTNORM : RTERROR; }
+API int CSharp_CFxAPI_fdt_ssfree(void *a, intptr_t *ss) { SelSet *s = live_set(ss); if (s) ss_free(s); return s ? RTNORM : RTERROR; }
 /* ssget: "X" and "A" take all entities, "L" the last one made, "W" and "C" a window or crossing between the two
    points; the filter list applies to each. A mode the stand-in cannot serve (a prompt, picks, previous, fence,
    polygons) and a selection that finds nothing give RTERROR and no set. */
@@ -1928,7 +1922,7 @@ API int CSharp_CFxAPI_fdt_ssgetW(void *a, const uint16_t *mode, double *p1, doub
 }
 /* ssdel: the entity leaves the set; RTERROR when it was no member */
 API int CSharp_CFxAPI_fdt_ssdel(void *a, intptr_t *ename, intptr_t *ss) {
-  return ss_remove((SelSet *)ss[0], (void *)ename[0]) ? RTNORM : RTERROR;
+  SelSet *s = live_set(ss); return s && ss_remove(s, (void *)ename[0]) ? RTNORM : RTERROR;
 }
 /* an object id holds the entity it names */
 API int CSharp_CFxAPI_GetObjectId(intptr_t *name, intptr_t *id) { id[0] = name[0]; return name[0] ? RTNORM : RTERROR; }

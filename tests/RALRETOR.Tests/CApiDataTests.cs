@@ -74,6 +74,27 @@ public class CApiDataTests {
   }
 
   [Fact]
+  public void ANameThatHoldsNoLiveSetOrEntityIsRefused() {
+    Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_entmakeA(Line("0")));
+    var name = new ulong[2]; Api.fdt_entlast(ref name);
+    ulong[] none = null; var freed = new ulong[2];
+    Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_ssadd(ref name, ref none, ref freed));
+    Assert.Equal(RALVENORGlobals.RTNORM, Api.fdt_ssfree(ref freed));
+    foreach (var set in new[] { new ulong[2], freed }) {
+      var ss = set; var found = new ulong[2];
+      Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_sslength(ref ss, out int _));
+      Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_ssname(ref ss, 0, ref found));
+      Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_ssmemb(ref ss, ref name));
+      Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_ssdel(ref name, ref ss));
+      Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_ssfree(ref ss));
+    }
+    Api.fdt_entdel(ref name);
+    var added = new ulong[2];
+    Assert.Equal(RALVENORGlobals.RTERROR, Api.fdt_ssadd(ref name, ref none, ref added));
+    Assert.Equal(new ulong[2], added);
+  }
+
+  [Fact]
   public void AGetpointPromptTakesKeywordsAndAnEmptyAnswerIsNone() {
     var command = new CApiPointCommand();
     Api.fdt_cmdA(List(Rb(RTSTR, "CAPIPT"), Rb(RTSTR, "F"), new fdt_resbufA { restype = RALVENORGlobals.RTNONE }, Rb(RTSTR, "@2,3")));

@@ -41,6 +41,17 @@ public class StringsTests {
   }
 
   [Fact]
+  public void FormatWidthsCountCharactersAndCaseMapsLettersOfAnyScript() {
+    Assert.Equal("[Tür   ]", new CFxString().format("[%-6s]", "Tür").AsString());
+    Assert.Equal("<Tü> 100%", new CFxString().format("<%.2s> 100%%", "Tür").AsString());
+    Assert.Equal("WÄNDE 3B", new CFxString("Wände 3b").makeUpper().AsString());
+    Assert.Equal("wall ä", new CFxString("Wall Ä").makeLower().AsString());
+    Assert.True(new CFxString("ÄRGER").equalNoCase("ärger"));
+    Assert.Equal(0, new CFxString("Öl").compareNoCase("öl"));
+    Assert.Equal(-1, new CFxString("Öl").compareNoCase("öm"));
+  }
+
+  [Fact]
   public void HtmlEncodeAndDecodeRoundTrip() {
     const string text = "<a href=\"x\">Tom & Jerry's</a>";
     var s = new CFxString(text);

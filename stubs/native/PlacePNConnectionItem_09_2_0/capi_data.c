@@ -508,20 +508,20 @@ API int CSharp_CFxAPI_fdt_redraw(void *a, intptr_t *n, int mode) { return !n || 
 API int CSharp_CFxAPI_fdt_regen(void *a) { return RTNORM; }
 
 /* ---- selection sets -------------------------------------------------------------------------------------- */
-static SelSet *live_set(const intptr_t *ss) {
-  for (int i = 0; ss && ss[0] && i < docmgr.docs.n; i++)
-    if (vec_find(&((Doc *)docmgr.docs.a[i])->sets, (void *)ss[0]) >= 0) return (SelSet *)ss[0];
-  return NULL;
-}
 API void *CSharp_CFxAPI_GetSSPtr(intptr_t *ss) { return live_set(ss); }
 API int CSharp_CFxAPI_GetSSName(SelSet *s, intptr_t *ss) { ss[0] = (intptr_t)s; ss[1] = 0; return s ? RTNORM : RTERROR; }
-/* ssadd with the owner check: the entity must be of the set's drawing; the select hooks may refuse it */
+/* ssadd: the entity (none: an empty set) into the set (none: a new set of the current drawing); a name that is no
+   live entity or set gives RTERROR. With the owner check the entity must be of the set's drawing; the select
+   hooks may refuse it */
 API int CSharp_CFxAPI_fdt_ssadd__SWIG_0(void *a, intptr_t *n, intptr_t *ss, intptr_t *res, BOOL check_owner) {
   Db *db; Ent *e = n && n[0] ? named(n, 0, &db) : NULL; SelSet *s = ss && ss[0] ? live_set(ss) : NULL;
   if ((n && n[0] && !e) || (ss && ss[0] && !s)) return RTERROR;
   if (e && ((check_owner && s && s->doc->db != db) || !select_ok(e))) return RTREJ;
-  return CSharp_CFxAPI_fdt_ssadd__SWIG_1(a, n, ss, res);
+  if (!s) s = ss_new(api_doc());
+  if (e && vec_find(&s->ids, e) < 0) vec_add(&s->ids, e);
+  res[0] = (intptr_t)s; res[1] = 0; return RTNORM;
 }
+API int CSharp_CFxAPI_fdt_ssadd__SWIG_1(void *a, intptr_t *n, intptr_t *ss, intptr_t *res) { return CSharp_CFxAPI_fdt_ssadd__SWIG_0(a, n, ss, res, 0); }
 /* ssdel_all: the entity leaves every selection set */
 API int CSharp_CFxAPI_fdt_ssdel_all(void *a, intptr_t *n) {
   int found = 0;

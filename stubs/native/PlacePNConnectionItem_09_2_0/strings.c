@@ -2,8 +2,10 @@
  * Part of the stand-in for the native module PlacePNConnectionItem_09_2_0 (see ../PlacePNConnectionItem_09_2_0.c,
  * which includes this file): CFxString, the vectors and arrays, the plain structs of the C API and the assertion helpers.
  */
+#include <locale.h>
 #include <stdarg.h>
 #include <time.h>
+#include <wctype.h>
 
 /* ---- CFxString: characters, code pages, the wide copy ---------------------------------------------------- */
 /* A std::string, a WString and a QString that the wrapper hands over are laid out as a CFxString (their UTF-8
@@ -93,7 +95,20 @@ API Str *CSharp_CFxString_left(Str *p, int n) { return CSharp_CFxString_mid__SWI
 API Str *CSharp_CFxString_right(Str *p, int n) {
   int len = chars(p); n = n < 0 ? 0 : n > len ? len : n; return CSharp_CFxString_mid__SWIG_0(p, len - n, n);
 }
-API Str *CSharp_CFxString_makeLower(Str *p) { for (char *s = p->s; *s; s++) *s = (char)tolower((unsigned char)*s); return p; }
+/* the text with the case of its letters mapped, of any script (the C library's Unicode tables): makeUpper,
+   makeLower and the comparisons that ignore case share it */
+static char *case_map(const char *s, int upper) {
+  static locale_t uni; if (!uni) uni = newlocale(LC_CTYPE_MASK, "C.UTF-8", (locale_t)0);
+  char *r = malloc(2 * strlen(s) + 1), *o = r;
+  for (; *s; s += ch_len(s)) {
+    unsigned c = cp_at(s), m = ch_len(s) > 3 ? c : upper ? towupper_l(c, uni) : towlower_l(c, uni);
+    if (m == c) { memcpy(o, s, ch_len(s)); o += ch_len(s); } else o = stpcpy(o, C8(m));
+  }
+  *o = 0; return r;
+}
+static Str *str_case(Str *p, int upper) { char *r = case_map(p->s, upper); free(p->s); p->s = r; return p; }
+API Str *CSharp_CFxString_makeUpper(Str *p) { return str_case(p, 1); }
+API Str *CSharp_CFxString_makeLower(Str *p) { return str_case(p, 0); }
 /* insert: at a character position (clamped), giving the new length; deleteChars likewise (one character by default) */
 API int CSharp_CFxString_insert__SWIG_1(Str *p, int at, const char *s) { str_splice(p, at, 0, s ? s : ""); return chars(p); }
 API int CSharp_CFxString_insert__SWIG_0(Str *p, int at, const uint16_t *s) { return CSharp_CFxString_insert__SWIG_1(p, at, u8(s)); }
@@ -107,6 +122,9 @@ API int CSharp_CFxString_deleteChars__SWIG_1(Str *p, int at) { return CSharp_CFx
 /* ---- CFxString: compare, find, replace, remove, trim -------------------------------------------------------- */
 API int CSharp_CFxString_compare__SWIG_0(Str *p, const uint16_t *w) { return CSharp_CFxString_compare__SWIG_1(p, u8(w)); }
 API int CSharp_CFxString_compare__SWIG_2(Str *p, Str *o) { return CSharp_CFxString_compare__SWIG_1(p, S(o)); }
+API int CSharp_CFxString_compareNoCase__SWIG_1(Str *p, const char *s) {
+  char *a = case_map(p->s, 0), *b = case_map(s, 0); int c = strcmp(a, b); free(a); free(b); return (c > 0) - (c < 0);
+}
 API int CSharp_CFxString_compareNoCase__SWIG_0(Str *p, const uint16_t *w) { return CSharp_CFxString_compareNoCase__SWIG_1(p, u8(w)); }
 API int CSharp_CFxString_compareNoCase__SWIG_2(Str *p, Str *o) { return CSharp_CFxString_compareNoCase__SWIG_1(p, S(o)); }
 API BOOL CSharp_CFxString_equalNoCase__SWIG_0(Str *p, const char *s) { return !CSharp_CFxString_compareNoCase__SWIG_1(p, s ? s : ""); }
@@ -188,6 +206,23 @@ API Str *CSharp_CFxString_format__SWIG_0(Str *p, const char *fmt) {
   char *r = dup(fmt), *o = r;
   for (const char *s = r; *s; s++) { *o++ = *s; if (s[0] == '%' && s[1] == '%') s++; }
   *o = 0; free(p->s); p->s = r; return p;
+}
+/* format(fmt, str): the printf-style format with one string argument, into this string; a width or precision of
+   the string counts characters, so each becomes the bytes that those characters take */
+API Str *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
+  char *f = malloc(24 * strlen(fmt) + 1), *o = f;
+  for (const char *s = fmt; *s;) {
+    if (*s != '%') { *o++ = *s++; continue; }
+    char *e; const char *d = s + 1 + strspn(s + 1, "-+ #0"); long w = strtol(d, &e, 10), pr = -1;
+    if (*e == '.') pr = strtol(e + 1, &e, 10);
+    if (*e != 's' || !arg) { size_t n = e - s + !!*e; memcpy(o, s, n); o += n; s += n; continue; }
+    size_t shown = pr < 0 ? strlen(arg) : u8_bytes(arg, (int)pr), extra = shown - u8_chars(arg, shown);
+    o += sprintf(o, "%.*s", (int)(d - s), s);
+    if (w) o += sprintf(o, "%ld", w + (long)extra);
+    o += sprintf(o, ".%zus", shown); s = e + 1;
+  }
+  *o = 0;
+  int n = snprintf(NULL, 0, f, arg); char *r = malloc(n + 1); snprintf(r, n + 1, f, arg); free(f); free(p->s); p->s = r; return p;
 }
 API Str *CSharp_CFxString_format__SWIG_1(Str *p, const uint16_t *fmt) { return CSharp_CFxString_format__SWIG_0(p, u8(fmt)); }
 API Str *CSharp_CFxString_format__SWIG_3(Str *p, const uint16_t *fmt, const char *s) { return CSharp_CFxString_format__SWIG_2(p, u8(fmt), s); }
