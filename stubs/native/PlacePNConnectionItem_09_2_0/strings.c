@@ -100,9 +100,9 @@ API Str *CSharp_CFxString_right(Str *p, int n) {
 static char *case_map(const char *s, int upper) {
   static locale_t uni; if (!uni) uni = newlocale(LC_CTYPE_MASK, "C.UTF-8", (locale_t)0);
   char *r = malloc(2 * strlen(s) + 1), *o = r;
-  for (; *s; s += ch_len(s)) {
-    unsigned c = cp_at(s), m = ch_len(s) > 3 ? c : upper ? towupper_l(c, uni) : towlower_l(c, uni);
-    if (m == c) { memcpy(o, s, ch_len(s)); o += ch_len(s); } else o = stpcpy(o, C8(m));
+  for (size_t n; *s; s += n) {
+    n = ch_len(s); unsigned c = cp_at(s), m = n > 3 ? c : upper ? towupper_l(c, uni) : towlower_l(c, uni);
+    if (m == c) { memcpy(o, s, n); o += n; } else o = stpcpy(o, C8(m));
   }
   *o = 0; return r;
 }
@@ -207,6 +207,19 @@ API Str *CSharp_CFxString_format__SWIG_0(Str *p, const char *fmt) {
   for (const char *s = r; *s; s++) { *o++ = *s; if (s[0] == '%' && s[1] == '%') s++; }
   *o = 0; free(p->s); p->s = r; return p;
 }
+API Str *CSharp_CFxString_format__SWIG_1(Str *p, const uint16_t *fmt) { return CSharp_CFxString_format__SWIG_0(p, u8(fmt)); }
+SAME_AS(CFxString_formatA, CFxString_format__SWIG_0)
+/* vformat: the printf-style format with the caller's argument list */
+API Str *CSharp_CFxString_vformat__SWIG_1(Str *p, const char *fmt, va_list *ap) {
+  if (!ap) { raise_arg(E_ARGNULL, "Attempt to dereference null va_list", "argList"); return NULL; }
+  va_list c; va_copy(c, *ap); int n = vsnprintf(NULL, 0, fmt, c); va_end(c);
+  char *r = malloc(n + 1); va_copy(c, *ap); vsnprintf(r, n + 1, fmt, c); va_end(c);
+  free(p->s); p->s = r; return p;
+}
+API Str *CSharp_CFxString_vformat__SWIG_0(Str *p, const uint16_t *fmt, va_list *ap) { return CSharp_CFxString_vformat__SWIG_1(p, u8(fmt), ap); }
+SAME_AS(CFxString_vformatA, CFxString_vformat__SWIG_1)
+/* the printf-style format with its values, into this string through vformat */
+static void str_printf(Str *p, const char *fmt, ...) { va_list ap; va_start(ap, fmt); CSharp_CFxString_vformat__SWIG_1(p, fmt, &ap); va_end(ap); }
 /* format(fmt, str): the printf-style format with one string argument, into this string; a width or precision of
    the string counts characters, so each becomes the bytes that those characters take */
 API Str *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *arg) {
@@ -221,21 +234,9 @@ API Str *CSharp_CFxString_format__SWIG_2(Str *p, const char *fmt, const char *ar
     if (w) o += sprintf(o, "%ld", w + (long)extra);
     o += sprintf(o, ".%zus", shown); s = e + 1;
   }
-  *o = 0;
-  int n = snprintf(NULL, 0, f, arg); char *r = malloc(n + 1); snprintf(r, n + 1, f, arg); free(f); free(p->s); p->s = r; return p;
+  *o = 0; str_printf(p, f, arg); free(f); return p;
 }
-API Str *CSharp_CFxString_format__SWIG_1(Str *p, const uint16_t *fmt) { return CSharp_CFxString_format__SWIG_0(p, u8(fmt)); }
 API Str *CSharp_CFxString_format__SWIG_3(Str *p, const uint16_t *fmt, const char *s) { return CSharp_CFxString_format__SWIG_2(p, u8(fmt), s); }
-SAME_AS(CFxString_formatA, CFxString_format__SWIG_0)
-/* vformat: the printf-style format with the caller's argument list */
-API Str *CSharp_CFxString_vformat__SWIG_1(Str *p, const char *fmt, va_list *ap) {
-  if (!ap) { raise_arg(E_ARGNULL, "Attempt to dereference null va_list", "argList"); return NULL; }
-  va_list c; va_copy(c, *ap); int n = vsnprintf(NULL, 0, fmt, c); va_end(c);
-  char *r = malloc(n + 1); va_copy(c, *ap); vsnprintf(r, n + 1, fmt, c); va_end(c);
-  free(p->s); p->s = r; return p;
-}
-API Str *CSharp_CFxString_vformat__SWIG_0(Str *p, const uint16_t *fmt, va_list *ap) { return CSharp_CFxString_vformat__SWIG_1(p, u8(fmt), ap); }
-SAME_AS(CFxString_vformatA, CFxString_vformat__SWIG_1)
 /* HTML: & < > " ' as entities and back (also numeric and &nbsp;); true when the text changed */
 static const char *const html[][2] = {{"&", "&amp;"}, {"<", "&lt;"}, {">", "&gt;"}, {"\"", "&quot;"}, {"'", "&#39;"},
                                        {"'", "&apos;"}, {"\xC2\xA0", "&nbsp;"}};
