@@ -32,6 +32,7 @@ namespace Teigha.BoundaryRepresentation
       bool flag = OdBrHit.IsEqualTo(GetImpObj(), hit.GetImpObj());
       // Keeps this wrapper alive until the native comparison has finished.
       GC.KeepAlive((object) this);
+      GC.KeepAlive((object) hit);
       return flag;
     }
     
