@@ -75,10 +75,7 @@ public class FeatureFlag : IEquatable<FeatureFlag>
     // Default getHashCode method
     public override int GetHashCode()
     {
-        // FeatureData has no default value, so a flag built without it makes GetHashCode throw.
-        int hashFeatureNameCode = this.FeatureName.GetHashCode();
-        int hashIsFeatureEnabledCode = this.IsFeatureEnabled.GetHashCode();
-        int hashFeatureDataCode = this.FeatureData.GetHashCode();
-        return 123456 * hashFeatureNameCode * hashIsFeatureEnabledCode * hashFeatureDataCode;
+        // Equals compares FeatureName alone, so the hash is taken from it alone.
+        return this.FeatureName.GetHashCode();
     }
 }
