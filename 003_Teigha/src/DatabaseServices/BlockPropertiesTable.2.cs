@@ -40,7 +40,7 @@ namespace Teigha.DatabaseServices
       }
     }
 
-    public virtual int Count => m_table.Rows.Count;
+    public virtual int Count => m_table.Columns.Count;
 
     public virtual bool IsSynchronized
     {
