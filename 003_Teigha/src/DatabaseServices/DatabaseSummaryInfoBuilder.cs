@@ -23,8 +23,8 @@ namespace Teigha.DatabaseServices
     }
 
     /// <summary>
-    /// Legacy entries are merged into the custom table on every call through Add. Add throws
-    /// ArgumentException for a key already present, including one merged by an earlier call.
+    /// Legacy entries are merged into the custom table on every call. A legacy entry replaces
+    /// any value already held under the same key, including one merged by an earlier call.
     /// </summary>
     public DatabaseSummaryInfo ToDatabaseSummaryInfo()
     {
@@ -37,7 +37,7 @@ namespace Teigha.DatabaseServices
 
         foreach (DictionaryEntry entry in m_legacy)
         {
-          m_value.m_custom.Add((string)entry.Key, (string)entry.Value);
+          m_value.m_custom[(string)entry.Key] = (string)entry.Value;
         }
       }
 
