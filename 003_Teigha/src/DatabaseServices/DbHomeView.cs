@@ -24,7 +24,7 @@ namespace Teigha.DatabaseServices
     /// </summary>
     public override bool Equals(object obj)
     {
-      return (((obj as DbHomeView) != null) && (this == obj));
+      return ((obj is DbHomeView) && (this == obj));
     }
     
     public static bool operator ==(DbHomeView lhvw, DbHomeView rhvw)
