@@ -65,8 +65,12 @@ namespace Teigha.DatabaseServices
          for (; ; )
          {
             // Get new row and column
-            this.iRow = this.iRow + 1;
             this.iCol = this.iCol + 1;
+            if (this.iRow < 0 || this.iCol >= this.cTable.NumberOfColumns)
+            {
+               this.iRow = this.iRow + 1;
+               this.iCol = 0;
+            }
             // Only an invalid position ends cell iteration with false. Otherwise the loop runs
             // until a cell passes the filters below.
             if (this.IsValidCell() != true)
