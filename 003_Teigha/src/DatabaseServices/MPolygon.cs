@@ -43,7 +43,7 @@ namespace Teigha.DatabaseServices
             /// <summary>
             /// Exterior loop.
             /// </summary>
-            Exterior = 2,
+            Exterior = 0,
 
             /// <summary>
             /// Interior loop.
