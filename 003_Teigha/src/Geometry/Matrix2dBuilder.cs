@@ -43,6 +43,12 @@ namespace Teigha.Geometry
     public double this[int i, int j]
     {
       get { return m_value[i, j]; }
+      set
+      {
+        double[] values = m_value.ToArray();
+        values[i * 3 + j] = value;
+        m_value = new Matrix2d(values);
+      }
     }
   }
 }
