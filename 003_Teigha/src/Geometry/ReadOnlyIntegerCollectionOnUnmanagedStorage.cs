@@ -45,11 +45,11 @@ namespace Teigha.Geometry
     public override sealed void CopyTo(int[] array, int index)
     {
       int num = this.Count;
-      if ((num + index) >= array.Length)
+      if ((num + index) > array.Length)
         throw new ArgumentOutOfRangeException("length");
 
-      if (num >= Count)
-        throw new ArgumentOutOfRangeException("length");
+      for (int i = 0; i < num; i++)
+        array[index + i] = this.m_pImp[i];
     }
 
     public override sealed void Insert(int index, int value)
@@ -66,10 +66,8 @@ namespace Teigha.Geometry
     {
       int[] array = new int[this.Count];
       int num = Count;
-      if (num >= array.Length)
-        throw new ArgumentOutOfRangeException("length");
-      if (num >= Count)
-        throw new ArgumentOutOfRangeException("length");
+      for (int i = 0; i < num; i++)
+        array[i] = this.m_pImp[i];
 
       return array;
     }
