@@ -720,7 +720,7 @@ internal partial class Module1
 	internal static unsafe bool StringsEqual(OdString* s1, OdString* s2)
 	{
 		int num;
-		if (CompareStrings(s1, StringBuffer(s2)) != 0)
+		if (CompareStrings(s1, StringBuffer(s2)) == 0)
 		{
 			num = 1;
 		}
