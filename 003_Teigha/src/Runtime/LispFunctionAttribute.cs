@@ -26,6 +26,7 @@ namespace Teigha.Runtime
     {
       m_globalName = globalName;
       m_localizedNameId = localizedNameId;
+      m_helpFileName = helpFileName;
       m_helpTopic = null;
     }
 
