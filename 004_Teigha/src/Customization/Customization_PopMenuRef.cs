@@ -116,11 +116,16 @@ namespace Teigha.Customization
       {
         if (NativeModule.IsLoggingEnabled(false, false))
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\PopMenuCollection.cpp", 29, "Teigha::Customization::PopMenuCollection::Item::set", new Logging.LogData(new object[] { index, value }));
-        // A negative index is ignored without error. The replaced menu's name stays in the lookup
-        // and the new one's is not added.
+        // A negative index is ignored without error. The replaced menu's name leaves the lookup
+        // and the new one's is added.
         if ( index >= 0 )
         {
+          PopMenu replaced = (PopMenu)List[index];
           List[index] = value;
+          if (replaced != null)
+            m_PopMenuDictioneryName.Remove(replaced.Name);
+          if (value != null)
+            m_PopMenuDictioneryName[value.Name] = new WeakReference(value);
           // Owner is used here without a null check.
           Owner.OnPopMenuAdded(value);
         }
