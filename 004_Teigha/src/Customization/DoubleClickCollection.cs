@@ -109,13 +109,6 @@ namespace Teigha.Customization
       if (index >= 0 && index < List.Count)
       {
         List.CopyTo(array, index);
-
-        // Each array element is inserted again at i + index after the copy, so every element also
-        // notifies the group as an added action.
-        for (int i = 0; i < array.Length; i++)
-        {
-          Insert(i + index, (DoubleClickAction)array.GetValue(i));
-        }
       }
     }
 
