@@ -51,8 +51,8 @@ namespace Teigha.Customization
 
         public override void Insert(int index, RibbonItem value)
         {
-            // Out-of-range indexes, including appending at Count, are ignored without notifying.
-            if (index >= 0 && index < List.Count)
+            // Out-of-range indexes are ignored without notifying; inserting at Count appends.
+            if (index >= 0 && index <= List.Count)
             {
                 List.Insert(index, value);
                 GetOwner().OnChildItemInsert(index, value);
@@ -80,15 +80,10 @@ namespace Teigha.Customization
             if (array == null)
                 return;
 
-            // The index must point at an existing item; otherwise nothing happens.
-            if (index >= 0 && index < List.Count)
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if (index >= 0 && index <= array.Length - List.Count)
             {
                 List.CopyTo(array, index);
-
-                // Each array element is then inserted back at index + i, so the collection grows
-                // by the array length.
-                for (int i = 0; i < array.Length; i++)
-                    Insert(i + index, (RibbonItem)array.GetValue(i));
             }
         }
 
