@@ -166,11 +166,6 @@ namespace Teigha.Customization
             if (index >= 0 && index < List.Count)
             {
                 List.CopyTo(array, index);
-
-                // Each array element is inserted back at index + i and reported to the root, so
-                // the collection grows by the array length.
-                for (int i = 0; i < array.Length; i++)
-                    Insert(i + index, (RibbonPanelSourceReference)array.GetValue(i));
             }
         }
 
