@@ -119,11 +119,6 @@ namespace Teigha.Customization
             if((index >= 0) && (index < List.Count))
             {
                 this.List.CopyTo(array, index);
-
-                for(int i = 0; i < array.Length; i++)
-                {
-                    this.Insert(i + index, array[i]);
-                }
             }
         }
 
