@@ -78,8 +78,6 @@ namespace Teigha.Customization
         if (index >= 0 && index < this.List.Count)
         {
           this.List.CopyTo((Array) array, index);
-          for (int index1 = 0; index1 < array.Length; ++index1)
-            this.Insert(index1 + index, (WorkspaceToolbar) array.GetValue(index1));
         }
         GC.KeepAlive((object) this);
       }
