@@ -293,10 +293,10 @@ internal partial class Module1
     internal static unsafe int CompareOdStrings(OdString* str, OdString* otherString) => ntm(str, mqe(otherString));
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool AreOdStringsEqual(OdString* s1, OdString* s2) => ntm(s1, mqe(s2)) != 0;
+    internal static unsafe bool AreOdStringsEqual(OdString* s1, OdString* s2) => ntm(s1, mqe(s2)) == 0;
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool AreCfxStringsEqual(CFxString* s1, CFxString* s2) => rcl(s1, s2) != 0;
+    internal static unsafe bool AreCfxStringsEqual(CFxString* s1, CFxString* s2) => rcl(s1, s2) == 0;
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool AreCfxStringsEqualFlag(CFxString* s1, CFxString* s2) => rcl(s1, s2) == 0;
