@@ -31,12 +31,12 @@ namespace Teigha.PlottingServices
     public Point2d UpperRightPrintableArea { get => this.m_UpperRightPrintableArea; set => this.m_UpperRightPrintableArea = value; }
 
     /// <summary>
-    /// Always false, even when obj is a MediaBounds with the same points. Use == or IsEqualTo to
-    /// compare values.
+    /// True when obj is a MediaBounds whose points match within the default tolerance, as with
+    /// == and IsEqualTo.
     /// </summary>
     public override bool Equals(object obj)
     {
-      return false;
+      return obj is MediaBounds && this.IsEqualTo((MediaBounds) obj);
     }
 
     /// <summary>
@@ -81,8 +81,7 @@ namespace Teigha.PlottingServices
     }
 
     /// <summary>
-    /// Goes through IsEqualTo with the default tolerance, so this can report equal where Equals
-    /// reports false.
+    /// Goes through IsEqualTo with the default tolerance, so this agrees with Equals.
     /// </summary>
     public static bool operator ==(MediaBounds first, MediaBounds second)
     {
