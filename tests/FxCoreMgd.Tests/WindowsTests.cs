@@ -46,7 +46,9 @@ namespace FxCoreMgd.Tests
       Assert.False(window.Visible);
       ObjectId continuous = TD_Mgd.StandIn.Host.GetRecordIds(Host.GetDatabase(drawing), "LinetypeTable")[2];
       UiDialogs.LinetypeAnswers.Enqueue(continuous);
-      Assert.Equal(continuous, new LinetypeDialog().Linetype);
+      LinetypeDialog linetypes = new LinetypeDialog();
+      Assert.True(linetypes.ShowModal());
+      Assert.Equal(continuous, linetypes.Linetype);
       drawing.CloseAndDiscard();
 
       PaletteSet palettes = new PaletteSet("Layers");

@@ -12,14 +12,13 @@ namespace Teigha.Windows
             // ByBlock and ByLayer entries default to being offered before the dialog is first
             // shown.
             m_byBlockLayer = true;
-            // The constructor itself shows the dialog, so building an instance already displays it
-            // once.
-            ShowDialog();
         }
 
         public Nullable<bool> ShowModal()
         {
-            // Always reports false, so callers never see an accepted selection from this call.
+            // Only an OK result counts as acceptance; Cancel and every other result give false.
+            if (ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                return true;
             return false;
         }
 

@@ -77,12 +77,14 @@ namespace Teigha.Windows
         /// <summary>
         /// Shows the host's linetype dialog; the linetype chosen becomes Linetype.
         /// </summary>
-        private void ShowDialog()
+        private DialogResult ShowDialog()
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.eInternal, Logging.APILogger.LogType.eArguments);
             ObjectId? chosen = Module1.ShowLinetypeDialog(m_byBlockLayer);
-            if (chosen.HasValue)
-                m_objectId = chosen.Value;
+            if (!chosen.HasValue)
+                return DialogResult.Cancel;
+            m_objectId = chosen.Value;
+            return DialogResult.OK;
         }
     }
 }
