@@ -186,9 +186,9 @@ public class WorkspaceRibbonTabCollection : CustomizationCollection
     {
         if (ApiLogging.IsEnabled(false, false))
             new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\WorkspaceRibbonTabCollection.cpp", 77, "Teigha::Customization::WorkspaceRibbonTabCollection::Insert", new LogData(new object[] { index, value }));
-        // The range check excludes Count, so Insert cannot append at the end; inserting into an
-        // empty collection does nothing.
-        if(index >= 0 && index < this.List.Count)
+        // The range check includes Count, so Insert can append at the end, including into an
+        // empty collection.
+        if(index >= 0 && index <= this.List.Count)
         {
             this.List.Insert(index, value);
             m_root.OnRibbonTabInsert(index,value);
@@ -210,17 +210,8 @@ public class WorkspaceRibbonTabCollection : CustomizationCollection
 
         if(index >= 0 && index < this.List.Count)
         {
-            // Items are copied into the array starting at array position index, and then every
-            // array element is inserted back into this collection from position index onward.
+            // Items are copied into the array starting at array position index.
             this.List.CopyTo(array, index);
-            // Each Insert grows List.Count, so the range check in Insert keeps passing while the
-            // loop runs over the whole array length.
-            for(int i = 0;i < array.Length; i++)
-            {
-                // With index 1, two tabs and an array of length 3, tabs land in array slots 1 and
-                // 2, then array slots 0, 1 and 2 are inserted at positions 1, 2 and 3.
-                this.Insert(i + index, (WSRibbonTabSourceReference)(array.GetValue(i)));
-            }
         }
     }
 }
