@@ -311,9 +311,9 @@ public class ClassPtrArray : IDisposable, IEnumerable, IList<OdRxClass>, ICollec
 
   public ClassPtrArray GetRange(int index, int count) {
     IntPtr cPtr = RALVENORGlobalsPINVOKE.ClassPtrArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its native array, so disposing it never deletes that
+    // The returned wrapper owns its native array, and disposing it deletes that
     // array.
-    ClassPtrArray ret = (cPtr == IntPtr.Zero) ? null : new ClassPtrArray(cPtr, false);
+    ClassPtrArray ret = (cPtr == IntPtr.Zero) ? null : new ClassPtrArray(cPtr, true);
     if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
