@@ -42,6 +42,7 @@ namespace Teigha.BoundaryRepresentation
       // Keeps this wrapper alive until the native call returns, so its pointer cannot be freed
       // mid-call.
       GC.KeepAlive((object) this);
+      GC.KeepAlive((object) entity);
       return flag;
     }
   }
