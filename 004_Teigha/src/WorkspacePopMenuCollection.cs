@@ -126,19 +126,12 @@ public class WorkspacePopMenuCollection : CustomizationCollection
         if(array == null)
             return;
 
-        // Only a start index inside the current items is accepted; an empty collection copies and
-        // inserts nothing.
+        // Only a start index inside the current items is accepted; an empty collection copies
+        // nothing.
         if(index >= 0 && index < this.List.Count)
         {
-            // This fills the array from position index, then every array slot is inserted back
-            // into this collection, so the item count grows by array.Length.
+            // This fills the array from position index.
             this.List.CopyTo(array, index);
-            for(int i = 0;i < array.Length; i++)
-            {
-                // Inserts move existing items right; slots in the array before index still hold
-                // whatever they held on entry and are inserted as well.
-                this.Insert(i + index, (WorkspacePopMenu)(array.GetValue(i)));
-            }
         }
     }
 

@@ -255,21 +255,7 @@ namespace Teigha.Customization
             // an index of 3 or more copies nothing.
             if (index >= 0 && index < List.Count)
             {
-                // After copying, each array element is inserted back into this collection starting
-                // at index. For example, with 2 items, index 0 and an array of length 2, the
-                // collection grows to 4 entries. Each Insert also notifies the menu group.
                 List.CopyTo(array, index);
-                int i = 0;
-                if (0 < array.Length)
-                {
-                    do
-                    {
-                        // Every array slot is inserted, including ones the copy did not fill.
-                        // Those slots may hold null or earlier contents.
-                        Insert(i + index, (MenuAccelerator)(array.GetValue(i)));
-                        i++;
-                    } while (i < array.Length);
-                }
             }
             GC.KeepAlive(this);
         }

@@ -250,22 +250,8 @@ namespace Teigha.Customization
             // The index must point at an existing element, so an empty collection copies nothing.
             if (index >= 0 && index < this.List.Count)
             {
-                // Copies the list into array from position index onward, then inserts every array
-                // slot back into this list at i + index. Example: with 2 items, index 0 and an
-                // array of length 3, both items are copied out, then all 3 slots are inserted
-                // back, so the list grows to 5 and the root gets 3 insert notices. Empty slots go
-                // in as null.
+                // Copies the list into array from position index onward.
                 this.List.CopyTo(array, index);
-                int i = 0;
-                if (i < array.Length)
-                {
-                    do
-                    {
-                        this.Insert(i + index, (RibbonPanelSource)array.GetValue(i));
-                        i = i + 1;
-                    }
-                    while (i < array.Length);
-                }
             }
             GC.KeepAlive(this);
         }

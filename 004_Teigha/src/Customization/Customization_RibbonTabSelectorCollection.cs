@@ -236,19 +236,7 @@ namespace Teigha.Customization
             // The index must point at an existing element, so an empty collection copies nothing.
             if (index >= 0 && index < this.List.Count)
             {
-                // Copies the items out, then inserts every array slot back at i + index. The list
-                // grows by array.Length, and the root gets one insert notice for each slot.
                 this.List.CopyTo(array, index);
-                int i = 0;
-                if (i < array.Length)
-                {
-                    do
-                    {
-                        this.Insert(i + index, (RibbonTabSelector)array.GetValue(i));
-                        i = i + 1;
-                    }
-                    while (i < array.Length);
-                }
             }
             GC.KeepAlive(this);
         }

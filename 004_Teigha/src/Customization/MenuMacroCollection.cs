@@ -205,16 +205,10 @@ namespace Teigha.Customization
 			else
 			{
 				// The copy only runs when index is below Count, so an empty collection never
-				// copies. Each copied entry is then inserted back into this collection at i +
-				// index. For example, with 2 items, index 0 and a 2-slot array, the list grows to
-				// 4.
+				// copies.
 				if (index >= 0 && index < base.List.Count)
 				{
 					base.List.CopyTo(array, index);
-					for (int i = 0; i < array.Length; i++)
-					{
-						this.Insert(i + index, (MenuMacro)array.GetValue(i));
-					}
 				}
 				GC.KeepAlive(this);
 			}

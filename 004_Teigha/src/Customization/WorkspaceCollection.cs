@@ -33,15 +33,6 @@ namespace Teigha.Customization
         if (index >= 0 && index < this.List.Count)
         {
           this.List.CopyTo((Array) array, index);
-          for (int index1 = 0; index1 < array.Length; ++index1)
-          {
-            // Dictionary.Add throws ArgumentException on a Name already present, and on a null
-            // Name or array element.
-            this.m_Collection.Add(((Workspace) array.GetValue(index1)).Name, (Workspace) array.GetValue(index1));
-            // The dictionary entry is added before Insert, so it remains even when Insert ignores
-            // an out-of-range position.
-            this.Insert(index1 + index, (Workspace) array.GetValue(index1));
-          }
         }
         GC.KeepAlive((object) this);
       }

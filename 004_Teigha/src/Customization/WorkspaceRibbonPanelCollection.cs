@@ -195,12 +195,6 @@ namespace Teigha.Customization
       if (index >= 0 && index < List.Count)
       {
         List.CopyTo(array, index);
-        // Loops over the whole array length, not the list count, so null entries may be
-        // reinserted.
-        for (int i = 0; i < array.Length; i++)
-        {
-          Insert(i + index, array.GetValue(i) as WSRibbonPanelSourceReference);
-        }
       }
 
       GC.KeepAlive(this);
