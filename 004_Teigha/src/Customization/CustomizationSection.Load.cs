@@ -251,20 +251,5 @@ namespace Teigha.Customization
             List.Add(workspace);
             m_Collection[workspace.Name] = workspace;
         }
-
-        /// <summary>
-        /// Inserts a workspace before the one at index and hands it to the host's UI beside the
-        /// other workspaces; an index outside the list changes nothing.
-        /// </summary>
-        public unsafe void Insert(int index, Workspace workspace)
-        {
-            Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, index, workspace);
-            if (index < 0 || index >= List.Count)
-                return;
-            CustomizationSection section = (CustomizationSection)((HeaderSection)m_Owner).m_Parent;
-            workspace.m_pImpl = (CFxUIWorkspace*)CFxUI.Adopt(CFxUI.GetParent(section.m_MenuGroup.m_pImpl), workspace.m_pImpl, index, "Workspace");
-            List.Insert(index, workspace);
-            m_Collection[workspace.Name] = workspace;
-        }
     }
 }
