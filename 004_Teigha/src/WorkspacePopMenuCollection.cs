@@ -147,8 +147,8 @@ public class WorkspacePopMenuCollection : CustomizationCollection
     {
         if (ApiLogging.IsEnabled(false, false))
             new APILogger(APILogger.APIType.ePublic, APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\WorkspacePopMenuCollection.cpp", 95, "Teigha::Customization::WorkspacePopMenuCollection::Insert", new LogData(new object[] { index, element }));
-        // Count itself is rejected, so appending must go through Add.
-        if(index >= 0 && index < this.List.Count)
+        // Count itself appends.
+        if(index >= 0 && index <= this.List.Count)
         {
             this.List.Insert(index, element);
             m_Workspace.OnPopMenuInsert(index,element);

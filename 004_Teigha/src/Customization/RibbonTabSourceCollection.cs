@@ -81,13 +81,13 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Only existing positions 0 to Count-1 are accepted. For example, with 3 tabs, index 3 is
-        /// ignored, so this never appends to an empty list.
+        /// Positions 0 to Count are accepted. For example, with 3 tabs, index 3 appends, and an
+        /// empty list takes index 0.
         /// </summary>
         public override void Insert(int index, RibbonTabSource value)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, index, value);
-            if ((index >= 0) && (index < List.Count))
+            if ((index >= 0) && (index <= List.Count))
             {
                 this.List.Insert(index, value);
                 m_root.OnRibbonTabInsert(index, value);

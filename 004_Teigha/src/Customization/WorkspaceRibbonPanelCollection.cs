@@ -152,7 +152,7 @@ namespace Teigha.Customization
       GC.KeepAlive(this);
     }
     /// <summary>
-    /// An index equal to Count is rejected, so Insert cannot append; use Add for the end.
+    /// An index equal to Count appends, also to an empty collection.
     /// </summary>
     public void Insert(int index, WSRibbonPanelSourceReference value)
 		{
@@ -163,7 +163,7 @@ namespace Teigha.Customization
           "Teigha::Customization::WorkspaceRibbonPanelCollection::Insert", new LogData(new Object[] {
                 index, value}));
       }
-      if (index >= 0 && index < List.Count)
+      if (index >= 0 && index <= List.Count)
       {
         List.Insert(index, value);
 

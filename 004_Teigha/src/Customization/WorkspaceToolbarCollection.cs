@@ -86,9 +86,8 @@ namespace Teigha.Customization
     public void Insert(int index, WorkspaceToolbar element)
     {
       APILogger.LogArguments(false, (object) index, (object) element);
-      // Insert accepts only existing positions; an index equal to Count does not append and is
-      // ignored.
-      if (index >= 0 && index < this.List.Count)
+      // Insert accepts existing positions and Count, which appends.
+      if (index >= 0 && index <= this.List.Count)
       {
         this.List.Insert(index, (object) element);
         this.m_Workspace.OnToolbarInsert(index, element);
