@@ -126,9 +126,8 @@ public class WorkspacePopMenuCollection : CustomizationCollection
         if(array == null)
             return;
 
-        // Only a start index inside the current items is accepted; an empty collection copies
-        // nothing.
-        if(index >= 0 && index < this.List.Count)
+        // The items must fit into the array from the index on; otherwise nothing happens.
+        if(index >= 0 && index <= array.Length - this.List.Count)
         {
             // This fills the array from position index.
             this.List.CopyTo(array, index);

@@ -208,7 +208,8 @@ public class WorkspaceRibbonTabCollection : CustomizationCollection
         if(array == null)
             return;
 
-        if(index >= 0 && index < this.List.Count)
+        // The items must fit into the array from the index on; otherwise nothing happens.
+        if(index >= 0 && index <= array.Length - this.List.Count)
         {
             // Items are copied into the array starting at array position index.
             this.List.CopyTo(array, index);

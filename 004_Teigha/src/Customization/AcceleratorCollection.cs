@@ -251,9 +251,8 @@ namespace Teigha.Customization
                 GC.KeepAlive(this);
                 return;
             }
-            // Runs only when index lies inside this collection's range. For example, with Count 3,
-            // an index of 3 or more copies nothing.
-            if (index >= 0 && index < List.Count)
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if (index >= 0 && index <= array.Length - List.Count)
             {
                 List.CopyTo(array, index);
             }

@@ -247,8 +247,8 @@ namespace Teigha.Customization
                 GC.KeepAlive(this);
                 return;
             }
-            // The index must point at an existing element, so an empty collection copies nothing.
-            if (index >= 0 && index < this.List.Count)
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if (index >= 0 && index <= array.Length - this.List.Count)
             {
                 // Copies the list into array from position index onward.
                 this.List.CopyTo(array, index);

@@ -233,8 +233,8 @@ namespace Teigha.Customization
                 GC.KeepAlive(this);
                 return;
             }
-            // The index must point at an existing element, so an empty collection copies nothing.
-            if (index >= 0 && index < this.List.Count)
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if (index >= 0 && index <= array.Length - this.List.Count)
             {
                 this.List.CopyTo(array, index);
             }

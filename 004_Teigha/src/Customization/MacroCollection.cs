@@ -29,8 +29,8 @@ namespace Teigha.Customization
 
       if (array != null)
       {
-        // Check if index is either negative or beyond the number of items.
-        if (index >= 0 && index < List.Count)
+        // The items must fit into the array from the index on; otherwise nothing happens.
+        if (index >= 0 && index <= array.Length - List.Count)
         {
           List.CopyTo(array, index);
         }

@@ -204,9 +204,8 @@ namespace Teigha.Customization
 			}
 			else
 			{
-				// The copy only runs when index is below Count, so an empty collection never
-				// copies.
-				if (index >= 0 && index < base.List.Count)
+				// The items must fit into the array from the index on; otherwise nothing happens.
+				if (index >= 0 && index <= array.Length - base.List.Count)
 				{
 					base.List.CopyTo(array, index);
 				}

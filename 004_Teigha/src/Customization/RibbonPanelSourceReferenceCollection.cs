@@ -162,8 +162,8 @@ namespace Teigha.Customization
             if (array == null)
                 return;
 
-            // The index must point at an existing item; otherwise nothing happens.
-            if (index >= 0 && index < List.Count)
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if (index >= 0 && index <= array.Length - List.Count)
             {
                 List.CopyTo(array, index);
             }

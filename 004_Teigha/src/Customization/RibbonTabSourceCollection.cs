@@ -107,8 +107,7 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// A null array is ignored. Otherwise the index must address an existing tab, as with
-        /// Insert.
+        /// A null array is ignored.
         /// </summary>
         public override void CopyTo(RibbonTabSource[] array, int index)
         {
@@ -116,7 +115,8 @@ namespace Teigha.Customization
             if(array == null)
                 return;
 
-            if((index >= 0) && (index < List.Count))
+            // The items must fit into the array from the index on; otherwise nothing happens.
+            if((index >= 0) && (index <= array.Length - List.Count))
             {
                 this.List.CopyTo(array, index);
             }

@@ -29,8 +29,8 @@ namespace Teigha.Customization
       }
       else
       {
-        // Copies only when index falls within the list, so an empty collection copies nothing.
-        if (index >= 0 && index < this.List.Count)
+        // The items must fit into the array from the index on; otherwise nothing happens.
+        if (index >= 0 && index <= array.Length - this.List.Count)
         {
           this.List.CopyTo((Array) array, index);
         }

@@ -173,9 +173,7 @@ namespace Teigha.Customization
       GC.KeepAlive(this);
     }
 		/// <summary>
-		/// Copies the list into the array from index on, then reinserts every array entry at i +
-		/// index. Inserts past Count are dropped, so for a list of 3 and index 0 only the first
-		/// entries that stay in range go back.
+		/// Copies the list into the array from index on.
 		/// </summary>
 		public void CopyTo(WSRibbonPanelSourceReference[] array, int index)
 		{
@@ -192,7 +190,8 @@ namespace Teigha.Customization
         GC.KeepAlive(this);
         return;
       }
-      if (index >= 0 && index < List.Count)
+      // The items must fit into the array from the index on; otherwise nothing happens.
+      if (index >= 0 && index <= array.Length - List.Count)
       {
         List.CopyTo(array, index);
       }

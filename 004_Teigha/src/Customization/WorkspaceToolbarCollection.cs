@@ -73,9 +73,8 @@ namespace Teigha.Customization
       }
       else
       {
-        // Index must point inside the list; an empty collection accepts no index, so nothing is
-        // copied.
-        if (index >= 0 && index < this.List.Count)
+        // The items must fit into the array from the index on; otherwise nothing happens.
+        if (index >= 0 && index <= array.Length - this.List.Count)
         {
           this.List.CopyTo((Array) array, index);
         }
