@@ -60,10 +60,17 @@ namespace Teigha.Customization
       {
         if (NativeModule.IsLoggingEnabled(false, false))
           new Logging.APILogger(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, "E:\\j\\Build_desktop-argon\\Argon\\FxManaged\\FxCoreMgd\\Customization\\ToolbarCollection.cpp", 29, "Teigha::Customization::ToolbarCollection::Item::set", new Logging.LogData(new object[] { index, value }));
-        // Replaces the toolbar in the list only. It sends no notification and leaves the lookup
-        // unchanged, and a negative index is ignored.
+        // Replaces the toolbar in the list, and its name in the lookup. It sends no notification,
+        // and a negative index is ignored.
         if (index >= 0)
+        {
+          Toolbar replaced = (Toolbar)List[index];
           List[index] = value;
+          if (replaced != null)
+            m_ToolbarDictionary.Remove(replaced.Name);
+          if (value != null)
+            m_ToolbarDictionary[value.Name] = new WeakReference(value);
+        }
         GC.KeepAlive(this);
       }
     }
