@@ -121,6 +121,16 @@ namespace FxCoreMgd.Tests
       group.m_Toolbars.Insert(0, toolbar);
       Assert.Equal(new[] { "Draw" }, HostItems(group.m_pImpl, "Toolbar"));
 
+      // CopyTo copies into the array from its index and leaves the collection as it was; Insert at
+      // Count appends.
+      DoubleClickAction[] actions = new DoubleClickAction[2];
+      group.m_DoubleClicks.CopyTo(actions, 1);
+      Assert.Same(At(group.m_DoubleClicks, 0), actions[1]);
+      Assert.Single(group.m_DoubleClicks);
+      Workspace drafting = (Workspace)At(section.m_Workspaces, 0);
+      drafting.m_ToolbarCollection.Insert(1, new WorkspaceToolbar(drafting, toolbar));
+      Assert.Equal(new[] { "TB_Draw", "TB_Draw" }, HostItems(drafting.m_pImpl, "WorkspaceToolbar"));
+
       // Remove(int) tells the group before the list lets go, so the host loses the same menu.
       group.m_PopMenus.Remove(0);
       Assert.Equal(new[] { "Modify" }, HostItems(group.m_pImpl, "PopMenu"));

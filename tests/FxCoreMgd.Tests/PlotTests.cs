@@ -106,6 +106,7 @@ namespace FxCoreMgd.Tests
       MediaBounds a4 = new MediaBounds(new Point2d(210, 297), new Point2d(5, 5), new Point2d(205, 292));
       Assert.True(a4 == new MediaBounds(new Point2d(210, 297), new Point2d(5, 5), new Point2d(205, 292 + 1e-12)));
       Assert.False(a4 == new MediaBounds(new Point2d(297, 210), new Point2d(5, 5), new Point2d(205, 292)));
+      Assert.Contains(new MediaBounds(new Point2d(210, 297), new Point2d(5, 5), new Point2d(205, 292)), new[] { a4 });
       Assert.True(a4.IsEqualTo(new MediaBounds(new Point2d(210.05, 297), new Point2d(5, 5), new Point2d(205, 292)), new Tolerance(0.1, 0.1)));
     }
   }

@@ -236,6 +236,9 @@ namespace TD_Mgd.Tests
       Assert.Equal(2, bpt.Columns.Count);
       BlockPropertiesTableRow first = bpt.Rows[0];
       Assert.Equal("20", Host.GetText(first[bpt.Columns[1]]));
+      ResultBuffer[] cells = new ResultBuffer[first.Count];
+      first.CopyTo(cells, 0);
+      Assert.Equal(new[] { "10", "20" }, cells.Select(Host.GetText));
       bpt.Rows.Move(first, 2);
       Assert.Equal(2, bpt.Rows.GetIndex(first));
       Assert.Equal(new[] { "10", "20" }, first.Cast<ResultBuffer>().Select(Host.GetText));

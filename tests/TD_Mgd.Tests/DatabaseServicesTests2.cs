@@ -136,9 +136,12 @@ namespace TD_Mgd.Tests
       DatabaseSummaryInfoBuilder builder = new DatabaseSummaryInfoBuilder();
       builder.Title = "Plan";
       builder.CustomPropertyTable.Add("Client", "ACME");
+      builder.CustomProperties.Add("Stage", "draft");
+      builder.ToDatabaseSummaryInfo();
       DatabaseSummaryInfoBuilder copy = new DatabaseSummaryInfoBuilder(builder.ToDatabaseSummaryInfo());
       Assert.Equal("Plan", copy.Title);
       Assert.Equal("ACME", copy.CustomPropertyTable["Client"]);
+      Assert.Equal("draft", copy.CustomPropertyTable["stage"]);
 
       IntPtr info = Marshaler.BitmapToBitmapInfo(new System.Drawing.Bitmap(3, 2));
       try

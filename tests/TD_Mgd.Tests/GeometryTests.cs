@@ -28,6 +28,9 @@ namespace TD_Mgd.Tests
       Assert.True(scaled.IsScaledOrtho() && !scaled.IsUniscaledOrtho());
       Assert.True(new Matrix2d(new double[] { 1, 2, 0, 2, 4, 0, 0, 0, 0 }).IsSingular());
       Assert.Equal(7.0, new Matrix2dBuilder(scaled)[1, 2]);
+      Matrix2dBuilder builder = new Matrix2dBuilder(scaled);
+      builder[0, 2] = 4;
+      Assert.Equal(new double[] { 0, -2, 4, 2, 0, 7, 0, 0, 1 }, builder.ToMatrix2d().ToArray());
 
       CoordinateSystem2d cs = new CoordinateSystem2d(new Point2d(1, 2), Vector2d.XAxis, Vector2d.YAxis);
       Assert.True(cs == new CoordinateSystem2d(new Point2d(1, 2 + 1e-12), Vector2d.XAxis, Vector2d.YAxis));
