@@ -38,8 +38,7 @@ namespace Teigha.Geometry
     {
       set
       {
-        bool lastOrientation = value.orientation2d;
-        Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, lastOrientation);
+        Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, value.orientation2d);
       }
     }
   }
