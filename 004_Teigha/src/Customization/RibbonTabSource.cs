@@ -85,7 +85,8 @@ namespace Teigha.Customization
       }
     }
     /// <summary>
-    /// Write-only stub: the value is logged when logging is on and then dropped.
+    /// The getter reads the host item; the setter is a stub: the value is logged when logging is
+    /// on and then dropped.
     /// </summary>
     public TabWorkspaceBehavior WorkspaceBehavior
 		{
@@ -103,7 +104,8 @@ namespace Teigha.Customization
       }
     }
     /// <summary>
-    /// Write-only stub like the other settings; no display type is kept.
+    /// The getter reads the host item; the setter is a stub like the other settings, and no
+    /// display type is kept.
     /// </summary>
     public ContextualTabDisplayType DisplayType
 		{
