@@ -1,763 +1,498 @@
-using System;
-using System.ComponentModel;
-using System.Runtime.InteropServices;
-using System.Collections;
-using System.Collections.Generic;
-using System.Linq;
-using Teigha.TD;
-using Teigha.Core;
-
 namespace RALRETOR {
-    /// <summary>
-    /// Managed list over a native vector of OdRxClass elements. Apart from the argument checks in
-    /// CopyTo and Capacity, every operation runs in native code.
-    /// </summary>
-    public class CLASS_VECTOR: IDisposable, System.Collections.IEnumerable, IList<OdRxClass> {
-        private System.Runtime.InteropServices.HandleRef swigCPtr;
-        protected bool swigCMemOwn;
-        private object locker = new object();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public CLASS_VECTOR(IntPtr cPtr, bool cMemoryOwn) {
-            // True when this wrapper must delete the native vector, false for a view onto memory
-            // owned elsewhere.
-            swigCMemOwn = cMemoryOwn;
-            // HandleRef ties the pointer to this wrapper. The wrapper cannot be finalized, and its
-            // native memory freed, while a P/Invoke call taking swigCPtr is running.
-            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static System.Runtime.InteropServices.HandleRef getCPtr(CLASS_VECTOR obj) {
-            // A null wrapper becomes a zero pointer, so native calls receive a null pointer
-            // instead of a NullReferenceException being thrown here.
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-        }
-
-        #region Dispose
-        // destructor
-        ~CLASS_VECTOR() {
-            // Runs on the finalizer thread and reaches the same release path as Dispose, so an
-            // undisposed owning vector is still freed.
-            Dispose(false);
-        }
-
-        // Dispose
-        public void Dispose() {
-            Dispose(true);
-            // The native memory is already released here, so the finalizer is skipped.
-            System.GC.SuppressFinalize(this);
-        }
-
-        protected virtual void Dispose(bool disposing) {
-            lock (this) {
-                // Only the first call that finds a live pointer does any work, so repeated Dispose
-                // calls are no-ops.
-                if (swigCPtr.Handle != IntPtr.Zero) {
-                    if (swigCMemOwn) {
-                        // Ownership is dropped before the native delete, so a later Dispose or the
-                        // finalizer finds nothing to delete and the native vector is freed at most
-                        // once.
-                        swigCMemOwn = false;
-                        RALVENORGlobalsPINVOKE.delete_CLASS_VECTOR(swigCPtr);
-                    }
-                    // The handle is zeroed even for non-owning wrappers, whose native memory is
-                    // left to its owner. Later calls then pass a zero pointer.
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
-                }
-            }
-        }
-
-        #endregion
-        #region IList
-        #region Custom IList Methods
-
-        /// <summary>
-        /// this() creates the native vector first, so when c is null the exception comes after
-        /// allocation and the empty owning vector is left to the finalizer. Each element is cast to
-        /// OdRxClass, so a sequence holding any other type throws InvalidCastException partway
-        /// through.
-        /// </summary>
-        public CLASS_VECTOR(System.Collections.IEnumerable c) : this() {
-            if (c == null)
-                throw new ArgumentNullException("c");
-            foreach (OdRxClass element in c)
-                this.Add(element);
-        }
-
-        /// <summary>
-        /// As in the non-generic overload, the native vector is created first and elements are
-        /// appended one at a time in enumeration order.
-        /// </summary>
-        public CLASS_VECTOR(IEnumerable<OdRxClass> c) : this() {
-            if (c == null)
-                throw new ArgumentNullException("c");
-            foreach (OdRxClass element in c)
-                this.Add(element);
-        }
-
-        #endregion
-
-        #region IListMethods
-
-        public bool IsFixedSize {
-            get {
-                return false;
-            }
-        }
-
-        public bool IsReadOnly {
-            get {
-                return false;
-            }
-        }
-
-        public OdRxClass this[int index] {
-            get {
-                return getitem(index);
-            }
-            set {
-                setitem(index, value);
-            }
-        }
-
-        #endregion
-        #region ICollection<T> Members
-
-        public int Capacity {
-            get {
-                return (int)capacity();
-            }
-            set {
-                // Comparing an int with a uint widens both to long, so any negative value falls
-                // below size() and throws. With Count 5, Capacity = 3 throws and Capacity = 10
-                // reserves room for 10.
-                if (value < size())
-                    throw new ArgumentOutOfRangeException("Capacity");
-                this.reserve((uint)value);
-            }
-        }
-
-        public int Count {
-            get {
-                return (int)size();
-            }
-        }
-
-        /// <summary>
-        /// Dispose takes a lock, but element access and enumeration do not, so callers sharing a
-        /// vector across threads must synchronize it themselves.
-        /// </summary>
-        public bool IsSynchronized {
-            get {
-                return false;
-            }
-        }
-
-        public void CopyTo(OdRxClass[] array) {
-            CopyTo(0, array, 0, this.Count);
-        }
-
-        public void CopyTo(OdRxClass[] array, int arrayIndex) {
-            CopyTo(0, array, arrayIndex, this.Count);
-        }
-
-        public void CopyTo(int index, OdRxClass[] array, int arrayIndex,
-                                    int count) {
-            if (array == null)
-                throw new ArgumentNullException("array");
-            if (index < 0)
-                throw new ArgumentOutOfRangeException("index", "Value is less than zero");
-            if (arrayIndex < 0)
-                throw new ArgumentOutOfRangeException("arrayIndex", "Value is less than zero");
-            if (count < 0)
-                throw new ArgumentOutOfRangeException("count", "Value is less than zero");
-            if (array.Rank > 1)
-                throw new ArgumentException("Multi dimensional array.", "array");
-            // The range is checked before any native call. With Count 4, index 2 and count 3, 2 +
-            // 3 = 5 exceeds 4 and nothing is copied.
-            if (index + count > this.Count || arrayIndex + count > array.Length)
-                throw new ArgumentException("Number of elements to copy is too large.");
-            // Copies go through getitemcopy, not the indexer, so CopyTo and ToArray take a
-            // different path from this[index] and foreach.
-            for (int i = 0; i < count; i++)
-                array.SetValue(getitemcopy(index + i), arrayIndex + i);
-        }
-
-        public OdRxClass[] ToArray() {
-            OdRxClass[] array = new OdRxClass[this.Count];
-            // An empty vector yields a zero-length array, because CopyTo then copies nothing.
-            this.CopyTo(array);
-            return array;
-        }
-
-        #endregion
-        #region IEnumerable<T> Members
-
-        IEnumerator<OdRxClass> System.Collections.Generic.IEnumerable<OdRxClass>.GetEnumerator() {
-            return new CLASS_VECTOREnumerator(this);
-        }
-
-        #endregion
-        #region IEnumerable Members
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() {
-            return new CLASS_VECTOREnumerator(this);
-        }
-
-        /// <summary>
-        /// foreach binds to this public overload and gets the concrete enumerator type.
-        /// </summary>
-        public CLASS_VECTOREnumerator GetEnumerator() {
-            return new CLASS_VECTOREnumerator(this);
-        }
-
-        // Type-safe enumerator
-        /// Note that the IEnumerator documentation requires an InvalidOperationException to be thrown
-        /// whenever the collection is modified. This has been done for changes in the size of the
-        /// collection but not when one of the elements of the collection is modified as it is a bit
-        /// tricky to detect unmanaged code that modifies the collection under our feet.
-        public class CLASS_VECTOREnumerator : System.Collections.IEnumerator, System.Collections.Generic.IEnumerator<OdRxClass> {
-            private CLASS_VECTOR collectionRef;
-            private int currentIndex;
-            private object currentObject;
-            private int currentSize;
-
-            public CLASS_VECTOREnumerator(CLASS_VECTOR collection) {
-                collectionRef = collection;
-                currentIndex = -1;
-                currentObject = null;
-                // Count is taken once here, and every MoveNext compares against it.
-                currentSize = collectionRef.Count;
-            }
-
-            // Type-safe iterator Current
-            public OdRxClass Current {
-                get {
-                    if (currentIndex == -1)
-                        throw new System.InvalidOperationException("Enumeration not started.");
-                    if (currentIndex > currentSize - 1)
-                        throw new System.InvalidOperationException("Enumeration finished.");
-                    // A MoveNext that returned false clears the current item, so after a failed
-                    // move Current throws rather than returning a stale element.
-                    if (currentObject == null)
-                        throw new System.InvalidOperationException("Collection modified.");
-                    return (OdRxClass)currentObject;
-                }
-            }
-
-            // Type-unsafe IEnumerator.Current
-            object System.Collections.IEnumerator.Current {
-                get {
-                    return Current;
-                }
-            }
-
-            public bool MoveNext() {
-                int size = collectionRef.Count;
-                // Moving on needs both another element and an unchanged Count since the enumerator
-                // was built. With a snapshot of 3, an Add during the loop makes Count 4, so this
-                // returns false, clears the current item, and Current then throws "Collection
-                // modified." instead of yielding the new element.
-                bool moveOkay = (currentIndex + 1 < size) && (size == currentSize);
-                if (moveOkay) {
-                    currentIndex++;
-                    currentObject = collectionRef[currentIndex];
-                }
-                else
-                    currentObject = null;
-                return moveOkay;
-            }
-
-            public void Reset() {
-                currentIndex = -1;
-                currentObject = null;
-                // Index and current item are cleared before the size check, so even when this
-                // throws the enumerator is back at its start. The snapshot is kept, so later
-                // MoveNext calls keep returning false while the size still differs.
-                if (collectionRef.Count != currentSize) {
-                    throw new System.InvalidOperationException("Collection modified.");
-                }
-            }
-
-            public void Dispose() {
-                currentIndex = -1;
-                currentObject = null;
-            }
-        }
-
-        #endregion
-        #endregion
-
-        #region Native method overrides
-        public void Clear() {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_Clear(swigCPtr);
-            // Native code records failures instead of throwing across the boundary. Each wrapper
-            // call checks this flag right after the native call and rethrows the recorded
-            // exception here.
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void Add(OdRxClass x) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_Add(swigCPtr, OdRxClass.getCPtr(x));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        uint size() {
-            uint ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_size(swigCPtr);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        uint capacity() {
-            uint ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_capacity(swigCPtr);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        void reserve(uint n) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_reserve(swigCPtr, n);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public CLASS_VECTOR() : this(RALVENORGlobalsPINVOKE.new_CLASS_VECTOR__SWIG_0(), true) {
-            // The check runs after the chained constructor has stored the pointer, so if this
-            // throws the owning handle is already set and the finalizer still deletes it.
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        /// <summary>
-        /// Builds a new owning native vector from the contents of other.
-        /// </summary>
-        public CLASS_VECTOR(CLASS_VECTOR other) : this(RALVENORGlobalsPINVOKE.new_CLASS_VECTOR__SWIG_1(CLASS_VECTOR.getCPtr(other)), true) {
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public CLASS_VECTOR(int capacity) : this(RALVENORGlobalsPINVOKE.new_CLASS_VECTOR__SWIG_2(capacity), true) {
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        OdRxClass getitemcopy(int index) {
-            OdRxClass ret = (Teigha.Core.OdRxClass)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxClass), RALVENORGlobalsPINVOKE.CLASS_VECTOR_getitemcopy(swigCPtr, index), false);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        OdRxClass getitem(int index) {
-            IntPtr cPtr = RALVENORGlobalsPINVOKE.CLASS_VECTOR_getitem(swigCPtr, index);
-            // The element is wrapped without ownership (SWIG's cMemoryOwn = false), so disposing
-            // the returned OdRxClass does not delete the element held by the native vector. The
-            // indexer and the enumerator both hand out these wrappers. A zero pointer comes back
-            // as null.
-            OdRxClass ret = (cPtr == IntPtr.Zero) ? null : new OdRxClass(cPtr, false);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        void setitem(int index, OdRxClass val) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_setitem(swigCPtr, index, OdRxClass.getCPtr(val));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void AddRange(CLASS_VECTOR values) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_AddRange(swigCPtr, CLASS_VECTOR.getCPtr(values));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public CLASS_VECTOR GetRange(int index, int count) {
-            IntPtr cPtr = RALVENORGlobalsPINVOKE.CLASS_VECTOR_GetRange(swigCPtr, index, count);
-            // The returned vector owns a fresh native vector and frees it on Dispose or
-            // finalization. A zero pointer from native code gives null.
-            CLASS_VECTOR ret = (cPtr == IntPtr.Zero) ? null : new CLASS_VECTOR(cPtr, true);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        public void Insert(int index, OdRxClass x) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_Insert(swigCPtr, index, OdRxClass.getCPtr(x));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void InsertRange(int index, CLASS_VECTOR values) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_InsertRange(swigCPtr, index, CLASS_VECTOR.getCPtr(values));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void RemoveAt(int index) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_RemoveAt(swigCPtr, index);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void RemoveRange(int index, int count) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_RemoveRange(swigCPtr, index, count);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public static CLASS_VECTOR Repeat(OdRxClass value, int count) {
-            IntPtr cPtr = RALVENORGlobalsPINVOKE.CLASS_VECTOR_Repeat(OdRxClass.getCPtr(value), count);
-            // Ownership works as in GetRange: the caller gets an owning vector, or null for a zero
-            // pointer.
-            CLASS_VECTOR ret = (cPtr == IntPtr.Zero) ? null : new CLASS_VECTOR(cPtr, true);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        public void Reverse() {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_Reverse__SWIG_0(swigCPtr);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void Reverse(int index, int count) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_Reverse__SWIG_1(swigCPtr, index, count);
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public void SetRange(int index, CLASS_VECTOR values) {
-            RALVENORGlobalsPINVOKE.CLASS_VECTOR_SetRange(swigCPtr, index, CLASS_VECTOR.getCPtr(values));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-
-        public bool Contains(OdRxClass value) {
-            bool ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_Contains(swigCPtr, OdRxClass.getCPtr(value));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        public int IndexOf(OdRxClass value) {
-            int ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_IndexOf(swigCPtr, OdRxClass.getCPtr(value));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        public int LastIndexOf(OdRxClass value) {
-            int ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_LastIndexOf(swigCPtr, OdRxClass.getCPtr(value));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        public bool Remove(OdRxClass value) {
-            bool ret = RALVENORGlobalsPINVOKE.CLASS_VECTOR_Remove(swigCPtr, OdRxClass.getCPtr(value));
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            return ret;
-        }
-
-        #endregion
-    }
-
-    /* === struct/class wrappers ================================================= */
-
-    public class cursordef : IDisposable {
-        /// <summary>
-        /// Wraps a native cursor record. As with the vector, disposal frees the native memory only
-        /// when this wrapper owns it.
-        /// </summary>
-        private System.Runtime.InteropServices.HandleRef swigCPtr;
-        protected bool swigCMemOwn;
-        private object locker = new object();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public cursordef(IntPtr cPtr, bool cMemoryOwn) {
-            swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static System.Runtime.InteropServices.HandleRef getCPtr(cursordef obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-        }
-
-        // destructor
-        ~cursordef() {
-            Dispose(false);
-        }
-
-        // Dispose
-        public void Dispose() {
-            Dispose(true);
-            System.GC.SuppressFinalize(this);
-        }
-
-        // Dispose
-        protected virtual void Dispose(bool disposing) {
-            lock (this) {
-                if (swigCPtr.Handle != IntPtr.Zero) {
-                    if (swigCMemOwn) {
-                        swigCMemOwn = false;
-                        RALVENORGlobalsPINVOKE.delete_cursordef(swigCPtr);
-                    }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
-                }
-            }
-        }
-
-        #region Standard Members
-        public short cursorstyle {
-            set {
-                RALVENORGlobalsPINVOKE.cursordef_cursorstyle_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                short ret = RALVENORGlobalsPINVOKE.cursordef_cursorstyle_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public double[] cursorpnt1 {
-            set {
-                RALVENORGlobalsPINVOKE.cursordef_cursorpnt1_set(swigCPtr, value);
-            }
-            get {
-                // Read back as a three-element double array.
-                return Teigha.Core.Helpers.UnMarshalDoubleFixedArray(RALVENORGlobalsPINVOKE.cursordef_cursorpnt1_get(swigCPtr), 3);
-            }
-        }
-
-        public double[] cursorpnt2 {
-            set {
-                RALVENORGlobalsPINVOKE.cursordef_cursorpnt2_set(swigCPtr, value);
-            }
-            get {
-                // Read back as a three-element double array.
-                return Teigha.Core.Helpers.UnMarshalDoubleFixedArray(RALVENORGlobalsPINVOKE.cursordef_cursorpnt2_get(swigCPtr), 3);
-            }
-        }
-        #endregion
-
-        #region Constructors
-
-        public cursordef() : this(RALVENORGlobalsPINVOKE.new_cursordef(), true) {
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-        #endregion
-    }
-
-    /* === struct/class wrappers ================================================= */
-
-    public class dcl_binary : IDisposable {
-        /// <summary>
-        /// Follows the same ownership and disposal rules as cursordef.
-        /// </summary>
-        private System.Runtime.InteropServices.HandleRef swigCPtr;
-        protected bool swigCMemOwn;
-        private object locker = new object();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public dcl_binary(IntPtr cPtr, bool cMemoryOwn) {
-            swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static System.Runtime.InteropServices.HandleRef getCPtr(dcl_binary obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-        }
-
-        // destructor
-        ~dcl_binary() {
-            Dispose(false);
-        }
-
-        // Dispose
-        public void Dispose() {
-            Dispose(true);
-            System.GC.SuppressFinalize(this);
-        }
-
-        // Dispose
-        protected virtual void Dispose(bool disposing) {
-            lock (this) {
-                if (swigCPtr.Handle != IntPtr.Zero) {
-                    if (swigCMemOwn) {
-                        swigCMemOwn = false;
-                        RALVENORGlobalsPINVOKE.delete_dcl_binary(swigCPtr);
-                    }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
-                }
-            }
-        }
-
-        #region Standard Members
-        public short clen {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_binary_clen_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                short ret = RALVENORGlobalsPINVOKE.dcl_binary_clen_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public string buf {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_binary_buf_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                string ret = RALVENORGlobalsPINVOKE.dcl_binary_buf_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-        #endregion
-
-        #region Constructors
-
-        public dcl_binary() : this(RALVENORGlobalsPINVOKE.new_dcl_binary(), true) {
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-        #endregion
-    }
-
-    /* === struct/class wrappers ================================================= */
-
-    public class dcl_callback_packetA : IDisposable {
-        /// <summary>
-        /// Follows the same ownership and disposal rules. Every field access reads or writes the
-        /// native packet directly, so values are never cached on the managed side.
-        /// </summary>
-        private System.Runtime.InteropServices.HandleRef swigCPtr;
-        protected bool swigCMemOwn;
-        private object locker = new object();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public dcl_callback_packetA(IntPtr cPtr, bool cMemoryOwn) {
-            swigCMemOwn = cMemoryOwn;
-            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
-        }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public static System.Runtime.InteropServices.HandleRef getCPtr(dcl_callback_packetA obj) {
-            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-        }
-
-        // destructor
-        ~dcl_callback_packetA() {
-            Dispose(false);
-        }
-
-        // Dispose
-        public void Dispose() {
-            Dispose(true);
-            System.GC.SuppressFinalize(this);
-        }
-
-        // Dispose
-        protected virtual void Dispose(bool disposing) {
-            lock (this) {
-                if (swigCPtr.Handle != IntPtr.Zero) {
-                    if (swigCMemOwn) {
-                        swigCMemOwn = false;
-                        RALVENORGlobalsPINVOKE.delete_dcl_callback_packetA(swigCPtr);
-                    }
-                    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
-                }
-            }
-        }
-
-        #region Standard Members
-        public SWIGTYPE_p__dcl_hdlg dialog {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_dialog_set(swigCPtr, SWIGTYPE_p__dcl_hdlg.getCPtr(value));
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                IntPtr cPtr = RALVENORGlobalsPINVOKE.dcl_callback_packetA_dialog_get(swigCPtr);
-                // The dialog handle is wrapped without ownership, so disposing the returned object
-                // leaves the native dialog alone. A zero pointer gives null.
-                SWIGTYPE_p__dcl_hdlg ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p__dcl_hdlg(cPtr, false);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public SWIGTYPE_p__dcl_htile tile {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_tile_set(swigCPtr, SWIGTYPE_p__dcl_htile.getCPtr(value));
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                IntPtr cPtr = RALVENORGlobalsPINVOKE.dcl_callback_packetA_tile_get(swigCPtr);
-                // The tile handle gets the same non-owning wrapping, and a zero pointer gives
-                // null.
-                SWIGTYPE_p__dcl_htile ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p__dcl_htile(cPtr, false);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public string value {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_value_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                string ret = RALVENORGlobalsPINVOKE.dcl_callback_packetA_value_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public IntPtr client_data {
-            set {
-                // Passed through as a raw pointer; nothing here interprets or frees what it points
-                // to.
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_client_data_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                IntPtr ret = RALVENORGlobalsPINVOKE.dcl_callback_packetA_client_data_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public int reason {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_reason_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                int ret = RALVENORGlobalsPINVOKE.dcl_callback_packetA_reason_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public int x {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_x_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                int ret = RALVENORGlobalsPINVOKE.dcl_callback_packetA_x_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-
-        public int y {
-            set {
-                RALVENORGlobalsPINVOKE.dcl_callback_packetA_y_set(swigCPtr, value);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-            }
-            get {
-                int ret = RALVENORGlobalsPINVOKE.dcl_callback_packetA_y_get(swigCPtr);
-                if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-                return ret;
-            }
-        }
-        #endregion
-
-        #region Constructors
-
-        public dcl_callback_packetA() : this(RALVENORGlobalsPINVOKE.new_dcl_callback_packetA(), true) {
-            // As with the other constructors, the pending-exception check runs after the owning
-            // pointer is stored.
-            if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
-        }
-        #endregion
-    }
+using System;
+
+/// <summary>
+/// Static entry points into the native host API, plus the numeric codes it uses. Each method calls
+/// one native function, wraps any returned pointer without taking ownership, and rethrows pending
+/// native exceptions.
+/// </summary>
+public class RALVENORGlobals {
+  public const int FDT_SIZEOF_LONG = 4;
+  public const int MAX_FLX = 10000;
+  public const int MAX_VIEW = 4;
+  /// <summary>
+  /// Change flags are single bits and can be combined, e.g. FDT_MODIFY | FDT_ADD = 5. FDT_NONE is
+  /// zero, so it can only be tested by equality, not as a bit.
+  /// </summary>
+  public const int FDT_NONE = 0;
+  public const int FDT_MODIFY = 1;
+  public const int FDT_DELETE = 2;
+  public const int FDT_ADD = 4;
+  public const int RSG_NONULL = 1;
+  public const int RSG_NOZERO = 2;
+  public const int RSG_NONEG = 4;
+  public const int RSG_NOLIM = 8;
+  public const int RSG_GETZ = 16;
+  public const int RSG_DASH = 32;
+  public const int RSG_2D = 64;
+  public const int RSG_OTHER = 128;
+  public const int RSG_DDISTFIRST = 256;
+  public const int RSG_TRACKUCS = 512;
+  public const int RSG_NOORTHOZ = 1024;
+  public const int RSG_NOOSNAP = 2048;
+  /// <summary>
+  /// The button flags sit far above the other RSG bits (bit 28 and bit 29), so they can be ORed
+  /// with any of them without overlap.
+  /// </summary>
+  public const int RSG_BUTTON = 268435456;
+  public const int RSG_NOBUTTON = 536870912;
+  public const int CUR_BIGCROSS = 1;
+  public const int CUR_SMALLCROSS = 2;
+  public const int CUR_WINDOW = 4;
+  public const int CUR_PICKBOX = 8;
+  public const int CUR_SNAPBOX = 16;
+  public const int CUR_RB_BAND = 32;
+  public const int CUR_DRB_BAND = 64;
+  public const int CUR_VBIGCROSS = 128;
+  public const int CUR_UCSWINDOW = 256;
+  /// <summary>
+  /// Snap modes are single bits that combine into a mask, e.g. SN_END | SN_MID = 3; SN_NONE is the
+  /// empty mask.
+  /// </summary>
+  public const int SN_NONE = 0;
+  public const int SN_END = 1;
+  public const int SN_MID = 2;
+  public const int SN_CEN = 4;
+  public const int SN_PNT = 8;
+  public const int SN_QUA = 16;
+  public const int SN_INT = 32;
+  public const int SN_INS = 64;
+  public const int SN_PER = 128;
+  public const int SN_TAN = 256;
+  public const int SN_NXT = 512;
+  public const int SN_GCEN = 1024;
+  public const int SN_APPINT = 2048;
+  public const int SN_FROM = 4096;
+  public const int SN_NON = 8192;
+  /// <summary>
+  /// Input result kinds are single bits; GC_NOTVALID is zero and matches no bit test.
+  /// </summary>
+  public const int GC_NOTVALID = 0;
+  public const int GC_USER_BREAK = 1;
+  public const int GC_VALUE = 2;
+  public const int GC_3DPOINT = 4;
+  public const int GC_STRING = 8;
+  public const int GC_CURSOR_MOVE = 16;
+  public const int GC_CHAR = 32;
+  public const int GC_SNAME = 64;
+  public const int GC_ENAME = 128;
+  public const int GC_ENAMEPNT = 256;
+  public const int GC_KWORD = 512;
+  public const int DRAG_VERT_LINE = 1;
+  public const int DRAG_HORZ_LINE = 2;
+  public const int DRAG_GEN_LINE1 = 4;
+  public const int DRAG_GEN_LINE2 = 8;
+  public const int DRAG_CIRC_RAD = 16;
+  public const int DRAG_CIRC_DIA1 = 32;
+  public const int DRAG_CIRC_DIA2 = 64;
+  public const int DRAG_ARC = 128;
+  /// <summary>
+  /// Notification codes are sequential values, not bits, and must be compared with equality.
+  /// </summary>
+  public const int NOTIFY_NEW = 1;
+  public const int NOTIFY_BEFORE_OPEN = 2;
+  public const int NOTIFY_AFTER_OPEN = 3;
+  public const int NOTIFY_BEFORE_SAVE = 4;
+  public const int NOTIFY_AFTER_SAVE = 5;
+  public const int NOTIFY_BEFORE_CLOSE = 6;
+  public const int NOTIFY_AFTER_CLOSE = 7;
+  public const int NOTIFY_EXIT = 8;
+  public const int NOTIFY_CHDB = 9;
+  public const int NOTIFY_BEFORE_CMDCALL = 10;
+  public const int NOTIFY_AFTER_CMDCALL = 11;
+  public const int NOTIFY_PRESELECT = 12;
+  public const int NOTIFY_BEFORE_AUTOSAVE = 13;
+  public const int NOTIFY_AFTER_AUTOSAVE = 14;
+  public const int NOTIFY_BEFORE_XREFLOAD = 15;
+  public const int NOTIFY_AFTER_XREFLOAD = 16;
+  public const int NOTIFY_BEFORE_GRIPEDIT = 17;
+  public const int NOTIFY_AFTER_GRIPEDIT = 18;
+  public const int NOTIFY_SELECTHOOKEX_REMOVED = 19;
+  public const int NOTIFY_BEFORE_SW_DIMMOVE = 20;
+  public const int NOTIFY_AFTER_SW_DIMMOVE = 21;
+  public const int NOTIFY_BEFORE_SW_ENTMOVE = 22;
+  public const int NOTIFY_AFTER_SW_ENTMOVE = 23;
+  /// <summary>
+  /// TYPE_NON is 65535, outside the 0..2 range of the other image types, so it cannot be mistaken
+  /// for one of them.
+  /// </summary>
+  public const int TYPE_NON = 65535;
+  public const int TYPE_BMP = 0;
+  public const int TYPE_WMF = 1;
+  public const int TYPE_SLD = 2;
+  /// <summary>
+  /// OFV_FCAD is zero, so a zero version code means this format, not "unset".
+  /// </summary>
+  public const int OFV_FCAD = 0;
+  public const int OFV_DXF25 = 2;
+  public const int OFV_DXF26 = 8;
+  public const int OFV_DXF9 = 9;
+  public const int OFV_DXF10 = 10;
+  public const int OFV_DXF11 = 11;
+  public const int OFV_DXF12 = 12;
+  public const int OFV_DXF13 = 13;
+  public const int OFV_DXF14 = 14;
+  public const int OFV_DXF15 = 15;
+  public const int OFV_DXF18 = 18;
+  public const int OFV_DWG25 = 102;
+  public const int OFV_DWG26 = 108;
+  public const int OFV_DWG9 = 109;
+  public const int OFV_DWG10 = 110;
+  public const int OFV_DWG11 = 111;
+  public const int OFV_DWG12 = 112;
+  public const int OFV_DWG13 = 113;
+  public const int OFV_DWG14 = 114;
+  public const int OFV_DWG15 = 115;
+  public const int OFV_DWG18 = 118;
+  /// <summary>
+  /// Highest version code. It equals OFV_DWG18, the largest value in the OFV group.
+  /// </summary>
+  public const int OFV_MAXVER = 118;
+  /// <summary>
+  /// DWG codes are the DXF code plus this offset, e.g. OFV_DXF14 (14) + 100 = OFV_DWG14 (114).
+  /// </summary>
+  public const int OFV_DWGOFFSET = 100;
+  public const int MCB_LBUTTON = 1;
+  public const int MCB_RBUTTON = 2;
+  public const int MCB_MBUTTON = 4;
+  public const int DESK_COLOR_BACKGROUND = 0;
+  public const int DESK_COLOR_HIGHLIGHT = 1;
+  public const int DESK_COLOR_CURSOR_X = 2;
+  public const int DESK_COLOR_CURSOR_Y = 3;
+  public const int DESK_COLOR_CURSOR_Z = 4;
+  public const int DESK_COLOR_DRAG = 5;
+  public const int RTNONE = 5000;
+  public const int RTREAL = 5001;
+  public const int RTPOINT = 5002;
+  public const int RTSHORT = 5003;
+  public const int RTANG = 5004;
+  public const int RTSTR = 5005;
+  public const int RTENAME = 5006;
+  public const int RTPICKS = 5007;
+  public const int RTORINT = 5008;
+  public const int RT3DPOINT = 5009;
+  public const int RTLONG = 5010;
+  public const int RTCOLOR = 5011;
+  public const int RTVOID = 5014;
+  public const int RTLB = 5016;
+  public const int RTLE = 5017;
+  public const int RTDOTE = 5018;
+  public const int RTNIL = 5019;
+  public const int RTDXF0 = 5020;
+  public const int RTT = 5021;
+  public const int RTBINARY = 5022;
+  public const int RTFUNC = 5023;
+  /// <summary>
+  /// RTNORM is 5100, kept apart from the 5000-range result type codes, so a type code is never read
+  /// as success.
+  /// </summary>
+  public const int RTNORM = 5100;
+  public const int RTMODELESS = 5027;
+  /// <summary>
+  /// Error results are negative, so a value below zero marks a failure or cancel, and any positive
+  /// value is a type code or RTNORM.
+  /// </summary>
+  public const int RTMEMERR = -5000;
+  public const int RTERROR = -5001;
+  public const int RTCAN = -5002;
+  public const int RTREJ = -5003;
+  public const int RTFAIL = -5004;
+  public const int RTKWORD = -5005;
+  public const int RTINPUTTRUNCATED = -5008;
+  public const int RTLOADONCALL = 0;
+  public const int RTPRELOAD = 1;
+  public const int RSRSLT = 1;
+  public const int RSERR = 3;
+  public const int KEY_STR_MAX = 255;
+  public const int CTRL_SELECT = 1;
+  public const int CTRL_LOST_FOCUS = 2;
+  public const int CTRL_DRAG = 3;
+  public const int CTRL_DOUBLE_CLICK = 4;
+  public const int CTRL_UPDATE = 5;
+  public const int DLG_CANCEL = 0;
+  public const int DLG_OK = 1;
+  /// <summary>
+  /// DLG_ALLDONE and the DLG_ERR codes are negative, while positive values report dialog outcomes.
+  /// </summary>
+  public const int DLG_ALLDONE = -1;
+  public const int DLG_STATUS = 2;
+  public const int DLG_ERR_EXIST = -2;
+  public const int DLG_ERR_TOOMANY = -3;
+  public const int DLG_ERR_WRONGHANDLE = -4;
+  public const int TILE_STR_MAX = 40;
+  public const int TILE_STR_LIMIT = 2035;
+  public const int LAST_DWGDIRECT_UNDO_ID = 4096;
+  
+  public static CFxAPI FXAPI() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.FXAPI();
+    // The wrapper is built with ownership false, so disposing or collecting it never frees the
+    // native object; a null native pointer maps to null, so callers must check for null.
+    CFxAPI ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxAPI(cPtr, false);
+    // Rethrows any exception the native side recorded during the call, so the wrapper never hands
+    // back a value from a call that failed; every method in this class repeats this check.
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxSystemServices GetFxSystemServices() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxSystemServices();
+    CFxSystemServices ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxSystemServices(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns null when the native side gives no user IO object for this command context.
+  /// </summary>
+  public static CFxUserIO GetFxUserIO(Teigha.Core.OdEdCommandContext pCmdCtx) {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxUserIO(Teigha.Core.OdEdCommandContext.getCPtr(pCmdCtx));
+    CFxUserIO ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxUserIO(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static uint NullViewportKey {
+    get {
+      uint ret = RALVENORGlobalsPINVOKE.NullViewportKey_get();
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  /// <summary>
+  /// Fills the two caller-supplied arrays in place; the return value carries no result, and the
+  /// arrays must already exist.
+  /// </summary>
+  public static void GetPaperProperties(Teigha.TD.OdDbPlotSettings pLayout, Teigha.Core.OdGePoint3dArray points, Teigha.Core.OdGePoint3dArray margins) {
+    RALVENORGlobalsPINVOKE.GetPaperProperties(Teigha.TD.OdDbPlotSettings.getCPtr(pLayout), Teigha.Core.OdGePoint3dArray.getCPtr(points), Teigha.Core.OdGePoint3dArray.getCPtr(margins));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static CFxView GetActiveFxView(Teigha.Core.OdEdCommandContext pCmdCtx) {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetActiveFxView(Teigha.Core.OdEdCommandContext.getCPtr(pCmdCtx));
+    CFxView ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxView(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxSelectionSet CreateSelectionSet(Teigha.Core.OdEdCommandContext pCmdCtx) {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.CreateSelectionSet(Teigha.Core.OdEdCommandContext.getCPtr(pCmdCtx));
+    CFxSelectionSet ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxSelectionSet(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxDocument ACTIVE_DOCUMENT() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.ACTIVE_DOCUMENT();
+    CFxDocument ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxDocument(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxScriptEngine GetFxScriptEngine() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxScriptEngine();
+    CFxScriptEngine ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxScriptEngine(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxCommandContext GetFxCommandContext(Teigha.Core.OdEdCommandContext pCmdCtx) {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxCommandContext(Teigha.Core.OdEdCommandContext.getCPtr(pCmdCtx));
+    CFxCommandContext ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxCommandContext(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Returns the nested toolbar collection type, again as a non-owning wrapper or null.
+  /// </summary>
+  public static CFxMainFrame.CFxToolBars fxToolBars() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.fxToolBars();
+    CFxMainFrame.CFxToolBars ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxMainFrame.CFxToolBars(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static bool IsEqual(CFxString s1, CFxString s2) {
+    bool ret = RALVENORGlobalsPINVOKE.IsEqual__SWIG_3(CFxString.getCPtr(s1), CFxString.getCPtr(s2));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Takes the right-hand string as an opaque native pointer type, since no managed wrapper exists
+  /// for it.
+  /// </summary>
+  public static bool IsNotEqual(CFxString s1, SWIGTYPE_p_QString s2) {
+    bool ret = RALVENORGlobalsPINVOKE.IsNotEqual__SWIG_3(CFxString.getCPtr(s1), SWIGTYPE_p_QString.getCPtr(s2));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static bool IsNotEqual(CFxString s1, CFxString s2) {
+    bool ret = RALVENORGlobalsPINVOKE.IsNotEqual__SWIG_4(CFxString.getCPtr(s1), CFxString.getCPtr(s2));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxLicenseInfo GetFxLicenseInfo() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxLicenseInfo();
+    CFxLicenseInfo ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxLicenseInfo(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static CFxPluginModuleInternal GetCFxPluginModuleInternal() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetCFxPluginModuleInternal();
+    CFxPluginModuleInternal ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxPluginModuleInternal(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static double kMAX_VALID_DEPTH_RANGE {
+    get {
+      double ret = RALVENORGlobalsPINVOKE.kMAX_VALID_DEPTH_RANGE_get();
+      if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    } 
+  }
+
+  /// <summary>
+  /// addModes and removeModes are cast to int on the way to the native call; gsMarker is passed
+  /// through unchanged as a raw pointer.
+  /// </summary>
+  public static void RedrawEntity(Teigha.TD.OdDbObject pObject, DrawMode addModes, DrawMode removeModes, global::System.IntPtr gsMarker) {
+    RALVENORGlobalsPINVOKE.RedrawEntity__SWIG_0(Teigha.TD.OdDbObject.getCPtr(pObject), (int)addModes, (int)removeModes, gsMarker);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Same as the overload above, but with no gsMarker argument.
+  /// </summary>
+  public static void RedrawEntity(Teigha.TD.OdDbObject pObject, DrawMode addModes, DrawMode removeModes) {
+    RALVENORGlobalsPINVOKE.RedrawEntity__SWIG_1(Teigha.TD.OdDbObject.getCPtr(pObject), (int)addModes, (int)removeModes);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static void FxNoop() {
+    RALVENORGlobalsPINVOKE.FxNoop();
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// The overloads without pbIgnoreThis call a separate native entry, so the native default is used
+  /// rather than a value set here.
+  /// </summary>
+  public static void ArgonAssertFuncA(string cpFile, int iLine, string cpExpr, string cpComment, bool pbIgnoreThis) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncA__SWIG_0(cpFile, iLine, cpExpr, cpComment, pbIgnoreThis);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static void ArgonAssertFuncA(string cpFile, int iLine, string cpExpr, string cpComment) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncA__SWIG_1(cpFile, iLine, cpExpr, cpComment);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// These overloads take native wide-string pointers; the string overloads below pass managed
+  /// strings instead.
+  /// </summary>
+  public static void ArgonAssertFuncW(SWIGTYPE_p___wchar_t cpFile, int iLine, SWIGTYPE_p___wchar_t cpExpr, SWIGTYPE_p___wchar_t cpComment, bool pbIgnoreThis) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncW__SWIG_0(SWIGTYPE_p___wchar_t.getCPtr(cpFile), iLine, SWIGTYPE_p___wchar_t.getCPtr(cpExpr), SWIGTYPE_p___wchar_t.getCPtr(cpComment), pbIgnoreThis);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static void ArgonAssertFuncW(SWIGTYPE_p___wchar_t cpFile, int iLine, SWIGTYPE_p___wchar_t cpExpr, SWIGTYPE_p___wchar_t cpComment) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncW__SWIG_1(SWIGTYPE_p___wchar_t.getCPtr(cpFile), iLine, SWIGTYPE_p___wchar_t.getCPtr(cpExpr), SWIGTYPE_p___wchar_t.getCPtr(cpComment));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static void ArgonAssertFuncW(string cpFile, int iLine, string cpExpr, string cpComment, bool pbIgnoreThis) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncW__SWIG_2(cpFile, iLine, cpExpr, cpComment, pbIgnoreThis);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static void ArgonAssertFuncW(string cpFile, int iLine, string cpExpr, string cpComment) {
+    RALVENORGlobalsPINVOKE.ArgonAssertFuncW__SWIG_3(cpFile, iLine, cpExpr, cpComment);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Returns a bool from the native side, so a verify can be used inside a condition as well as
+  /// reporting.
+  /// </summary>
+  public static bool ArgonVerifyFuncA(bool exp, string cpFile, int iLine, string cpExpr, string cpComment) {
+    bool ret = RALVENORGlobalsPINVOKE.ArgonVerifyFuncA(exp, cpFile, iLine, cpExpr, cpComment);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static bool ArgonVerifyFuncW(bool exp, SWIGTYPE_p___wchar_t cpFile, int iLine, SWIGTYPE_p___wchar_t cpExpr, SWIGTYPE_p___wchar_t cpComment) {
+    bool ret = RALVENORGlobalsPINVOKE.ArgonVerifyFuncW__SWIG_0(exp, SWIGTYPE_p___wchar_t.getCPtr(cpFile), iLine, SWIGTYPE_p___wchar_t.getCPtr(cpExpr), SWIGTYPE_p___wchar_t.getCPtr(cpComment));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static bool ArgonVerifyFuncW(bool exp, string cpFile, int iLine, string cpExpr, string cpComment) {
+    bool ret = RALVENORGlobalsPINVOKE.ArgonVerifyFuncW__SWIG_1(exp, cpFile, iLine, cpExpr, cpComment);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// This setting is native global state, so it affects every caller in the process, not just this
+  /// plug-in.
+  /// </summary>
+  public static void SetIgnoreAll(bool bIgnore) {
+    RALVENORGlobalsPINVOKE.SetIgnoreAll(bIgnore);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static bool IsAllIgnored() {
+    bool ret = RALVENORGlobalsPINVOKE.IsAllIgnored();
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static void UseCustomAssert(bool bUse) {
+    RALVENORGlobalsPINVOKE.UseCustomAssert(bUse);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static bool IsCustomAssertUsed() {
+    bool ret = RALVENORGlobalsPINVOKE.IsCustomAssertUsed();
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static void FxCIPRecordAssertion(string cpFile, int iLine, string cpExpr) {
+    RALVENORGlobalsPINVOKE.FxCIPRecordAssertion(cpFile, iLine, cpExpr);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  /// <summary>
+  /// Native result codes are cast back to OdResult. The output array is filled by the native side
+  /// and must be allocated by the caller.
+  /// </summary>
+  public static Teigha.Core.OdResult FlatShotHL(Teigha.TD.OdDbEntityPtrArray input, Teigha.Core.OdGePoint3d eye_pos, Teigha.Core.OdGePoint3d target_pos, bool bPersepcitveProjection, SWIGTYPE_p_OdArrayT_OdSharedPtrT_FxHLR__IHLData_t_t output) {
+    int ret = RALVENORGlobalsPINVOKE.FlatShotHL(Teigha.TD.OdDbEntityPtrArray.getCPtr(input), Teigha.Core.OdGePoint3d.getCPtr(eye_pos), Teigha.Core.OdGePoint3d.getCPtr(target_pos), bPersepcitveProjection, SWIGTYPE_p_OdArrayT_OdSharedPtrT_FxHLR__IHLData_t_t.getCPtr(output));
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return (Teigha.Core.OdResult)ret;
+  }
+
+  public static CFxLicenseManager GetFxLicenseManager() {
+    global::System.IntPtr cPtr = RALVENORGlobalsPINVOKE.GetFxLicenseManager();
+    CFxLicenseManager ret = (cPtr == global::System.IntPtr.Zero) ? null : new CFxLicenseManager(cPtr, false);
+    if (RALVENORGlobalsPINVOKE.SWIGPendingException.Pending) throw RALVENORGlobalsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// This class has only static members, so an instance carries no state.
+  /// </summary>
+  public RALVENORGlobals() {
+  }
+
+}
+
 }
