@@ -176,6 +176,8 @@ namespace TD_Mgd.Tests
       Assert.True(builder.Ruled);
       Assert.Equal(0.25, builder.ToLoftOptions().DraftStart);
       Assert.True(new LoftOptionsBuilder().NoTwist);
+      builder.Closed = true;
+      Assert.True(builder.ToLoftOptions().Closed);
 
       SweepOptions sweep = new SweepOptions();
       sweep.BasePoint = new Point3d(1, 2, 3);
@@ -183,6 +185,9 @@ namespace TD_Mgd.Tests
       sweep.ScaleFactor = 2;
       Assert.Equal(new Point3d(1, 2, 3), new SweepOptionsBuilder(sweepCopy).BasePoint);
       Assert.Equal(1.0, sweepCopy.ScaleFactor);
+      SweepOptionsBuilder sweepBuilder = new SweepOptionsBuilder(sweepCopy);
+      sweepBuilder.TwistAngle = 0.75;
+      Assert.Equal(0.75, sweepBuilder.ToSweepOptions().TwistAngle);
 
       Database db = Host.NewDatabase();
       Entity circle = (Entity)Host.Open(Host.AppendCircle(db, Point3d.Origin, 1));
@@ -203,6 +208,7 @@ namespace TD_Mgd.Tests
       revolve.CloseToAxis = true;
       surface.RevolveOptions = revolve;
       Assert.True(new RevolveOptionsBuilder(surface.RevolveOptions).CloseToAxis);
+      Assert.Equal(0.1, new RevolveOptionsBuilder { DraftAngle = 0.1 }.ToRevolveOptions().DraftAngle);
     }
 
     // T9: rows, columns and cell ranges of a table; iteration, contents and borders.

@@ -48,31 +48,43 @@ namespace Teigha.DatabaseServices
       return new LoftOptions( m_value );
     }
     /// <summary>
-    /// All of these properties are read-only views of the held options.
+    /// All of these properties read and set the held options.
     /// </summary>
     public LoftOptionsNormalOption NormalOption{get{return m_value.NormalOption;}
+    set{m_value.NormalOption = value;}
     }
     public System.Boolean AlignDirection{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.AlignDirection;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.AlignDirection = value;}
     }
     public System.Boolean ArcLengthParam{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.ArcLengthParam;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.ArcLengthParam = value;}
     }
     public System.Boolean Closed{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.Closed;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.Closed = value;}
     }
     public System.Boolean NoTwist{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.NoTwist;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.NoTwist = value;}
     }
     public System.Boolean Ruled{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.Ruled;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.Ruled = value;}
     }
     public System.Boolean Simplify{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.Simplify;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.Simplify = value;}
     }
     public System.Boolean VirtualGuide{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.VirtualGuide;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.VirtualGuide = value;}
     }
     public System.Double DraftEnd{get{return m_value.DraftEnd;}
+    set{m_value.DraftEnd = value;}
     }
     public System.Double DraftStart{get{return m_value.DraftStart;}
+    set{m_value.DraftStart = value;}
     }
     public System.Double DraftStartMag{get{return m_value.DraftStartMag;}
+    set{m_value.DraftStartMag = value;}
     }
     public System.Double DraftEndMag{get{return m_value.DraftEndMag;}
+    set{m_value.DraftEndMag = value;}
     }
   }
 }

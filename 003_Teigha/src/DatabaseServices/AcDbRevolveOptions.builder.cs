@@ -50,13 +50,16 @@ namespace Teigha.DatabaseServices
       return new RevolveOptions( m_value );
     }
     /// <summary>
-    /// The builder only exposes the held options for reading.
+    /// The builder reads and sets the held options.
     /// </summary>
     public System.Boolean CloseToAxis{ [return: MarshalAs(UnmanagedType.U1)]get{return m_value.CloseToAxis;}
+    [param: MarshalAs(UnmanagedType.U1)]set{m_value.CloseToAxis = value;}
     }
     public System.Double DraftAngle{get{return m_value.DraftAngle;}
+    set{m_value.DraftAngle = value;}
     }
     public System.Double TwistAngle{get{return m_value.TwistAngle;}
+    set{m_value.TwistAngle = value;}
     }
   }
 }
