@@ -153,6 +153,12 @@ namespace FxCoreMgd.Tests
       macros.AddMacro(arc);
       Assert.Same(arc, group.FindMacro("MM_Arc"));
       Assert.Equal(3, CFxUI.GetChildren(macros.m_pImpl, "MenuMacro").Count);
+
+      // Setting no parent detaches the element from its section.
+      ElementBase loose = new PopMenu();
+      loose.Parent = group;
+      loose.Parent = null;
+      Assert.Null(loose.CustomizationSection);
     }
 
     // A workspace toolbar made from the group's toolbar gets a host item naming the toolbar; the
@@ -238,6 +244,12 @@ namespace FxCoreMgd.Tests
       RibbonItem copy = row.m_Coll.Clone(line, (RibbonItem)At(row.m_Coll, 1));
       Assert.Equal(3, row.m_Coll.Count);
       Assert.Same(copy, At(row.m_Coll, 1));
+
+      // A cloned tab is told to the root, which gives it its own host item.
+      RibbonRoot root = section.m_MenuGroup.m_RibbonRoot;
+      RibbonTabSource home = (RibbonTabSource)At(root.m_RibbonTabSources, 0);
+      root.m_RibbonTabSources.Clone(home, home);
+      Assert.Equal(new[] { "Home", "Home" }, HostItems(root.m_pUIGroupImpl, "RibbonTab"));
     }
   }
 }

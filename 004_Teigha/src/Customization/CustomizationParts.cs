@@ -18,16 +18,17 @@ namespace Teigha.Customization
 
         /// <summary>
         /// The ribbon collections' Clone: a copy of source goes into list before insertBefore and is
-        /// returned; null, and nothing added, when insertBefore is not in the list. The copy is placed
-        /// directly in the list, so the owner is not notified.
+        /// returned; null, and nothing added, when insertBefore is not in the list. The owner is told
+        /// through inserted, as the collection's Insert tells it.
         /// </summary>
-        internal static T CloneBefore<T>(System.Collections.IList list, T source, T insertBefore) where T : RibbonItem
+        internal static T CloneBefore<T>(System.Collections.IList list, T source, T insertBefore, Action<int, T> inserted) where T : RibbonItem
         {
             int indexOf = list.IndexOf(insertBefore);
             if (indexOf < 0)
                 return null;
             T copy = (T)source.Clone();
             list.Insert(indexOf, copy);
+            inserted(indexOf, copy);
             return copy;
         }
 

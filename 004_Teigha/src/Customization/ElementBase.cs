@@ -68,9 +68,8 @@ namespace Teigha.Customization
 					}));
                 }
                 m_Parent = value;
-                // A null value throws NullReferenceException here, after m_Parent has already been
-                // overwritten.
-                SetCustomizationSection(value.CustomizationSection);
+                // A null value detaches the element, which then has no section.
+                SetCustomizationSection(value?.CustomizationSection);
                 GC.KeepAlive(this);
             }
         }

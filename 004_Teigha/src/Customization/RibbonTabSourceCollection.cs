@@ -123,8 +123,8 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Returns null and adds nothing when insertBefore is not in the list. The copy is placed
-        /// directly in the list, so the root is not notified.
+        /// Returns null and adds nothing when insertBefore is not in the list. The root is told of the
+        /// copy, as Insert tells it.
         /// </summary>
         public override RibbonTabSource Clone(RibbonTabSource source, RibbonTabSource insertBefore)
         {
@@ -134,6 +134,7 @@ namespace Teigha.Customization
             {
                 RibbonTabSource ribbonTabSource = (RibbonTabSource)source.Clone();
                 this.List.Insert(indexOf, ribbonTabSource);
+                m_root.OnRibbonTabInsert(indexOf, ribbonTabSource);
                 return ribbonTabSource;
             }
             return null;
