@@ -13,6 +13,9 @@ namespace Teigha.Geometry
     public ReadOnlyIntegerCollectionOnUnmanagedStorage(int* pArray, uint count)
     {
       this.m_pImp = pArray;
+      // The base's Count, indexer and lookups read its list, which takes the native array's values.
+      for (uint i = 0; i < count; i++)
+        m_items.Add(pArray[i]);
     }
 
     /// <summary>
