@@ -10,7 +10,7 @@ namespace Teigha.DatabaseServices
   /// Defines the parameters of a path associative array.
   /// <para><b>Namespace:</b> Teigha.DatabaseServices</para>
   /// </summary>
-  [global::Teigha.Runtime.WrapperAttribute("OdDbAssocArrayPathParameters")]
+  [global::Teigha.Runtime.WrapperAttribute("AcDbAssocArrayPathParameters")]
   [global::System.ComponentModel.TypeDescriptionProviderAttribute("Teigha.ComponentModel.TypeDescriptionProvider`1[[Teigha.DatabaseServices.AssocArrayPathPar" +
       "ameters, TD_MgdDbConstraints]], TD_MgdDbConstraints")]
   public class AssocArrayPathParameters: global::Teigha.DatabaseServices.AssocArrayCommonParameters {
