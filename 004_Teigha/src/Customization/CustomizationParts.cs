@@ -18,17 +18,16 @@ namespace Teigha.Customization
 
         /// <summary>
         /// The ribbon collections' Clone: a copy of source goes into list before insertBefore and is
-        /// returned; null, and nothing added, when insertBefore is not in the list. The owner is told
-        /// through inserted, as the collection's Insert tells it.
+        /// returned; null, and nothing added, when insertBefore is not in the list. The copy goes in
+        /// through the collection's Insert, which tells the owner.
         /// </summary>
-        internal static T CloneBefore<T>(System.Collections.IList list, T source, T insertBefore, Action<int, T> inserted) where T : RibbonItem
+        internal static T CloneBefore<T>(System.Collections.IList list, T source, T insertBefore, Action<int, T> insert) where T : RibbonItem
         {
             int indexOf = list.IndexOf(insertBefore);
             if (indexOf < 0)
                 return null;
             T copy = (T)source.Clone();
-            list.Insert(indexOf, copy);
-            inserted(indexOf, copy);
+            insert(indexOf, copy);
             return copy;
         }
 

@@ -262,7 +262,7 @@ namespace Teigha.Customization
         public override RibbonPanelSource Clone(RibbonPanelSource source, RibbonPanelSource insertBefore)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
-            return RibbonItem.CloneBefore(this.List, source, insertBefore, (i, copy) => this.m_root.OnRibbonPanelInsert(i, copy));
+            return RibbonItem.CloneBefore(this.List, source, insertBefore, Insert);
         }
     }
 }

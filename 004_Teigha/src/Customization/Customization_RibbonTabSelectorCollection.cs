@@ -247,7 +247,7 @@ namespace Teigha.Customization
         public override RibbonTabSelector Clone(RibbonTabSelector source, RibbonTabSelector insertBefore)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
-            return RibbonItem.CloneBefore(this.List, source, insertBefore, (i, copy) => this.m_root.OnRibbonTabSelectorInsert(i, copy));
+            return RibbonItem.CloneBefore(this.List, source, insertBefore, Insert);
         }
     }
 }

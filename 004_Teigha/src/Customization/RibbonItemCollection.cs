@@ -93,7 +93,7 @@ namespace Teigha.Customization
         public override RibbonItem Clone(RibbonItem source, RibbonItem insertBefore)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
-            return RibbonItem.CloneBefore(this.List, source, insertBefore, (i, copy) => GetOwner().OnChildItemInsert(i, copy));
+            return RibbonItem.CloneBefore(this.List, source, insertBefore, Insert);
         }
     }
 }

@@ -175,7 +175,7 @@ namespace Teigha.Customization
         public override RibbonPanelSourceReference Clone(RibbonPanelSourceReference source, RibbonPanelSourceReference insertBefore)
         {
             Logging.APILogger.Log(Logging.APILogger.APIType.ePublic, Logging.APILogger.LogType.eArguments, source, insertBefore);
-            return RibbonItem.CloneBefore(this.List, source, insertBefore, (i, copy) => m_root.OnRibbonPanelRefrenceInsert(i, (RibbonTabSource)copy.Parent, copy));
+            return RibbonItem.CloneBefore(this.List, source, insertBefore, Insert);
         }
     }
 }

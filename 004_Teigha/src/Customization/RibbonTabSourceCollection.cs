@@ -123,8 +123,8 @@ namespace Teigha.Customization
         }
 
         /// <summary>
-        /// Returns null and adds nothing when insertBefore is not in the list. The root is told of the
-        /// copy, as Insert tells it.
+        /// Returns null and adds nothing when insertBefore is not in the list. The copy goes in through
+        /// Insert, which tells the root.
         /// </summary>
         public override RibbonTabSource Clone(RibbonTabSource source, RibbonTabSource insertBefore)
         {
@@ -133,8 +133,7 @@ namespace Teigha.Customization
             if (indexOf >= 0)
             {
                 RibbonTabSource ribbonTabSource = (RibbonTabSource)source.Clone();
-                this.List.Insert(indexOf, ribbonTabSource);
-                m_root.OnRibbonTabInsert(indexOf, ribbonTabSource);
+                Insert(indexOf, ribbonTabSource);
                 return ribbonTabSource;
             }
             return null;
